@@ -1,0 +1,19 @@
+namespace TorveNor.Design.Flow.CoreSteps.Metro
+{
+	[System.Runtime.Serialization.DataContractAttribute(Name="TileSquareText04", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps.Metro")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+	public class TileSquareText04 : TorveNor.Design.Flow.CoreSteps.Metro.AbstractMetroTileReturn
+	{
+		private string TextField;
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public string Text {
+			get {
+				return this.TextField;
+			}
+			set {
+				this.TextField = value;
+			}
+		}
+	}
+}

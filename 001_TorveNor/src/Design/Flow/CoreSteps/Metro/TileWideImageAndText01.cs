@@ -1,0 +1,25 @@
+namespace TorveNor.Design.Flow.CoreSteps.Metro
+{
+    [System.Runtime.Serialization.DataContractAttribute(Name = "TileWideImageAndText01", Namespace = "http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps.Metro")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public class TileWideImageAndText01 : TileSquareImage
+    {
+        private string TextField;
+        /// <summary>
+        /// The block of text shown with the image.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Text
+        {
+            get
+            {
+                return this.TextField;
+            }
+            set
+            {
+                this.TextField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+namespace TorveNor.Design.Flow.CoreSteps.Metro {
+    [DataContract(Name = "TileWideText03", Namespace = "http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps.Metro")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public class @TileWideText03 : AbstractMetroTileReturn {
+        
+        private string LargeTextField;
+
+        /// <summary>
+        /// Large Text
+        /// </summary>
+        [DataMember]
+        public string @LargeText {
+            get {
+                return this.LargeTextField;
+            }
+            set {
+                this.LargeTextField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace TorveNor.Design.Flow
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PrimaryFlowTrackingData.WhenHistoricalStepAdded", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow")]
+    public enum PrimaryFlowTrackingDataWhenHistoricalStepAdded {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Historical,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Current,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotFound,
+    }
+}

@@ -1,0 +1,20 @@
+namespace TorveNor.Design.Page {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PrintContextType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum PrintContextType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Excel = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PDF = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Html = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CSV = 3,
+    }
+}

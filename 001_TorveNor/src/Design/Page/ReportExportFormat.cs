@@ -1,0 +1,13 @@
+namespace TorveNor.Design.Page {
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportExportFormat", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ReportExportFormat : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Excel = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Pdf = 1,
+    }
+}

@@ -1,0 +1,46 @@
+namespace TorveNor.Design
+{
+    using System.Diagnostics;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Ink;
+    using System.Windows.Media.Animation;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name="ShowMessageBoxEvent", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design")]
+    public class ShowMessageBoxEvent
+    {
+        private string MessageField;
+        private string TitleField;
+
+        [DataMember()]
+        public string Message
+        {
+            get
+            {
+                return MessageField;
+            }
+            set
+            {
+                MessageField = value;
+            }
+        }
+
+        [DataMember()]
+        public string Title
+        {
+            get
+            {
+                return TitleField;
+            }
+            set
+            {
+                TitleField = value;
+            }
+        }
+    }
+}

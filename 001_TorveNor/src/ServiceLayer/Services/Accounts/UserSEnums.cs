@@ -1,0 +1,45 @@
+namespace TorveNor.ServiceLayer.Services.Accounts {
+    using System.Runtime.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ImpersonationAllowedReturn", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Accounts")]
+    public enum ImpersonationAllowedReturn : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotAllowed = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AnyUser = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SelectedUsers = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TypeOfAccount", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Accounts")]
+    public enum TypeOfAccount : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Person = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Organization = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserAuthenticationType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Accounts")]
+    public enum UserAuthenticationType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ActiveDirectory = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Password = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Facebook = 2,
+    }
+}

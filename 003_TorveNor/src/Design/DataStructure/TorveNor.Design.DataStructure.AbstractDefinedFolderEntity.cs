@@ -1,0 +1,10 @@
+namespace TorveNor.Design.DataStructure {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AbstractDefinedFolderEntity", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.DataStructure" +
+        "")]
+    public class AbstractDefinedFolderEntity : TorveNor.ServiceLayer.AbstractFolderEntity {
+    }
+}

@@ -1,0 +1,13 @@
+namespace TorveNor.Design.Flow
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AbandonedStoragePolicy", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow")]
+    public enum AbandonedStoragePolicy : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Discard = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Save = 1,
+    }
+}

@@ -1,0 +1,1198 @@
+namespace TorveNor.Design.Flow.CoreSteps {
+    /// <summary>The DefinedCustomFormStepDefinition server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DefinedCustomFormStepDefinition", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps")]
+    public class DefinedCustomFormStepDefinition : TorveNor.ServiceLayer.AbstractFolderEntity {
+        
+        private bool AdditionalInputDataAllowedField;
+        
+        private string FormUrlField;
+        
+        private string IdField;
+        
+        private TorveNor.Design.Flow.FlowInputDataDescription[] InitialInputDataField;
+        
+        private DefaultCustomFormStepOutcome[] OutcomesField;
+        
+        private string ServiceNameField;
+        
+        private bool UrlAdjustableAtRuntimeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool AdditionalInputDataAllowed {
+            get {
+                return this.AdditionalInputDataAllowedField;
+            }
+            set {
+                this.AdditionalInputDataAllowedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FormUrl {
+            get {
+                return this.FormUrlField;
+            }
+            set {
+                this.FormUrlField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TorveNor.Design.Flow.FlowInputDataDescription[] InitialInputData {
+            get {
+                return this.InitialInputDataField;
+            }
+            set {
+                this.InitialInputDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DefaultCustomFormStepOutcome[] Outcomes {
+            get {
+                return this.OutcomesField;
+            }
+            set {
+                this.OutcomesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ServiceName {
+            get {
+                return this.ServiceNameField;
+            }
+            set {
+                this.ServiceNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool UrlAdjustableAtRuntime {
+            get {
+                return this.UrlAdjustableAtRuntimeField;
+            }
+            set {
+                this.UrlAdjustableAtRuntimeField = value;
+            }
+        }
+	}
+
+    /// <summary>The DefaultCustomFormStepOutcome server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DefaultCustomFormStepOutcome", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps")]
+    public class DefaultCustomFormStepOutcome : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string NameField;
+        
+        private TorveNor.Design.Flow.FlowInputDataDescription[] ParametersField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TorveNor.Design.Flow.FlowInputDataDescription[] Parameters {
+            get {
+                return this.ParametersField;
+            }
+            set {
+                this.ParametersField = value;
+            }
+        }
+	}
+
+    /// <summary>The CSVRowData server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CSVRowData", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps")]
+    public class CSVRowData : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string Field01Field;
+        
+        private string Field02Field;
+        
+        private string Field03Field;
+        
+        private string Field04Field;
+        
+        private string Field05Field;
+        
+        private string Field06Field;
+        
+        private string Field07Field;
+        
+        private string Field08Field;
+        
+        private string Field09Field;
+        
+        private string Field10Field;
+        
+        private string Field11Field;
+        
+        private string Field12Field;
+        
+        private string Field13Field;
+        
+        private string Field14Field;
+        
+        private string Field15Field;
+        
+        private string Field16Field;
+        
+        private string Field17Field;
+        
+        private string Field18Field;
+        
+        private string Field19Field;
+        
+        private string Field20Field;
+        
+        private string Field21Field;
+        
+        private string Field22Field;
+        
+        private string Field23Field;
+        
+        private string Field24Field;
+        
+        private string Field25Field;
+        
+        private string Field26Field;
+        
+        private string Field27Field;
+        
+        private string Field28Field;
+        
+        private string Field29Field;
+        
+        private string Field30Field;
+        
+        private string Field31Field;
+        
+        private string Field32Field;
+        
+        private string Field33Field;
+        
+        private string Field34Field;
+        
+        private string Field35Field;
+        
+        private string Field36Field;
+        
+        private string Field37Field;
+        
+        private string Field38Field;
+        
+        private string Field39Field;
+        
+        private string Field40Field;
+        
+        private string Field41Field;
+        
+        private string Field42Field;
+        
+        private string Field43Field;
+        
+        private string Field44Field;
+        
+        private string Field45Field;
+        
+        private string Field46Field;
+        
+        private string Field47Field;
+        
+        private string Field48Field;
+        
+        private string Field49Field;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field01 {
+            get {
+                return this.Field01Field;
+            }
+            set {
+                this.Field01Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field02 {
+            get {
+                return this.Field02Field;
+            }
+            set {
+                this.Field02Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field03 {
+            get {
+                return this.Field03Field;
+            }
+            set {
+                this.Field03Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field04 {
+            get {
+                return this.Field04Field;
+            }
+            set {
+                this.Field04Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field05 {
+            get {
+                return this.Field05Field;
+            }
+            set {
+                this.Field05Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field06 {
+            get {
+                return this.Field06Field;
+            }
+            set {
+                this.Field06Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field07 {
+            get {
+                return this.Field07Field;
+            }
+            set {
+                this.Field07Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field08 {
+            get {
+                return this.Field08Field;
+            }
+            set {
+                this.Field08Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field09 {
+            get {
+                return this.Field09Field;
+            }
+            set {
+                this.Field09Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field10 {
+            get {
+                return this.Field10Field;
+            }
+            set {
+                this.Field10Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field11 {
+            get {
+                return this.Field11Field;
+            }
+            set {
+                this.Field11Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field12 {
+            get {
+                return this.Field12Field;
+            }
+            set {
+                this.Field12Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field13 {
+            get {
+                return this.Field13Field;
+            }
+            set {
+                this.Field13Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field14 {
+            get {
+                return this.Field14Field;
+            }
+            set {
+                this.Field14Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field15 {
+            get {
+                return this.Field15Field;
+            }
+            set {
+                this.Field15Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field16 {
+            get {
+                return this.Field16Field;
+            }
+            set {
+                this.Field16Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field17 {
+            get {
+                return this.Field17Field;
+            }
+            set {
+                this.Field17Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field18 {
+            get {
+                return this.Field18Field;
+            }
+            set {
+                this.Field18Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field19 {
+            get {
+                return this.Field19Field;
+            }
+            set {
+                this.Field19Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field20 {
+            get {
+                return this.Field20Field;
+            }
+            set {
+                this.Field20Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field21 {
+            get {
+                return this.Field21Field;
+            }
+            set {
+                this.Field21Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field22 {
+            get {
+                return this.Field22Field;
+            }
+            set {
+                this.Field22Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field23 {
+            get {
+                return this.Field23Field;
+            }
+            set {
+                this.Field23Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field24 {
+            get {
+                return this.Field24Field;
+            }
+            set {
+                this.Field24Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field25 {
+            get {
+                return this.Field25Field;
+            }
+            set {
+                this.Field25Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field26 {
+            get {
+                return this.Field26Field;
+            }
+            set {
+                this.Field26Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field27 {
+            get {
+                return this.Field27Field;
+            }
+            set {
+                this.Field27Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field28 {
+            get {
+                return this.Field28Field;
+            }
+            set {
+                this.Field28Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field29 {
+            get {
+                return this.Field29Field;
+            }
+            set {
+                this.Field29Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field30 {
+            get {
+                return this.Field30Field;
+            }
+            set {
+                this.Field30Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field31 {
+            get {
+                return this.Field31Field;
+            }
+            set {
+                this.Field31Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field32 {
+            get {
+                return this.Field32Field;
+            }
+            set {
+                this.Field32Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field33 {
+            get {
+                return this.Field33Field;
+            }
+            set {
+                this.Field33Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field34 {
+            get {
+                return this.Field34Field;
+            }
+            set {
+                this.Field34Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field35 {
+            get {
+                return this.Field35Field;
+            }
+            set {
+                this.Field35Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field36 {
+            get {
+                return this.Field36Field;
+            }
+            set {
+                this.Field36Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field37 {
+            get {
+                return this.Field37Field;
+            }
+            set {
+                this.Field37Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field38 {
+            get {
+                return this.Field38Field;
+            }
+            set {
+                this.Field38Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field39 {
+            get {
+                return this.Field39Field;
+            }
+            set {
+                this.Field39Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field40 {
+            get {
+                return this.Field40Field;
+            }
+            set {
+                this.Field40Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field41 {
+            get {
+                return this.Field41Field;
+            }
+            set {
+                this.Field41Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field42 {
+            get {
+                return this.Field42Field;
+            }
+            set {
+                this.Field42Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field43 {
+            get {
+                return this.Field43Field;
+            }
+            set {
+                this.Field43Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field44 {
+            get {
+                return this.Field44Field;
+            }
+            set {
+                this.Field44Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field45 {
+            get {
+                return this.Field45Field;
+            }
+            set {
+                this.Field45Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field46 {
+            get {
+                return this.Field46Field;
+            }
+            set {
+                this.Field46Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field47 {
+            get {
+                return this.Field47Field;
+            }
+            set {
+                this.Field47Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field48 {
+            get {
+                return this.Field48Field;
+            }
+            set {
+                this.Field48Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Field49 {
+            get {
+                return this.Field49Field;
+            }
+            set {
+                this.Field49Field = value;
+            }
+        }
+	}
+
+    /// <summary>The PlaceholderOutcome server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PlaceholderOutcome", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow.CoreSteps")]
+    public class PlaceholderOutcome : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private PlaceholderData[] OutputDataField;
+        
+        private string PathField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PlaceholderData[] OutputData {
+            get {
+                return this.OutputDataField;
+            }
+            set {
+                this.OutputDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Path {
+            get {
+                return this.PathField;
+            }
+            set {
+                this.PathField = value;
+            }
+        }
+	}
+
+}
+namespace TorveNor.ServiceLayer.Services.Notifications {
+    /// <summary>The Notification server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Notification", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class Notification : TorveNor.ServiceLayer.AbstractFolderEntity {
+        
+        private string[] DoNotNotifyField;
+        
+        private bool EnabledField;
+        
+        private string FlowIdField;
+        
+        private string NotificationIDField;
+        
+        private string[] NotificationModesField;
+        
+        private string NotificationTypeIDField;
+        
+        private string NotificationTypeNameField;
+        
+        private NotifyTo[] NotifyToListField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] DoNotNotify {
+            get {
+                return this.DoNotNotifyField;
+            }
+            set {
+                this.DoNotNotifyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Enabled {
+            get {
+                return this.EnabledField;
+            }
+            set {
+                this.EnabledField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FlowId {
+            get {
+                return this.FlowIdField;
+            }
+            set {
+                this.FlowIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NotificationID {
+            get {
+                return this.NotificationIDField;
+            }
+            set {
+                this.NotificationIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] NotificationModes {
+            get {
+                return this.NotificationModesField;
+            }
+            set {
+                this.NotificationModesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NotificationTypeID {
+            get {
+                return this.NotificationTypeIDField;
+            }
+            set {
+                this.NotificationTypeIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NotificationTypeName {
+            get {
+                return this.NotificationTypeNameField;
+            }
+            set {
+                this.NotificationTypeNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NotifyTo[] NotifyToList {
+            get {
+                return this.NotifyToListField;
+            }
+            set {
+                this.NotifyToListField = value;
+            }
+        }
+	}
+
+    /// <summary>The NotifyTo server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotifyTo", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToCommentor))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToFolderPermission))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToGroup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToProcessViewPermissionAssigned))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToFolderShared))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToAssignmentRole))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToAccount))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToOwner))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToAssigned))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NotifyToCreatedBy))]
+    public class NotifyTo : TorveNor.Data.ORMapper.BaseORMEntity {
+        
+        private string NotifyToIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NotifyToID {
+            get {
+                return this.NotifyToIDField;
+            }
+            set {
+                this.NotifyToIDField = value;
+            }
+        }
+	}
+
+    /// <summary>The NotifyToAssigned server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotifyToAssigned", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class NotifyToAssigned : NotifyTo {
+        
+        private bool CompletedAssignedField;
+        
+        private bool CurrentlyAssignedField;
+        
+        private bool PendingAssignedField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CompletedAssigned {
+            get {
+                return this.CompletedAssignedField;
+            }
+            set {
+                this.CompletedAssignedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CurrentlyAssigned {
+            get {
+                return this.CurrentlyAssignedField;
+            }
+            set {
+                this.CurrentlyAssignedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool PendingAssigned {
+            get {
+                return this.PendingAssignedField;
+            }
+            set {
+                this.PendingAssignedField = value;
+            }
+        }
+	}
+
+    /// <summary>The NotifyToGroup server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotifyToGroup", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class NotifyToGroup : NotifyTo {
+        
+        private string GroupIDField;
+        
+        private string GroupNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupID {
+            get {
+                return this.GroupIDField;
+            }
+            set {
+                this.GroupIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupName {
+            get {
+                return this.GroupNameField;
+            }
+            set {
+                this.GroupNameField = value;
+            }
+        }
+	}
+
+    /// <summary>The NotifyToFolderPermission server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotifyToFolderPermission", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class NotifyToFolderPermission : NotifyTo {
+        
+        private bool CanAddField;
+        
+        private bool CanDeleteField;
+        
+        private bool CanEditField;
+        
+        private bool CanOpenField;
+        
+        private bool CanUseField;
+        
+        private bool CanViewField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanAdd {
+            get {
+                return this.CanAddField;
+            }
+            set {
+                this.CanAddField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanDelete {
+            get {
+                return this.CanDeleteField;
+            }
+            set {
+                this.CanDeleteField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanEdit {
+            get {
+                return this.CanEditField;
+            }
+            set {
+                this.CanEditField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanOpen {
+            get {
+                return this.CanOpenField;
+            }
+            set {
+                this.CanOpenField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanUse {
+            get {
+                return this.CanUseField;
+            }
+            set {
+                this.CanUseField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanView {
+            get {
+                return this.CanViewField;
+            }
+            set {
+                this.CanViewField = value;
+            }
+        }
+	}
+
+    /// <summary>The NotifyToOwner server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotifyToOwner", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class NotifyToOwner : NotifyTo {
+    }
+
+    /// <summary>The NotifyToFolderShared server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotifyToFolderShared", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class NotifyToFolderShared : NotifyTo {
+    }
+
+    /// <summary>The NotificationType server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NotificationType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class NotificationType : TorveNor.ServiceLayer.AbstractFolderEntity {
+        
+        private bool EnabledField;
+        
+        private string NotificationTypeIDField;
+        
+        private bool ProcessNotificationField;
+        
+        private string ProcessingFlowIDField;
+        
+        private bool SendViaFlowNotificationField;
+        
+        private string SendingFlowIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Enabled {
+            get {
+                return this.EnabledField;
+            }
+            set {
+                this.EnabledField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NotificationTypeID {
+            get {
+                return this.NotificationTypeIDField;
+            }
+            set {
+                this.NotificationTypeIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool ProcessNotification {
+            get {
+                return this.ProcessNotificationField;
+            }
+            set {
+                this.ProcessNotificationField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ProcessingFlowID {
+            get {
+                return this.ProcessingFlowIDField;
+            }
+            set {
+                this.ProcessingFlowIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool SendViaFlowNotification {
+            get {
+                return this.SendViaFlowNotificationField;
+            }
+            set {
+                this.SendViaFlowNotificationField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SendingFlowID {
+            get {
+                return this.SendingFlowIDField;
+            }
+            set {
+                this.SendingFlowIDField = value;
+            }
+        }
+	}
+
+    /// <summary>The SMSCarrier server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SMSCarrier", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class SMSCarrier : TorveNor.ServiceLayer.AbstractFolderEntity {
+        
+        private string CarrierIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CarrierId {
+            get {
+                return this.CarrierIdField;
+            }
+            set {
+                this.CarrierIdField = value;
+            }
+        }
+	}
+
+    /// <summary>The CreateNotificationFlowAction server object.</summary>
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreateNotificationFlowAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "Notifications")]
+    public class CreateNotificationFlowAction : TorveNor.ServiceLayer.Services.ConfigurationStorage.SimpleCreateFlowAction {
+    }
+}

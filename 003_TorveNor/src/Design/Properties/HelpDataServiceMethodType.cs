@@ -1,0 +1,15 @@
+namespace TorveNor.Design.Properties {
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HelpDataService.MethodType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Properties")]
+    public enum HelpDataServiceMethodType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Flow = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Rule = 1,
+    }
+}

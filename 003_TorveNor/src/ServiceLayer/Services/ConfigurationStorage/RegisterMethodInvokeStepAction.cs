@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RegisterMethodInvokeStepAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "ConfigurationStorage")]
+    public class RegisterMethodInvokeStepAction : TorveNor.ServiceLayer.Actions.Common.EditObjectAction {
+    }
+}
+
+#pragma warning restore 1591

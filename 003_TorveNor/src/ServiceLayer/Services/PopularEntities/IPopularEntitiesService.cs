@@ -1,0 +1,34 @@
+namespace TorveNor.ServiceLayer.Services.PopularEntities {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TorveNor.ServiceLayer.Services.PopularEntities.IPopularEntitiesServi" +
+        "ce")]
+    public interface IPopularEntitiesService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuthenticatedService/GetSessionUserContext", ReplyAction="http://tempuri.org/IAuthenticatedService/GetSessionUserContextResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities" +
+            "")]
+        TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUserContext(string userId, string password);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuthenticatedService/GetPasswordUserContext", ReplyAction="http://tempuri.org/IAuthenticatedService/GetPasswordUserContextResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities" +
+            "")]
+        TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(string userId, string password);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuthenticatedService/GetGuestUserContext", ReplyAction="http://tempuri.org/IAuthenticatedService/GetGuestUserContextResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities" +
+            "")]
+        TorveNor.ServiceLayer.Utilities.GuestUserContext GetGuestUserContext();
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPopularEntitiesService/AddToPopularEntities", ReplyAction="http://tempuri.org/IPopularEntitiesService/AddToPopularEntitiesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities" +
+            "")]
+        void AddToPopularEntities(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string entiyId, string entityType);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPopularEntitiesService/GetPopularEntitiesByType", ReplyAction="http://tempuri.org/IPopularEntitiesService/GetPopularEntitiesByTypeResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities" +
+            "")]
+        TorveNor.Data.ORMapper.EntityHeaderData[] GetPopularEntitiesByType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string entityType, string folderId);
+    }
+}

@@ -1,0 +1,17 @@
+namespace TorveNor.ServiceLayer.Services.Statistics {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExecutionStatisticType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Statist" +
+        "ics")]
+    public enum ExecutionStatisticType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Rule = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Flow = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RuleSet = 2,
+    }
+}

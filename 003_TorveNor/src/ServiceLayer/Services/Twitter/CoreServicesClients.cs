@@ -1,0 +1,382 @@
+namespace TorveNor.ServiceLayer.Services.Twitter {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class TwitterServiceWCFClient : System.ServiceModel.ClientBase<TorveNor.ServiceLayer.Services.Twitter.ITwitterService>, TorveNor.ServiceLayer.Services.Twitter.ITwitterService {
+        
+        public TwitterServiceWCFClient() {
+        }
+        
+        public TwitterServiceWCFClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public TwitterServiceWCFClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public TwitterServiceWCFClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public TwitterServiceWCFClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUserContext(string userId, string password) {
+            return base.Channel.GetSessionUserContext(userId, password);
+        }
+        
+        public TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(string userId, string password) {
+            return base.Channel.GetPasswordUserContext(userId, password);
+        }
+        
+        public TorveNor.ServiceLayer.Utilities.GuestUserContext GetGuestUserContext() {
+            return base.Channel.GetGuestUserContext();
+        }
+        
+        public TorveNor.ServiceLayer.Services.Twitter.OAuthRequest StartAuthorizationRequest() {
+            return base.Channel.StartAuthorizationRequest();
+        }
+        
+        public void CompleteAuthorizationSetup(TorveNor.ServiceLayer.Services.Twitter.OAuthRequest request, string verifierCode) {
+            base.Channel.CompleteAuthorizationSetup(request, verifierCode);
+        }
+        
+        public void Tweet(string message) {
+            base.Channel.Tweet(message);
+        }
+    }
+}
+
+namespace TorveNor.Design.Page {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PDFPageOrientation", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum PDFPageOrientation : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Landscape = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Portrait = 1,
+    }
+}
+
+namespace TorveNor.Design.Page.Layouts {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExportDimensionType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page.Lay" +
+        "outs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ExportDimensionType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Pixels = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Points = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Percent = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExportReportViewType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page.Lay" +
+        "outs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ExportReportViewType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Grid = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Blurb = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Text = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExportTextAlignment", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page.Lay" +
+        "outs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ExportTextAlignment : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Near = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Middle = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Far = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExportTextDirection", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page.Lay" +
+        "outs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ExportTextDirection : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Horizontal = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Vertical = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ReverseVertical = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PrintPageTemplateDataType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Page.Lay" +
+        "outs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum PrintPageTemplateDataType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PageName = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FolderName = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FolderPath = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CurrentUserEmail = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PageNumber = 4,
+    }
+}
+
+namespace TorveNor.Design.Report {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BulletLabelFormat", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Repo" +
+        "rt")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum BulletLabelFormat : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Number = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Percent = 1,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BulletType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Rep" +
+        "ort")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum BulletType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PositiveMore = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PositiveLess = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NegativeMore = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NegativeLess = 3,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CalculationType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Rep" +
+        "ort")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum CalculationType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Count = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sum = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Average = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Min = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Max = 4,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChartLabelType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Re" +
+        "port")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ChartLabelType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NameAndValue = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Name = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Value = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 3,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChartType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Repo" +
+        "rt")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ChartType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Areas = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bubbles = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bars = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SimpleBars = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MixedBars = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StackedBars = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WinLossBars = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bullet = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Columns = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Dots = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Lines = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Pies = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Gauges = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Counter = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Counters = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Ring = 15,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="HistoricalValueMode", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design." +
+        "Report")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum HistoricalValueMode : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotUsed = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByValue = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByReport = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BySnapshot = 3,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SortOrder", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Repor" +
+        "t")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum SortOrder : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Ascending = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Descending = 2,
+    }
+}
+
+namespace TorveNor.Utilities.OAuth {
+
+    [System.Runtime.Serialization.DataContractAttribute(Name="OAuthBase.SignatureTypes", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Util" +
+        "ities.OAuth")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum OAuthBaseSignatureTypes : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HMACSHA1 = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PLAINTEXT = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RSASHA1 = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="OAuthTwitter.Method", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Ut" +
+        "ilities.OAuth")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum OAuthTwitterMethod : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GET = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        POST = 1,
+    }
+}
+
+namespace TorveNor.ServiceLayer.Services.Twitter {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TorveNor.ServiceLayer.Services.Twitter.ITwitterService")]
+    public interface ITwitterService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuthenticatedService/GetSessionUserContext", ReplyAction="http://tempuri.org/IAuthenticatedService/GetSessionUserContextResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer." +
+            "Utilities")]
+        TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUserContext(string userId, string password);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuthenticatedService/GetPasswordUserContext", ReplyAction="http://tempuri.org/IAuthenticatedService/GetPasswordUserContextResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer." +
+            "Utilities")]
+        TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(string userId, string password);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuthenticatedService/GetGuestUserContext", ReplyAction="http://tempuri.org/IAuthenticatedService/GetGuestUserContextResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer." +
+            "Utilities")]
+        TorveNor.ServiceLayer.Utilities.GuestUserContext GetGuestUserContext();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITwitterService/StartAuthorizationRequest", ReplyAction="http://tempuri.org/ITwitterService/StartAuthorizationRequestResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer." +
+            "Utilities")]
+        TorveNor.ServiceLayer.Services.Twitter.OAuthRequest StartAuthorizationRequest();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITwitterService/CompleteAuthorizationSetup", ReplyAction="http://tempuri.org/ITwitterService/CompleteAuthorizationSetupResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer." +
+            "Utilities")]
+        void CompleteAuthorizationSetup(TorveNor.ServiceLayer.Services.Twitter.OAuthRequest request, string verifierCode);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITwitterService/Tweet", ReplyAction="http://tempuri.org/ITwitterService/TweetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer." +
+            "Utilities")]
+        void Tweet(string message);
+    }
+}

@@ -1,0 +1,29 @@
+namespace Torsanix.Silverlight.UI.Controls.Charting
+{
+    using System.Windows;
+    using C1.Silverlight.Chart;
+    using TorveNor.Design.Report;
+    using Torsanix.Silverlight.UI.Utilities;
+
+    /// <summary>
+    /// Column chart over the shared multi-series base; only the C1 chart type differs.
+    /// </summary>
+    public class ColumnsChart : C1BaseMultiSeriesChart
+    {
+        public ColumnsChart()
+            : base(ChartType.Columns)
+        { }
+
+        /// <summary>
+        /// Setups the chart.
+        /// </summary>
+        /// <param name="chart">The chart.</param>
+        protected override void SetupChart(C1Chart chart)
+        {
+            base.SetupChart(chart);
+            // Set after the base setup so this column type is the one that stays in effect.
+            chart.ChartType = C1.Silverlight.Chart.ChartType.Column;
+        }
+    }
+
+}
