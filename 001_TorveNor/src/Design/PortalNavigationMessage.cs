@@ -1,10 +1,6 @@
 namespace TorveNor.Design
 {
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using System.ServiceModel;
     using System.Runtime.Serialization;
 

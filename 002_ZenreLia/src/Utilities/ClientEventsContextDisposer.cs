@@ -9,7 +9,7 @@ namespace ZenreLia.Utilities
         {
             // Restores the default broadcast policy so a setting made during one call does not
             // carry over to later calls on the same thread.
-            ClientEventsService.SetThreadBroadcastPolicy(ThreadBroadcastPolicy.BroadcastToServerClients);
+            ClientEventsService.SetThreadBroadcastPolicy(ThreadBroadcastPolicy.Broadcast);
         }
 
         public void Initialize()

@@ -1,14 +1,9 @@
 using Torsanix.Silverlight.UI.Controls;
 using TorveNor;
 using Torsanix.Silverlight.UI.LocalServices;
-using Torsanix.Silverlight.UI.Controls.ContextMenu;
-using TorveNor.ServiceLayer.Messaging;
 using TorveNor.Utilities.Messaging;
-using TorveNor.ServiceLayer.MultiCallService;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.Utilities.UI;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Folder.Views;
 using TorveNor.Design.Report;
 using Torsanix.Silverlight.UI.Dialogs;
 using TorveNor.SL;

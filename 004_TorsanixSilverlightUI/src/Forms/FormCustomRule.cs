@@ -11,6 +11,7 @@ using TorveNor.ServiceLayer.Services.ConfigurationStorage;
 using TorveNor.Design.Flow.Mapping;
 using TorveNor.SL;
 using TorveNor.Utilities.validation;
+using Rules = TorveNor.Utilities.validation.Rules;
 namespace Torsanix.Silverlight.UI.Forms
 {
 	[Writable]

@@ -259,7 +259,7 @@ namespace Torsanix.Silverlight.UI.Forms
         }
 
         /// <summary>
-        /// Reports inputs that fail their own validation, and FormData inputs that share a
+        /// Reports inputs that fail their own validation, and InputData inputs that share a
         /// FormInputName but differ in Type, IsList or CanBeNull.
         /// </summary>
         public ValidationIssue[] GetValidationIssues()
@@ -276,9 +276,9 @@ namespace Torsanix.Silverlight.UI.Forms
                         issues.Add(new ValidationIssue(this, "Input Not Valid: " + input.InputName, null, BreakLevel.Fatal, "Inputs"));
                     }
 
-                    // Only FormData inputs with a name take part in the same-name check. The first
+                    // Only InputData inputs with a name take part in the same-name check. The first
                     // occurrence of a name sets the reference description.
-                    if (input.InputType == FormRuleInputType.FormData && input.FormInputName != null)
+                    if (input.InputType == FormCustomRuleInputType.InputData && input.FormInputName != null)
                     {
                         if (foundInputs.ContainsKey(input.FormInputName))
                         {

@@ -10,9 +10,7 @@ using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
 using TorveNor.Design.DataStructure;
-using TorveNor.Design.ProjectStructure;
 using TorveNor.ServiceLayer.Services.PeerCache;
-using TorveNor.ServiceLayer.Utilities.ClientsProfiling;
 using TorveNor.SL;
 
 namespace TorveNor.Data.MongoDataAccess

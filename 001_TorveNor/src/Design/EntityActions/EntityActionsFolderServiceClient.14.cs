@@ -5,30 +5,13 @@ using System.ServiceModel.Channels;
 using TorveNor;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions;
-using TorveNor.ServiceLayer.DataSources;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ServiceLayer.Services.Accounts.Security;
-using TorveNor.ServiceLayer.Services.Category;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
-using TorveNor.ServiceLayer.Services.Content;
 using TorveNor.ServiceLayer.Services.ContextData;
-using TorveNor.ServiceLayer.Services.DataAccess;
-using TorveNor.ServiceLayer.Services.DataAccess.ImportExport;
-using TorveNor.ServiceLayer.Services.DataAccess.ImportExport.CSV;
-using TorveNor.ServiceLayer.Services.DataAccess.ImportExport.Excel;
-using TorveNor.ServiceLayer.Services.DataAccess.ImportExport.JSON;
-using TorveNor.ServiceLayer.Services.DataAccess.ImportExport.XML;
-using TorveNor.ServiceLayer.Services.DataAccess.SQLDataSource;
-using TorveNor.ServiceLayer.Services.DataAccess.Statistics;
 using TorveNor.ServiceLayer.Services.Document;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Mail;
-using TorveNor.ServiceLayer.Services.Membership;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Utilities.Storage;
-using TorveNor.Design.ProcessDevelopment.Flow.Region;
 using TorveNor.Design.EntityActions;
-using TorveNor.Design.Validation;
 namespace TorveNor.Design.EntityActions
 {
     public partial class EntityActionsFolderServiceClient

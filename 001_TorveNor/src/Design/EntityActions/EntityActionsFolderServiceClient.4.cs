@@ -26,13 +26,8 @@ using TorveNor.ServiceLayer.Utilities;
 
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Services.Folder;
-using StringHandler = TorveNor.ServiceLayer.StringHandler;
 using Boolean = System.Boolean;
 using CursoredList = System.Collections.Generic.List<object>;
-using FlowMap = TorveNor.ServiceLayer.Services.ContextData.FlowMap;
-using FlowElement = TorveNor.ServiceLayer.Services.ContextData.FlowElement;
-using DynamicValue = TorveNor.ServiceLayer.Services.ContextData.DynamicValue;
-using TorveNor.Data.Security;
 namespace TorveNor.Design.EntityActions
 {
 	/// <summary />

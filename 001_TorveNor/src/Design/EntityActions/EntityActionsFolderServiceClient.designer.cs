@@ -6,16 +6,11 @@ using TorveNor;
 using TorveNor.SL;
 using TorveNor.ServiceLayer;
 using TorveNor.Design.EntityActions;
-using TorveNor.ServiceLayer.Services.Debug;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions.Common;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.Context;
-using TorveNor.ServiceLayer.Services.LookAndFeel;
 using TorveNor.ServiceLayer.Services.Accounts;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Tasks.Forecasting;
-using TorveNor.ServiceLayer.Services.Tasks.Forecasting.ExportImport;
 using System.Diagnostics;
 
 namespace TorveNor.Design.EntityActions

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor;
-using TorveNor.Utilities.Caching;
 
 namespace TorveNor.Design.EntityActions
 {

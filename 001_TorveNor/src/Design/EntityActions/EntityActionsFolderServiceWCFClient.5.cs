@@ -10,8 +10,6 @@ using TorveNor.Design.EntityActions;
 
 namespace TorveNor.Design.EntityActions
 {
-	[System.Diagnostics.DebuggerStepThrough()]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 	public partial class EntityActionsFolderServiceWCFClient : ClientBase<IEntityActionsFolderService>, IEntityActionsFolderService
 	{
 		public virtual Account[] GetAllEffectiveUsersWithAccess(AbstractUserContext userContext, string folderId, FolderPermission permission)

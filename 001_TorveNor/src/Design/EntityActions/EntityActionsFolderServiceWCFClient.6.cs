@@ -1,7 +1,6 @@
 namespace TorveNor.Design.EntityActions
 {
     using System;
-    using System.Net.Browser;
     using System.Net.Security;
     using System.ServiceModel;
     using System.ServiceModel.Channels;

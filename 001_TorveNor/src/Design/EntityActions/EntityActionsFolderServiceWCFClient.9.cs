@@ -1,6 +1,4 @@
 namespace TorveNor.Design.EntityActions {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class EntityActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<IEntityActionsFolderService>, IEntityActionsFolderService {
         
         private partial class EntityActionsFolderServiceClientChannel : System.ServiceModel.ClientBase<IEntityActionsFolderService>.ChannelBase<IEntityActionsFolderService>, IEntityActionsFolderService {

@@ -2,8 +2,6 @@ namespace TorveNor.Design.EntityActions {
 
     #pragma warning disable CS1591
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class EntityActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<TorveNor.Design.EntityActions.IEntityActionsFolderService>, TorveNor.Design.EntityActions.IEntityActionsFolderService {
         
         private System.ServiceModel.ClientBase<TorveNor.Design.EntityActions.IEntityActionsFolderService>.BeginOperationDelegate onBeginOpenDelegate;
@@ -745,13 +743,6 @@ namespace TorveNor.Design.EntityActions {
         /// </summary>
         void TorveNor.Design.EntityActions.IEntityActionsFolderService.EndCommitAdditionalFolderData(System.IAsyncResult result) {
             base.Channel.EndCommitAdditionalFolderData(result);
-        }
-
-        /// <summary>
-        /// <para>Auto-generated method</para>
-        /// </summary>
-        System.IAsyncResult TorveNor.Design.EntityActions.IEntityActionsFolderService.BeginGetTaggedEntities(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string tagName, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginGetTaggedEntities(userContext, tagName, callback, asyncState);
         }
     }
 

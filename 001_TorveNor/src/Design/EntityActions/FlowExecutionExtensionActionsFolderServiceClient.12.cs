@@ -25,18 +25,6 @@ namespace TorveNor.Design.EntityActions
         /// </summary>
         private Log log = new Log("FlowExecutionExtensionActionsFolderServiceClient");
 
-        /// <summary>
-        /// When null, each call falls back to the factory's base URL. The value is read again on
-        /// every call, so a change applies from the next call on.
-        /// </summary>
-        public virtual string Url { get; set; }
-
-        /// <summary>
-        /// When null, each call falls back to the factory's binding. The value is read on every
-        /// call, just like Url.
-        /// </summary>
-        public virtual Binding Binding { get; set; }
-
         public virtual TorveNor.ServiceLayer.Actions.BaseActionType GetActionByUniqueName(AbstractUserContext userContext, System.String actionUniqueName)
         {
             var apiName = ClientsProfiler.CreateApiCall("TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService","GetActionByUniqueName");

@@ -1,9 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 namespace TorveNor.Design.EntityActions
 {
     using System.Linq;
@@ -11,22 +6,11 @@ namespace TorveNor.Design.EntityActions
                 using TorveNor.Utilities;
                 using TorveNor.ServiceLayer.Utilities;
                 using TorveNor.ServiceLayer.Services.Folder;
-                using TorveNor.ServiceLayer.Services.Currency;
                 using TorveNor.ServiceLayer.Actions.Common;
                 using TorveNor.ServiceLayer.Actions.Common;
                 using TorveNor.Design.Properties;
                 using TorveNor.Design.Properties.Attributes;
-                using TorveNor.Data.Security;
-                using TorveNor.Data.Security.Permissions;
-                using TorveNor.Data.Versioning;
                 using TorveNor.Design.EntityActions;
-                using TorveNor.ServiceLayer.Actions.Workflow.Entities;
-                using TorveNor.ServiceLayer.MobileFormData;
-                using TorveNor.ServiceLayer.Actions.FormRender.Common;
-                using TorveNor.Mobility.Entities;
-                using TorveNor.ServiceLayer.Services.ContentManagement;
-                using TorveNor.ServiceLayer.Actions.Folder;
-                using TorveNor.Data.Filters;
                 using System.ServiceModel;
     /// <summary>
     /// Service Client for the FlowExecutionExtensionActionsFolderService API SL client.

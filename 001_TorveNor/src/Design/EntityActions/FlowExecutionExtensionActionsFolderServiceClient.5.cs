@@ -18,25 +18,6 @@ namespace TorveNor.Design.EntityActions
     public partial class FlowExecutionExtensionActionsFolderServiceClient
     {
         /// <summary>
-        /// One log instance per client object; the bracketed prefix tags every entry from this
-        /// class so client-side entries can be told apart from server-side ones.
-        /// </summary>
-        private TorveNor.Log log = new TorveNor.Log("[CLIENT] [TorveNor.Design.EntityActions.FlowExecutionExtensionActionsFolderServiceClient]");
-
-        /// <summary>
-        /// When left null, each call falls back to ServiceClientFactory.BaseUrl plus the service
-        /// name. The fallback is read on every call, not cached, so a later change to the factory
-        /// affects the next call.
-        /// </summary>
-        virtual public String Url { get; set; }
-
-        /// <summary>
-        /// When left null, each call uses ServiceClientFactory.Binding, read fresh on every call.
-        /// Setting this overrides the factory for this instance only.
-        /// </summary>
-        virtual public System.ServiceModel.Channels.Binding Binding { get; set; }
-
-        /// <summary>
         /// Asks the service to create a history folder for the given entity under the supplied
         /// folder id and returns the service's string result. All five values are sent as they are,
         /// with no local checks on null or empty.

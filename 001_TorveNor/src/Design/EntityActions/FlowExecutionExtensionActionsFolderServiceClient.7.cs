@@ -6,18 +6,15 @@ using System.ServiceModel.Channels;
 
 using TorveNor;
 using TorveNor.Utilities;
-using TorveNor.Data.Messages;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Services;
-using TorveNor.ServiceLayer.Services.Authentication;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.SL;
 using TorveNor.Design.EntityActions;
-using TorveNor.Design.EntityActions.Exceptions;
 
 
 namespace TorveNor.Design.EntityActions

@@ -7,8 +7,6 @@ using TorveNor.Data.ORMapper;
 
 namespace TorveNor.Design.EntityActions
 {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class FlowExecutionExtensionActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService>, TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService
     {
         

@@ -1,8 +1,6 @@
 namespace TorveNor.Design.EntityActions {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class FlowExecutionExtensionActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService>, TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService {
         
         private partial class FlowExecutionExtensionActionsFolderServiceClientChannel : System.ServiceModel.ClientBase<TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService>.ChannelBase<TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService>, TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService {

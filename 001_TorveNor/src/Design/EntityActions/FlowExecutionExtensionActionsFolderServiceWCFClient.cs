@@ -1,7 +1,5 @@
 namespace TorveNor.Design.EntityActions
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class FlowExecutionExtensionActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<IFlowExecutionExtensionActionsFolderService>, IFlowExecutionExtensionActionsFolderService
     {
         private System.ServiceModel.ClientBase<IFlowExecutionExtensionActionsFolderService>.BeginOperationDelegate onBeginOpenDelegate;

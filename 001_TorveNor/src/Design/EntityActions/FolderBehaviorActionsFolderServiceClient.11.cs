@@ -2,7 +2,6 @@ using TorveNor;
 using TorveNor.Design.EntityActions;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Utilities.StreamWriter;
 using TorveNor.SL;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor.Utilities;
-using System.Windows.Controls;
 
 #pragma warning disable 1591
 

@@ -1,10 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -14,7 +9,6 @@ using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Context;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Services.RootNodes;
 namespace TorveNor.Design.EntityActions

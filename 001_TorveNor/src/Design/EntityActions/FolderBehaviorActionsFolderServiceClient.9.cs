@@ -8,8 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 
 using TorveNor;
-using TorveNor.Design.ConfigurationStorage.Attributes;
-using TorveNor.Design.Flow.CoreSteps.Debug;
 using TorveNor.Design.Flow.Mapping;
 using TorveNor.Design.Flow.Service;
 using TorveNor.Design.Form;
@@ -24,7 +22,6 @@ using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Data.ORMapper;
 using TorveNor.Design.Flow;
-using TorveNor.Design.Properties.Providers;
 using System.Collections.Generic;
 using System.Linq;
 

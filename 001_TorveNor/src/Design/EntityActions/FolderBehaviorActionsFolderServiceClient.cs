@@ -5,7 +5,6 @@ using TorveNor.ServiceLayer.Utilities;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.FolderBehavior;
 using TorveNor.ServiceLayer.Services.Folder;
 namespace TorveNor.Design.EntityActions
 {

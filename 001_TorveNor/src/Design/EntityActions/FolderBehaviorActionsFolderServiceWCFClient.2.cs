@@ -1,11 +1,6 @@
 namespace TorveNor.Design.EntityActions
 {
     using System;
-    using System.Net.Browser;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using System.ServiceModel;
     using TorveNor.Data.ORMapper;
     using TorveNor.Design.Report;

@@ -1,13 +1,10 @@
 using System;
 using System.Diagnostics;
-using System.Net.Browser;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 
 namespace TorveNor.Design.EntityActions
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FolderBehaviorActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>, IFolderBehaviorActionsFolderService
     {
         

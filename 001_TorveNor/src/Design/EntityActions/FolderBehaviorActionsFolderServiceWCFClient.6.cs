@@ -3,11 +3,6 @@ namespace TorveNor.Design.EntityActions {
     using System;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Utilities;
-    using System.Windows.Controls;
-    using System.Windows;
-    using System.Windows.Browser;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     
     
     public partial class FolderBehaviorActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>, IFolderBehaviorActionsFolderService {

@@ -1,6 +1,4 @@
 namespace TorveNor.Design.EntityActions {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FolderBehaviorActionsFolderServiceWCFClient : System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>, IFolderBehaviorActionsFolderService {
         
         private partial class FolderBehaviorActionsFolderServiceClientChannel : System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>.ChannelBase<IFolderBehaviorActionsFolderService>, IFolderBehaviorActionsFolderService {

@@ -5,13 +5,10 @@ using System.Xml.Serialization;
 
 using TorveNor;
 using TorveNor.Utilities;
-using TorveNor.Data.Logging;
-using TorveNor.Data.Audit;
 using TorveNor.Data.ORMapper;
 
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer;
-using TorveNor.Installation;
 using TorveNor.Data;
 
 using TorveNor.ServiceLayer.Services.Accounts;

@@ -15,8 +15,6 @@ namespace TorveNor.Design.EntityActions {
     
     
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class FolderBehaviorActionsFolderServiceWCFClient : ClientBase<IFolderBehaviorActionsFolderService>, IFolderBehaviorActionsFolderService {
         
         private BeginOperationDelegate onBeginOpenDelegate;

@@ -33,14 +33,4 @@ namespace TorveNor.Design.Flow
         [DataMember] 
         public StepConnectionWaypointData[] Waypoints { get; set; }
     }
-
-    [DataContract]
-    public class StepConnectionWaypointData
-    {
-        [DataMember]
-        public int X { get; set; }
-
-        [DataMember]
-        public int Y { get; set; }
-    }
 }

@@ -8,7 +8,6 @@ namespace TorveNor.Data.Messaging
     using TorveNor.Data.ORMapper;
     using System.ServiceModel.Channels;
     using TorveNor.ServiceLayer.Utilities;
-    using TorveNor.ServiceLayer.Services.Notification;
     
     
     /// <summary>

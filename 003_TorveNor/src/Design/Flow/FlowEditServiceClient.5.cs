@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
-using TorveNor.Data.Security;
 using TorveNor.Data.Messaging;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions;
-using TorveNor.ServiceLayer.Data;
-using TorveNor.ServiceLayer.FlowEvents;
-using TorveNor.ServiceLayer.Services.Content;
-using TorveNor.ServiceLayer.Services.Design;
-using TorveNor.ServiceLayer.Services.Design.Flow;
 using TorveNor.Design.Flow;
-using TorveNor.DataAccess;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
 using TorveNor.Net;

@@ -5,11 +5,9 @@ using System.ServiceModel.Channels;
 using TorveNor;
 using TorveNor.Data.Messaging;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Authentication;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
 using TorveNor.Net;
-using TorveNor.ServiceLayer.Data;
 using TorveNor.ServiceLayer.Services.ContextData;
 using TorveNor.Utilities.Data;
 

@@ -5,8 +5,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services.ContextData;
-using TorveNor.Design.Flow.Serializable;
-using TorveNor.Design.Flow.Mapping.InputImplementations;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
 using TorveNor.Utilities;
 using TorveNor.Net;

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel.Channels;
 using TorveNor;
-using TorveNor.Installation;
 using TorveNor.Net;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;

@@ -1,26 +1,3 @@
-namespace TorveNor.ServiceLayer.Utilities {
-    
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SsoUserContext", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utili" +
-        "ties")]
-    public class SsoUserContext : TorveNor.ServiceLayer.Utilities.AbstractUserContext {
-        
-        private string AccountIDField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountID {
-            get {
-                return this.AccountIDField;
-            }
-            set {
-                this.AccountIDField = value;
-            }
-        }
-    }
-}
-
 namespace TorveNor.ServiceLayer.Services.Folder {
     
     
@@ -992,37 +969,6 @@ namespace TorveNor.ServiceLayer.Services.Folder {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PageData", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Servi" +
-        "ceLayer.Services.Folder")]
-    public class PageData : TorveNor.ServiceLayer.Services.Folder.AbstractPageData {
-        
-        private string ConfigurationStorageIDField;
-        
-        private string PageDataIDField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ConfigurationStorageID {
-            get {
-                return this.ConfigurationStorageIDField;
-            }
-            set {
-                this.ConfigurationStorageIDField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PageDataID {
-            get {
-                return this.PageDataIDField;
-            }
-            set {
-                this.PageDataIDField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="WebPageData", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.S" +
         "erviceLayer.Services.Folder")]
     public class WebPageData : TorveNor.ServiceLayer.Services.Folder.AbstractPageData {
@@ -1218,80 +1164,6 @@ namespace TorveNor.ServiceLayer.Services.Folder {
             }
             set {
                 this.PageReportIdField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AliasFolderData", Namespace="http://schemas.datacontract.org/2004/07/TorveNor" +
-        ".ServiceLayer.Services.Folder")]
-    public class AliasFolderData : TorveNor.ServiceLayer.AbstractEntityExtensionData {
-        
-        private bool OverrideFolderNameField;
-        
-        private string TargetFolderIdField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool OverrideFolderName {
-            get {
-                return this.OverrideFolderNameField;
-            }
-            set {
-                this.OverrideFolderNameField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string TargetFolderId {
-            get {
-                return this.TargetFolderIdField;
-            }
-            set {
-                this.TargetFolderIdField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="FolderStateChange", Namespace="http://schemas.datacontract.org/2004/07/TorsanixFr" +
-        "amework.ServiceLayer.Services.Folder")]
-    public class FolderStateChange : TorveNor.ServiceLayer.AbstractEntityExtensionData {
-        
-        private string NewStateField;
-        
-        private string OldStateField;
-        
-        private System.TimeSpan TimeElapsedField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NewState {
-            get {
-                return this.NewStateField;
-            }
-            set {
-                this.NewStateField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OldState {
-            get {
-                return this.OldStateField;
-            }
-            set {
-                this.OldStateField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.TimeSpan TimeElapsed {
-            get {
-                return this.TimeElapsedField;
-            }
-            set {
-                this.TimeElapsedField = value;
             }
         }
     }

@@ -30,23 +30,23 @@ namespace TorveNor.ServiceLayer.Utilities
             base(binding, remoteAddress)
     {
     }
-    public TorveNor.ServiceLayer.Utilities.NamedSession GetById(TorveNor.AbstractUserContext userContext, System.String namedSessionId)
+    public TorveNor.ServiceLayer.Utilities.NamedSession GetById(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String namedSessionId)
     {
       return base.Channel.GetById(userContext, namedSessionId);
     }
-    public TorveNor.ServiceLayer.Utilities.NamedSession[] GetAllNamedSession(TorveNor.AbstractUserContext userContext)
+    public TorveNor.ServiceLayer.Utilities.NamedSession[] GetAllNamedSession(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
     {
       return base.Channel.GetAllNamedSession(userContext);
     }
-    public System.String GetSessionIdByValue(TorveNor.AbstractUserContext userContext, System.String value)
+    public System.String GetSessionIdByValue(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String value)
     {
       return base.Channel.GetSessionIdByValue(userContext, value);
     }
-    public System.String GetSessionIdByNamedSessionId(TorveNor.AbstractUserContext userContext, System.String namedSessionId)
+    public System.String GetSessionIdByNamedSessionId(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String namedSessionId)
     {
       return base.Channel.GetSessionIdByNamedSessionId(userContext, namedSessionId);
     }
-    public void DeleteNamedSession(TorveNor.AbstractUserContext userContext, System.String namedSessionId)
+    public void DeleteNamedSession(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String namedSessionId)
     {
       base.Channel.DeleteNamedSession(userContext, namedSessionId);
     }

@@ -1,3 +1,4 @@
+using Torsanix.DesignerRepository.Client.Service;
 namespace Torsanix.DesignerRepository
 {
     [System.Runtime.Serialization.DataContractAttribute(Name="ModuleInfo", Namespace="http://schemas.datacontract.org/2004/07/Torsanix.DesignerRepository")]

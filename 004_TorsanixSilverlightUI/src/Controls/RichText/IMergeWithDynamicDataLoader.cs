@@ -1,6 +1,5 @@
 namespace Torsanix.Silverlight.UI.Controls.RichText
 {
-    using C1.Silverlight.RichTextBox.Document;
     using TorveNor.Data.Reports.Serialization;
 
     /// <summary>

@@ -1,14 +1,10 @@
 using System.Windows.Controls;
 using System.Windows;
-using CoreServicesClients.SL.embedded_bundle;
 using Torsanix.Silverlight.UI.Controls;
-using Torsanix.Silverlight.UI.Controls.Primitives;
 using Torsanix.Silverlight.UI.Core;
 using Torsanix.Silverlight.UI.Themes;
 using System.Collections.Generic;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
-using Torsanix.RulesApiService;
-using CoreServicesClients.SL.CoreServices;
 using TorveNor.ServiceLayer.Services.Context;
 using TorveNor.SL;
 using System;

@@ -1,7 +1,5 @@
 namespace Torsanix.Silverlight.UI.Core.FormDesignerModel
 {
-	using TorveNor.Design.UI;
-	using TorveNor.Design.ProcessData;
 
 	/// <summary>
 	/// Form element that holds a control validation setting.

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System;
 using System.Globalization;
-using System.Net.Browser;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -2,8 +2,6 @@ using System;
 using System.ServiceModel;
 using TorveNor;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Client;
-using TorveNor.Utilities.ServiceLoader;
 using TorveNor.Design.Report.Service;
 namespace TorveNor.Design.Report.Service
 {

@@ -10,7 +10,7 @@ namespace TorveNor.Design.Report.Service {
             ((TorveNor.Design.Report.Service.IReportService)(this)).EndUpdateGroupedColumns(asyncResult);
         }
         
-        public virtual void SetColumnSorting(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextId, string columnContextId, TorveNor.Design.Report.Service.SortOrder sortOrder) {
+        public virtual void SetColumnSorting(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextId, string columnContextId, TorveNor.Design.Report.SortOrder sortOrder) {
             System.IAsyncResult asyncResult = ((TorveNor.Design.Report.Service.IReportService)(this)).BeginSetColumnSorting(userContext, reportContextId, columnContextId, sortOrder, null, null);
             ((TorveNor.Design.Report.Service.IReportService)(this)).EndSetColumnSorting(asyncResult);
         }
@@ -45,7 +45,7 @@ namespace TorveNor.Design.Report.Service {
             return ((TorveNor.Design.Report.Service.IReportService)(this)).EndGetInlineMergeFieldData(asyncResult);
         }
         
-        public virtual void AddChart(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextID, string title, TorveNor.Design.Report.Service.ChartType chartType, TorveNor.Design.Report.SubcalcFields.SubCalcFieldDefinition[] fieldsDefinition, string legendName) {
+        public virtual void AddChart(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextID, string title, TorveNor.Design.Report.ChartType chartType, TorveNor.Design.Report.SubcalcFields.SubCalcFieldDefinition[] fieldsDefinition, string legendName) {
             System.IAsyncResult asyncResult = ((TorveNor.Design.Report.Service.IReportService)(this)).BeginAddChart(userContext, reportContextID, title, chartType, fieldsDefinition, legendName, null, null);
             ((TorveNor.Design.Report.Service.IReportService)(this)).EndAddChart(asyncResult);
         }
@@ -60,7 +60,7 @@ namespace TorveNor.Design.Report.Service {
             return ((TorveNor.Design.Report.Service.IReportService)(this)).EndCanUseCharts(asyncResult);
         }
         
-        public virtual TorveNor.Design.Report.Service.ChartInfo[] GetChartInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextID) {
+        public virtual TorveNor.Design.Report.ChartInfo[] GetChartInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextID) {
             System.IAsyncResult asyncResult = ((TorveNor.Design.Report.Service.IReportService)(this)).BeginGetChartInfo(userContext, reportContextID, null, null);
             return ((TorveNor.Design.Report.Service.IReportService)(this)).EndGetChartInfo(asyncResult);
         }

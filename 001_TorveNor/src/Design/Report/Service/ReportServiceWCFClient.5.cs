@@ -199,7 +199,7 @@ namespace TorveNor.Design.Report.Service
       /// sortOrder is an enum boxed into slot 3. Under data contract serialization an enum is sent
       /// by member name, so client and service must agree on those names.
       /// </summary>
-      public System.IAsyncResult BeginSetColumnSorting(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextId, string columnContextId, TorveNor.Design.Report.Service.SortOrder sortOrder, System.AsyncCallback callback, object asyncState)
+      public System.IAsyncResult BeginSetColumnSorting(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextId, string columnContextId, TorveNor.Design.Report.SortOrder sortOrder, System.AsyncCallback callback, object asyncState)
       {
         object[] _args = new object[4];
         _args[0] = userContext;
@@ -341,7 +341,7 @@ namespace TorveNor.Design.Report.Service
       /// This operation has six slots in a fixed order. title and legendName are both strings, at
       /// slots 2 and 5, so swapping them would go unnoticed until the service used the values.
       /// </summary>
-      public System.IAsyncResult BeginAddChart(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextID, string title, TorveNor.Design.Report.Service.ChartType chartType, TorveNor.Design.Report.SubcalcFields.SubCalcFieldDefinition[] fieldsDefinition, string legendName, System.AsyncCallback callback, object asyncState)
+      public System.IAsyncResult BeginAddChart(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string reportContextID, string title, TorveNor.Design.Report.ChartType chartType, TorveNor.Design.Report.SubcalcFields.SubCalcFieldDefinition[] fieldsDefinition, string legendName, System.AsyncCallback callback, object asyncState)
       {
         object[] _args = new object[6];
         _args[0] = userContext;

@@ -7,23 +7,13 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Design.Flow.Mapping;
-using TorveNor.Design.ProjectStorage;
 using TorveNor.ServiceLayer;
 using TorveNor.Design.Properties;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.ServiceLayer.Entity;
 using TorveNor.ServiceLayer.Services.ContextData;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Internal;
-using TorveNor.ServiceLayer.Utilities.DataSerialization;
-using TorveNor.ServiceLayer.VersionControl;
 using TorveNor.Data.ORMapper;
-using TorveNor.ServiceLayer.Services.File;
-using TorveNor.ServiceLayer.Userform;
 using TorveNor.Utilities;
-using TorveNor.Utilities.Cache;
-using TorveNor.Utilities.Caching;
-using TorveNor.Utilities.ORMapping;
 using TorveNor.Data;
 using TorveNor.Design.Report;
 using TorveNor.Design.Report.Service;
@@ -31,15 +21,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.ServiceModel.Description;
 using TorveNor.Design.Report.Service.Comunication;
-using TorveNor.Design.Flow.Service.DataSources;
 using TorveNor.Design.Report.Matrix.IntersectionTemplate;
-using TorveNor.Design.Report.Matrix.HeaderFooters;
-using TorveNor.Design.Report.Service.Comunication.Matrix;
-using TorveNor.Design.Report.Service.Comunication.Matrix.CellData;
 namespace TorveNor.Design.Report.Service
 {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class ReportServiceWCFClient : System.ServiceModel.ClientBase<IReportService>, IReportService
     {
         public ReportServiceWCFClient()

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using TorveNor;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ServiceLayer.Services.Accounts.Roles;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.Accounts.Settings;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace TorveNor.ServiceLayer.Services.Accounts {

@@ -15,8 +15,6 @@ namespace TorveNor.ServiceLayer.Services.Chat
     using TorveNor.ServiceLayer.Services.Folder;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ChatServiceWCFClient : System.ServiceModel.ClientBase<IChatService>, IChatService {
         
         private partial class ChatServiceClientChannel : System.ServiceModel.ClientBase<IChatService>.ChannelBase<IChatService>, IChatService {

@@ -1,6 +1,4 @@
 namespace TorveNor.ServiceLayer.Services.Chat {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ChatServiceWCFClient : System.ServiceModel.ClientBase<IChatService>, IChatService {       
         private partial class ChatServiceClientChannel : System.ServiceModel.ClientBase<IChatService>.ChannelBase<IChatService>, IChatService {
             public System.IAsyncResult BeginGetEntitiesWithFilters(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.Folder.EntityTypeInfo[] types, string folderId, string[] filterNames, System.AsyncCallback callback, object asyncState) {

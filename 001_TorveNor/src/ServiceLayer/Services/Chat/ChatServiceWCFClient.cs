@@ -8,8 +8,6 @@ using TorveNor.ServiceLayer.Utilities;
 
 namespace TorveNor.ServiceLayer.Services.Chat
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-	[DebuggerStepThroughAttribute()]
 	public partial class ChatServiceWCFClient : ClientBase<IChatService>, IChatService
 	{
 
@@ -247,7 +245,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			return base.Channel.BeginGetMyFavoriteEntities(userContext, types, filterNames, callback, asyncState);
 		}
 
-		TorveNor.ServiceLayer.Services.Chat.FavoriteReturn[] IChatService.EndGetMyFavoriteEntities(System.IAsyncResult result)
+		TorveNor.ServiceLayer.Services.FavoriteReturn[] IChatService.EndGetMyFavoriteEntities(System.IAsyncResult result)
 		{
 			return base.Channel.EndGetMyFavoriteEntities(result);
 		}

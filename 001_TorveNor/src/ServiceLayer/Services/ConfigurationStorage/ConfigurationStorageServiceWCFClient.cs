@@ -99,7 +99,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetByFolderID(userContext, folderID, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndGetByFolderID(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndGetByFolderID(System.IAsyncResult result) {
             return this.Channel.EndGetByFolderID(result);
         }
         
@@ -107,7 +107,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetByID(userContext, id, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration IConfigurationStorageService.EndGetByID(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration IConfigurationStorageService.EndGetByID(System.IAsyncResult result) {
             return this.Channel.EndGetByID(result);
         }
         
@@ -115,11 +115,11 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetAll(userContext, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndGetAll(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndGetAll(System.IAsyncResult result) {
             return this.Channel.EndGetAll(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginSave(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.Folder.ElementRegistration entity, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginSave(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration entity, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginSave(userContext, entity, callback, asyncState);
         }
         
@@ -139,7 +139,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginSearch(userContext, searchFor, matchType, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndSearch(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndSearch(System.IAsyncResult result) {
             return this.Channel.EndSearch(result);
         }
         
@@ -171,7 +171,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetDesignerItems(context, folderId, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.DesignerFolderItem[] IConfigurationStorageService.EndGetDesignerItems(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.DesignerFolderItem[] IConfigurationStorageService.EndGetDesignerItems(System.IAsyncResult result) {
             return this.Channel.EndGetDesignerItems(result);
         }
         
@@ -179,7 +179,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetElementRegistrationDesignerItems(context, folderId, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.DesignerFolderItem[] IConfigurationStorageService.EndGetElementRegistrationDesignerItems(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.DesignerFolderItem[] IConfigurationStorageService.EndGetElementRegistrationDesignerItems(System.IAsyncResult result) {
             return this.Channel.EndGetElementRegistrationDesignerItems(result);
         }
         
@@ -187,7 +187,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetDesignerItem(context, elementRegistrationId, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.DesignerFolderItem IConfigurationStorageService.EndGetDesignerItem(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.DesignerFolderItem IConfigurationStorageService.EndGetDesignerItem(System.IAsyncResult result) {
             return this.Channel.EndGetDesignerItem(result);
         }
         
@@ -195,39 +195,39 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetUpdatedDesignerItems(context, entityIds, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.DesignerFolderItem[] IConfigurationStorageService.EndGetUpdatedDesignerItems(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.DesignerFolderItem[] IConfigurationStorageService.EndGetUpdatedDesignerItems(System.IAsyncResult result) {
             return this.Channel.EndGetUpdatedDesignerItems(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginFindDesignerItems(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string criteria, string folderId, string[] tags, TorveNor.ServiceLayer.Services.Folder.ElementType[] types, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginFindDesignerItems(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string criteria, string folderId, string[] tags, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] types, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginFindDesignerItems(context, criteria, folderId, tags, types, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.DesignerFolderItem[] IConfigurationStorageService.EndFindDesignerItems(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.DesignerFolderItem[] IConfigurationStorageService.EndFindDesignerItems(System.IAsyncResult result) {
             return this.Channel.EndFindDesignerItems(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginSearchDesignerItems(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string criteria, string folderId, string[] tags, TorveNor.ServiceLayer.Services.Folder.ElementType[] types, string subElementType, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginSearchDesignerItems(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string criteria, string folderId, string[] tags, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] types, string subElementType, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginSearchDesignerItems(context, criteria, folderId, tags, types, subElementType, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.DesignerFolderItem[] IConfigurationStorageService.EndSearchDesignerItems(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.DesignerFolderItem[] IConfigurationStorageService.EndSearchDesignerItems(System.IAsyncResult result) {
             return this.Channel.EndSearchDesignerItems(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginGetElementsForTree(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string[] folderIds, bool includeFavorites, bool includeEmptyFolders, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, TorveNor.ServiceLayer.Streaming.BaseElementRegistrationFilter filter, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginGetElementsForTree(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string[] folderIds, bool includeFavorites, bool includeEmptyFolders, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, TorveNor.ServiceLayer.Services.ConfigurationStorage.BaseElementRegistrationFilter filter, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginGetElementsForTree(userContext, folderIds, includeFavorites, includeEmptyFolders, attributes, filter, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementForTree[] IConfigurationStorageService.EndGetElementsForTree(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementForTree[] IConfigurationStorageService.EndGetElementsForTree(System.IAsyncResult result) {
             return this.Channel.EndGetElementsForTree(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginGetSubElementsForTree(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, bool includeEmptyFolders, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, TorveNor.ServiceLayer.Streaming.BaseElementRegistrationFilter filter, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginGetSubElementsForTree(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, bool includeEmptyFolders, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, TorveNor.ServiceLayer.Services.ConfigurationStorage.BaseElementRegistrationFilter filter, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginGetSubElementsForTree(userContext, folderId, includeEmptyFolders, attributes, filter, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementForTree[] IConfigurationStorageService.EndGetSubElementsForTree(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementForTree[] IConfigurationStorageService.EndGetSubElementsForTree(System.IAsyncResult result) {
             return this.Channel.EndGetSubElementsForTree(result);
         }
         
@@ -271,7 +271,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             this.Channel.EndRemoveUserCustomPage(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginGetElementRegisterationInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginGetElementRegisterationInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginGetElementRegisterationInfo(userContext, folderId, attributes, callback, asyncState);
         }
         
@@ -299,7 +299,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetIntegrationSchemaStructures(userContext, elementRegistrationID, schemaType, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.IntegrationSchemaStructure IConfigurationStorageService.EndGetIntegrationSchemaStructures(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.IntegrationSchemaStructure IConfigurationStorageService.EndGetIntegrationSchemaStructures(System.IAsyncResult result) {
             return this.Channel.EndGetIntegrationSchemaStructures(result);
         }
         
@@ -315,7 +315,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetElementRegistrationIntegrationData(userContext, registrationModel, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.ServiceManagement.ElementRegistrationIntegrationStructure IConfigurationStorageService.EndGetElementRegistrationIntegrationData(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistrationIntegrationStructure IConfigurationStorageService.EndGetElementRegistrationIntegrationData(System.IAsyncResult result) {
             return this.Channel.EndGetElementRegistrationIntegrationData(result);
         }
         
@@ -347,11 +347,11 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginGetElementAttributesByDesignerId(userContext, elementRegistrationId, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementType[] IConfigurationStorageService.EndGetElementAttributesByDesignerId(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] IConfigurationStorageService.EndGetElementAttributesByDesignerId(System.IAsyncResult result) {
             return this.Channel.EndGetElementAttributesByDesignerId(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginCreateElement(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string name, string templateId, TorveNor.ServiceLayer.Services.Folder.ElementType elementType, string behaviorType, string id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginCreateElement(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string name, string templateId, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType elementType, string behaviorType, string id, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginCreateElement(userContext, folderId, name, templateId, elementType, behaviorType, id, callback, asyncState);
         }
         
@@ -383,11 +383,11 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.EndFindSubFoldersWithExternalFormReferences(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurations(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurations(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginFindConfigurations(userContext, attributes, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurations(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurations(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurations(result);
         }
         
@@ -395,39 +395,39 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginFindConfigurationsByBehaviour(userContext, behaviourType, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsByBehaviour(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsByBehaviour(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurationsByBehaviour(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginFindConfigurationsInFolder(userContext, folderID, attributes, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolder(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolder(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurationsInFolder(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolderAndSubFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolderAndSubFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginFindConfigurationsInFolderAndSubFolders(userContext, folderID, attributes, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderAndSubFolders(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderAndSubFolders(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurationsInFolderAndSubFolders(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolderByBehaviorType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementDataQueryDefinition[] inputData, TorveNor.ServiceLayer.Services.Folder.ElementType[] attributes, bool fetchOnlyValids, TorveNor.Design.Flow.Mapping.TorsanixType behaviourType, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolderByBehaviorType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementDataQueryDefinition[] inputData, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] attributes, bool fetchOnlyValids, TorveNor.Design.Flow.Mapping.TorsanixType behaviourType, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginFindConfigurationsInFolderByBehaviorType(userContext, folderID, inputData, attributes, fetchOnlyValids, behaviourType, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderByBehaviorType(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderByBehaviorType(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurationsInFolderByBehaviorType(result);
         }
         
-        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolderByQuery(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Streaming.BaseElementRegistrationFilter filter, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IConfigurationStorageService.BeginFindConfigurationsInFolderByQuery(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID, TorveNor.ServiceLayer.Services.ConfigurationStorage.BaseElementRegistrationFilter filter, System.AsyncCallback callback, object asyncState) {
             return this.Channel.BeginFindConfigurationsInFolderByQuery(userContext, folderID, filter, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderByQuery(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderByQuery(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurationsInFolderByQuery(result);
         }
         
@@ -435,7 +435,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
             return this.Channel.BeginFindConfigurationsInFolderByName(userContext, folderID, name, callback, asyncState);
         }
         
-        TorveNor.ServiceLayer.Services.Folder.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderByName(System.IAsyncResult result) {
+        TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[] IConfigurationStorageService.EndFindConfigurationsInFolderByName(System.IAsyncResult result) {
             return this.Channel.EndFindConfigurationsInFolderByName(result);
         }
     }

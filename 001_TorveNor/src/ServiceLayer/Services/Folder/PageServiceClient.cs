@@ -10,7 +10,6 @@ using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.Data.ORMapper;
-using TorveNor.Data.ORMapper.Expressions;
 
 namespace TorveNor.ServiceLayer.Services.Folder
 {

@@ -6,7 +6,6 @@ using TorveNor.Data.ORMapper;
 using System.ServiceModel;	
 using TorveNor.Utilities;	
 using TorveNor.ServiceLayer;	
-using TorveNor.ServiceLayer.Actions.FileField;	
 using TorveNor.ServiceLayer.Utilities;	
 using TorveNor.ServiceLayer.Services.Accounts;	
 		

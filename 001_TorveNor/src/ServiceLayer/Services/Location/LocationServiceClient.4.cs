@@ -15,8 +15,6 @@ using TorveNor.ServiceLayer.Actions;
 using TorveNor.Design.Properties.Attributes;
 using TorveNor.Design.Properties;
 using TorveNor.SL;
-using System.Windows.Data;
-using System.Net.Browser;
 using System.Runtime.Serialization.Json;
 using TorveNor.Utilities;
 using TorveNor;

@@ -1,12 +1,8 @@
 using TorveNor;
 using System;
 using TorveNor.Utilities;
-using TorveNor.Utilities.ComponentModel;
 using TorveNor.ServiceLayer.Actions;
-using TorveNor.ServiceInterface.Security;
-using TorveNor.ServiceInterface.Data;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.PagingAndSorting;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.SL;
 using TorveNor.ServiceLayer.Services.Location;

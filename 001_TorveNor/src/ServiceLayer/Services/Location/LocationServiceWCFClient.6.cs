@@ -496,9 +496,9 @@ namespace TorveNor.ServiceLayer.Services.Location
             /// The result type lives in the Location namespace, unlike the Folder types returned by
             /// the neighbouring calls.
             /// </summary>
-            public TorveNor.ServiceLayer.Services.Location.FavoriteReturn[] EndGetMyFavoriteEntities(System.IAsyncResult result) {
+            public TorveNor.ServiceLayer.Services.FavoriteReturn[] EndGetMyFavoriteEntities(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                TorveNor.ServiceLayer.Services.Location.FavoriteReturn[] _result = ((TorveNor.ServiceLayer.Services.Location.FavoriteReturn[])(base.EndInvoke("GetMyFavoriteEntities", _args, result)));
+                TorveNor.ServiceLayer.Services.FavoriteReturn[] _result = ((TorveNor.ServiceLayer.Services.FavoriteReturn[])(base.EndInvoke("GetMyFavoriteEntities", _args, result)));
                 return _result;
             }
             

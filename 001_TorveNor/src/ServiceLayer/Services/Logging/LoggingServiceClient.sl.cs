@@ -4,7 +4,6 @@ using System.Linq;
 using TorveNor;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Services;
-using TorveNor.ServiceLayer.Services.Context;
 using TorveNor.Utilities;
 using TorveNor.SL;
 using TorveNor.ServiceLayer.Services.Logging;

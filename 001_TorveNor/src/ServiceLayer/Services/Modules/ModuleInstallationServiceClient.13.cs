@@ -9,19 +9,9 @@ namespace TorveNor.ServiceLayer.Services.Modules {
     using TorveNor.ServiceLayer.Utilities;
     
     
-    public class ModuleInstallationServiceClient {
+    public partial class ModuleInstallationServiceClient {
         
         private Log log = new Log("ModuleInstallationServiceClient");
-        
-        public virtual string Url {
-            get;
-            set;
-        }
-        
-        public virtual Binding Binding {
-            get;
-            set;
-        }
         
         public virtual void AddModule(AbstractUserContext userContext, System.String folderId, System.String name) {
             string apiCallId = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.Modules.IModuleInstallationService", "AddModule");

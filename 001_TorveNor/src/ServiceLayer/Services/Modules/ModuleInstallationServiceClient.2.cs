@@ -8,31 +8,14 @@ namespace TorveNor.ServiceLayer.Services.Modules
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using TorveNor.ServiceLayer;
-    using TorveNor.ServiceLayer.Services.ContentManagement;
-    using TorveNor.ServiceLayer.Services.ContentManagement.Rendering;
     using TorveNor.Utilities;
     using TorveNor;
     using TorveNor.Data.ORMapper;
     using TorveNor.Design.ConfigurationStorage.Attributes;
-    using TorveNor.ServiceLayer.Actions.ConfigurableActionProvider;
     using TorveNor.ServiceLayer.Actions;
-    using TorveNor.ServiceLayer.Actions.New;
-    using TorveNor.ServiceLayer.Actions.Nodes.Update;
-    using TorveNor.ServiceLayer.Services.Account;
-    using TorveNor.ServiceLayer.Services.Category;
-    using TorveNor.ServiceLayer.Services.DocumentData;
-    using TorveNor.ServiceLayer.Services.DocumentData.Indexing;
-    using TorveNor.ServiceLayer.Services.DocumentData.Types;
-    using TorveNor.ServiceLayer.Services.Email;
     using TorveNor.ServiceLayer.Services.Folder;
-    using TorveNor.ServiceLayer.Services.Folder.Tabs.Registration;
     using TorveNor.ServiceLayer.Services.Theme;
-    using TorveNor.ServiceLayer.Services.Theme.ThemeProperty;
-    using TorveNor.ServiceLayer.Services.Theme.ThemePropertyRendering;
-    using TorveNor.ServiceLayer.Tasks;
     using TorveNor.ServiceLayer.Utilities;
-    using TorveNor.ServiceLayer.Utilities.License;
-    using TorveNor.ServiceLayer.ViewHistory;
 
     public partial class ModuleInstallationServiceClient
     {

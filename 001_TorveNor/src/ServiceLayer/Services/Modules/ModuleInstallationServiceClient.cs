@@ -8,7 +8,6 @@ namespace TorveNor.ServiceLayer.Services.Modules {
     using TorveNor.SL;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Utilities;
-    using TorveNor.ServiceLayer.Data.ContentManagement;
 
     /// <summary>
     /// This has all the calls for ModuleInstallationService

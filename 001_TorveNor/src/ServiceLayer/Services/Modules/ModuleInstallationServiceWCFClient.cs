@@ -10,8 +10,18 @@ namespace TorveNor.ServiceLayer.Services.Modules
 {
     public partial class ModuleInstallationServiceWCFClient : ClientBase<IModuleInstallationService>, IModuleInstallationService
     {
+        public ModuleInstallationServiceWCFClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress)
+        {
+        }
+
         partial class ModuleInstallationServiceClientChannel : ChannelBase<IModuleInstallationService>, IModuleInstallationService
         {
+            public ModuleInstallationServiceClientChannel(System.ServiceModel.ClientBase<IModuleInstallationService> client) : 
+                    base(client)
+            {
+            }
+
             /// <summary>
             /// Completes a CreateRootFolder call that was started on this channel and returns the
             /// string the service sends back. The result must be the IAsyncResult returned by the

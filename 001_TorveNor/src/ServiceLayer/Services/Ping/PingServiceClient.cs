@@ -8,9 +8,7 @@ namespace TorveNor.ServiceLayer.Services.Ping
     using System.Collections.Generic;
     using System.Linq;
 
-    using TorveNor;
     using TorveNor.SL;
-    using TorveNor.SL.Session;
     using TorveNor.Data;
     using TorveNor.Data.ORMapper;
 

@@ -6,17 +6,9 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Data.CommonTypes;
 
 using TorveNor.Design.Flow;
-using TorveNor.Design.Flow.ExecutionTabs;
-using TorveNor.ServiceLayer.Data;
-using TorveNor.Design.Flow.CommonTypes;
-using TorveNor.Utilities.Reporting;
 using TorveNor.Design.ConfigurationStorage;
-using TorveNor.ServiceLayer.Data.SubFlexMemberProviders;
-using TorveNor.Module;
-using TorveNor.Data.Rules;
 using TorveNor.Design;
 
 using TorveNor.ServiceLayer;
@@ -25,12 +17,8 @@ using TorveNor.Utilities;
 using TorveNor;
 using TorveNor.SL;
 
-using TorveNor.Security;
-using TorveNor.ServiceLayer.Services.ADSecurity;
 using TorveNor.ServiceLayer.Services.Portal;
 using TorveNor.Data.DataTypes;
-using TorveNor.Data.DataTypes.Security;
-using TorveNor.ServiceLayer.Services.ADSecurity.Membership;
 
 
 namespace TorveNor.ServiceLayer.Services.Portal

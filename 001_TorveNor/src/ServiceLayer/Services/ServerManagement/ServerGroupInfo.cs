@@ -1,10 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Windows;
-using System.Windows.Browser;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using TorveNor.ServiceLayer.Services.ServerManagement;

@@ -5,7 +5,6 @@ namespace TorveNor.ServiceLayer.Services.Support
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using TorveNor;
     using TorveNor.SL;
     using TorveNor.ServiceLayer.Utilities;
 

@@ -70,7 +70,7 @@ namespace TorveNor.Utilities.Profiler.Control {
             return base.Channel.BeginGetProfileSessionData(userContext, profileSessionDataId, callback, asyncState);
         }
         
-        TorveNor.Utilities.Profiler.Control.ProfileSession IProfileSessionService.EndGetProfileSessionData(System.IAsyncResult result) {
+        TorveNor.Utilities.Profiler.ProfileSession IProfileSessionService.EndGetProfileSessionData(System.IAsyncResult result) {
             return base.Channel.EndGetProfileSessionData(result);
         }
         

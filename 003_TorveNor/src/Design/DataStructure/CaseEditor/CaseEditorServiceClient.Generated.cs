@@ -11,10 +11,7 @@ using TorveNor.ServiceLayer.Utilities;
 using TorveNor;
 using TorveNor.Net;
 using TorveNor.Utilities;
-using TorveNor.Utilities.Cache;
 using TorveNor.Data.Caching;
-using TorveNor.Utilities.IoC;
-using TorveNor.ServiceLayer.Services.Cache;
 
 
 using TorveNor.ServiceLayer.Services.Folder;

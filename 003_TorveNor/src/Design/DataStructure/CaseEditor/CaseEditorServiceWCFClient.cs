@@ -1,14 +1,9 @@
-using Torsanix.Design.Core;
-using Torsanix.Design.SharedProject.ServiceContracts;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Entity;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Design.DataStructure;
 using System.Security.Cryptography;
-using Torsanix.DataSource;
-using Torsanix.Design.Export;
 
 namespace TorveNor.Design.DataStructure.CaseEditor {
     using System.Diagnostics;

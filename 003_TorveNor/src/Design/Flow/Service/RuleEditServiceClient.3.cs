@@ -4,9 +4,6 @@ namespace TorveNor.Design.Flow.Service {
     using System.Collections.Generic;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Utilities;
-    using TorveNor.Security;
-    using TorveNor.Security.Configuration;
-    using TorveNor.Security.DTO;
     using TorveNor.Utilities;
     using TorveNor.Data.ORMapper;
     using TorveNor;
@@ -291,7 +288,7 @@ namespace TorveNor.Design.Flow.Service {
         /// Returns an edit context for one outcome type and field, as a string produced by the
         /// service.
         /// </summary>
-        public virtual string GetEditContextForSpecificOutcomeType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string ruleSessionId, TorveNor.Design.Flow.RuleOutcomeDataContextType type, string fieldName) {
+        public virtual string GetEditContextForSpecificOutcomeType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string ruleSessionId, TorveNor.Design.Flow.Service.RuleOutcomeDataContextType type, string fieldName) {
             string clientApiId = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.Design.Flow.Service.IRuleEditService", "GetEditContextForSpecificOutcomeType");
             System.ServiceModel.Channels.Binding binding;
             if ((this.Binding == null)) {
@@ -324,7 +321,7 @@ namespace TorveNor.Design.Flow.Service {
                 parameterInfos.Add(paramInfo1);
                 // The enum is declared with its own type so it is sent as
                 // RuleOutcomeDataContextType, not as a bare number.
-                TorveNor.Net.WCFCallParameterInfo paramInfo2 = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.Design.Flow.RuleOutcomeDataContextType), type);
+                TorveNor.Net.WCFCallParameterInfo paramInfo2 = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.Design.Flow.Service.RuleOutcomeDataContextType), type);
                 parameterInfos.Add(paramInfo2);
                 TorveNor.Net.WCFCallParameterInfo paramInfo3 = new TorveNor.Net.WCFCallParameterInfo("fieldName", typeof(string), fieldName);
                 parameterInfos.Add(paramInfo3);
@@ -346,7 +343,7 @@ namespace TorveNor.Design.Flow.Service {
         /// <summary>
         /// Returns a context string used to add output data for the given outcome type.
         /// </summary>
-        public virtual string GetContextToAddOutputData(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string ruleSessionId, TorveNor.Design.Flow.RuleOutcomeDataContextType outcomeType) {
+        public virtual string GetContextToAddOutputData(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string ruleSessionId, TorveNor.Design.Flow.Service.RuleOutcomeDataContextType outcomeType) {
             string clientApiId = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.Design.Flow.Service.IRuleEditService", "GetContextToAddOutputData");
             System.ServiceModel.Channels.Binding binding;
             if ((this.Binding == null)) {
@@ -377,7 +374,7 @@ namespace TorveNor.Design.Flow.Service {
                 parameterInfos.Add(paramInfo1);
                 // This parameter is named "outcomeType" here but "type" in
                 // GetEditContextForSpecificOutcomeType. Each name must match its own operation.
-                TorveNor.Net.WCFCallParameterInfo paramInfo2 = new TorveNor.Net.WCFCallParameterInfo("outcomeType", typeof(TorveNor.Design.Flow.RuleOutcomeDataContextType), outcomeType);
+                TorveNor.Net.WCFCallParameterInfo paramInfo2 = new TorveNor.Net.WCFCallParameterInfo("outcomeType", typeof(TorveNor.Design.Flow.Service.RuleOutcomeDataContextType), outcomeType);
                 parameterInfos.Add(paramInfo2);
                 callInfo.ParameterInfos = parameterInfos.ToArray();
                 return ((string)(TorveNor.Net.WCFCallHelper.MakeWCFCall(callInfo)));

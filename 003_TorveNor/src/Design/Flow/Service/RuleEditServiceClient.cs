@@ -16,7 +16,6 @@ namespace TorveNor.Design.Flow.Service
          /// </summary>
          private string url;
          private Binding binding;
-         private Log log = new Log("ClientGeneration");
          /// <summary>
          /// Read at the start of every call, so a change takes effect on the next call and a call
          /// already running keeps the address it started with. Only null falls back to the factory

@@ -8,11 +8,6 @@ namespace TorveNor.Design.Report.InlineFields
     /// between two dates.
     /// </summary>
     [DataContract]
-    public class GetSecondsBetween : AbstractTimeBetween
-    {
-    }
-
-    [DataContract]
     public class GetMinutesBetween : AbstractTimeBetween
     {
     }
@@ -32,15 +27,6 @@ namespace TorveNor.Design.Report.InlineFields
     /// </summary>
     [DataContract]
     public class GetDaysBetween : AbstractTimeBetween
-    {
-    }
-
-    /// <summary>
-    /// Each subclass must also be listed as a KnownType on InlineField, or it cannot be
-    /// deserialized polymorphically.
-    /// </summary>
-    [DataContract]
-    public class GetTimesBetween : AbstractTimeBetween
     {
     }
 }

@@ -16,8 +16,7 @@ namespace TorveNor.Design.Report.InlineFields
     /// <summary>
     /// Format is a custom TimeSpan format string applied to the value.
     /// </summary>
-    [DataContract]
-    public class TimespanCustomFormatField : AbstractTimespanInlineField
+    public partial class TimespanCustomFormatField
     {
         [DataMember]
         public string Format { get; set; }

@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace TorveNor.Design.Report.InlineFields
 {
-    [DataContract]
-    public class YesNoInlineField : SingleDateInlineField
+    public partial class YesNoInlineField
     {
         /// <summary>
         /// Literal output strings; changing them changes the report data produced.

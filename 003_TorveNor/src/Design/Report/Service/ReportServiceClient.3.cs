@@ -4,24 +4,16 @@ using System.Linq;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using TorveNor;
-using TorveNor.Design.ConfigurationStorage.Attributes;
 using TorveNor.Design.Flow;
-using TorveNor.Design.Flow.Service.DataSource;
 using TorveNor.Design.ConfigurationStorage;
-using TorveNor.Design.Flow.Service.DataSource.Cache;
-using TorveNor.Design.Flow.CoreSteps.DataStore;
 using TorveNor.Design.Properties.Attributes;
-using TorveNor.Serialization;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
-using TorveNor.Plugins;
 using TorveNor.Design.Report;
-using TorveNor.ServiceLayer.Utilities.Security;
 using TorveNor.ServiceLayer;
 using System.ServiceModel.Description;
 using TorveNor.Net;
 using TorveNor.Design.Report.InlineFields;
-using TorveNor.Design.Report.InlineFields.Core;
 using TorveNor.Design.Report.SubcalcFields;
 
 namespace TorveNor.Design.Report.Service {

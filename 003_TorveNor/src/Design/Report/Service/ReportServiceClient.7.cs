@@ -9,17 +9,11 @@ using System.Diagnostics;
 using TorveNor;
 using TorveNor.Net;
 using TorveNor.Utilities;
-using TorveNor.Design.ConfigurationStorage.Attributes; 
 using TorveNor.Design.Report.Service;
-using TorveNor.Design.ProcessStorage;
 using TorveNor.Design.Properties;
 using TorveNor.ServiceLayer;
 using System.Linq;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Data.Reporting.Model;
-using TorveNor.Data.Reporting.Display;
-using TorveNor.Data.Reporting.Drilldown;
-using TorveNor.Data.Reporting.Filter;
 
 
 namespace TorveNor.Design.Report.Service

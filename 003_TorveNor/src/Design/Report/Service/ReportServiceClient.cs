@@ -5,8 +5,6 @@ using TorveNor.Utilities;
 using TorveNor.Net;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Module;
-using Torsanix.DesignServiceTL.ServiceInterface;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 

@@ -10,17 +10,11 @@ using TorveNor;
 using TorveNor.Net;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.Module;
-using TorveNor.Security;
-using TorveNor.Utils;
 using TorveNor.Data.Messaging;
 using TorveNor.Design.ConfigurationStorage;
-using TorveNor.ServiceLayer.Utilities.Cache;
 using TorveNor.Design.Report.SubcalcFields;
 using TorveNor.Design.Report.Matrix;
 using TorveNor.Design.Report.Service.Comunication;
-using TorveNor.Design.Report.Service.History;
-using TorveNor.Design.Report.Service.Snapshots;
 
 namespace TorveNor.Design.Report.Service
 {

@@ -6,21 +6,12 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor;
 using TorveNor.Utilities;
-using TorveNor.Security.Cryptography;
 using TorveNor.Data.Caching;
-using TorveNor.Data.Schema;
 using TorveNor.Data.ORMapper;
 using TorveNor.Data.DataTypes;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Entities;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.DataTypes;
 using TorveNor.ServiceLayer.Services.Administration;
-using TorveNor.ServiceLayer.Services.Data;
-using TorveNor.ServiceLayer.Services.Workflow;
-using TorveNor.ServiceLayer.Utilities.ServicesOverHTTP;
-using TorveNor.Data.ORMapper.Designer;
-using Strings = TorveNor.ServiceLayer.Utilities.Strings;
 using TorveNor.Net;
 
 

@@ -331,7 +331,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
         "n")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class NavigateToFolderAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class NavigateToFolderAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private string FolderIdField;
         
@@ -399,7 +399,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TorveNor.ServiceLayer.Actions.Common.ViewProfileDataAction))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class OpenUrlAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class OpenUrlAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private bool HasChromeField;
         
@@ -587,14 +587,14 @@ namespace TorveNor.ServiceLayer.Actions.Common {
         "n")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class LogoutAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class LogoutAction : TorveNor.ServiceLayer.Actions.BaseActionType {
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Name="ReorderItemAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.Commo" +
         "n")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class ReorderItemAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class ReorderItemAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private TorveNor.ServiceLayer.Services.ServiceCatalog.ReorderItemKeyValuePair[] ReorderItemDataField;
         
@@ -620,7 +620,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TorveNor.ServiceLayer.Actions.Common.SelectFolderAction))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(TorveNor.ServiceLayer.Actions.Common.SelectGroupAction))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class BaseSelectEntityAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class BaseSelectEntityAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private TorveNor.Design.Properties.Attributes.PickerActions ActionsField;
         
@@ -747,7 +747,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
         "n")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class SelectAccountsAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class SelectAccountsAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private TorveNor.ServiceLayer.Services.Accounts.Account[] AccountsField;
         

@@ -292,7 +292,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 		/// by the given action types. The service result is cast to ActionHeader[] before
 		/// returning.
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Actions.Common.ActionHeader[] GetActionHeadersForAnyEntity(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.Common.EntityActionType[] actionTypes, String typeName, String entityID)
+		public virtual TorveNor.ServiceLayer.Actions.ActionHeader[] GetActionHeadersForAnyEntity(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, String typeName, String entityID)
 		{
 			var apiName = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Actions.Common.ICommonActionService", "GetActionHeadersForAnyEntity");
 
@@ -326,13 +326,13 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 				callInfo.MethodName = "GetActionHeadersForAnyEntity";
 				// ReturnType is set only on operations that return a value. It tells the helper
 				// what type to produce for the result.
-				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.Common.ActionHeader[]);
+				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				__ParameterInfos.Add(__UserContext);
 				// The enum array is sent as given. Null or empty is passed through without a check
 				// here.
-				TorveNor.Net.WCFCallParameterInfo __ActionTypes = new TorveNor.Net.WCFCallParameterInfo("actionTypes", typeof(TorveNor.ServiceLayer.Actions.Common.EntityActionType[]), actionTypes);
+				TorveNor.Net.WCFCallParameterInfo __ActionTypes = new TorveNor.Net.WCFCallParameterInfo("actionTypes", typeof(TorveNor.ServiceLayer.Actions.EntityActionType[]), actionTypes);
 				__ParameterInfos.Add(__ActionTypes);
 				TorveNor.Net.WCFCallParameterInfo __TypeName = new TorveNor.Net.WCFCallParameterInfo("typeName", typeof(String), typeName);
 				__ParameterInfos.Add(__TypeName);
@@ -343,7 +343,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 				// A direct cast throws InvalidCastException if the helper returns any other type.
 				// A null result passes through as null, so callers must handle null as well as an
 				// empty array.
-				return (TorveNor.ServiceLayer.Actions.Common.ActionHeader[]) __result;
+				return (TorveNor.ServiceLayer.Actions.ActionHeader[]) __result;
 			}
 			catch (System.Exception e)
 			{
@@ -366,7 +366,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 		/// Same as GetActionHeadersForAnyEntity but with no entity, for actions offered globally.
 		/// The only parameters are the user context and the action types.
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Actions.Common.ActionHeader[] GetGlobalActionHeaders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.Common.EntityActionType[] actionTypes)
+		public virtual TorveNor.ServiceLayer.Actions.ActionHeader[] GetGlobalActionHeaders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes)
 		{
 			var apiName = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Actions.Common.ICommonActionService", "GetGlobalActionHeaders");
 
@@ -400,16 +400,16 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 				callInfo.MethodName = "GetGlobalActionHeaders";
 				// Without this, the helper has no declared type to produce for the result, and the
 				// cast below would depend on whatever it returns by default.
-				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.Common.ActionHeader[]);
+				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				__ParameterInfos.Add(__UserContext);
-				TorveNor.Net.WCFCallParameterInfo __ActionTypes = new TorveNor.Net.WCFCallParameterInfo("actionTypes", typeof(TorveNor.ServiceLayer.Actions.Common.EntityActionType[]), actionTypes);
+				TorveNor.Net.WCFCallParameterInfo __ActionTypes = new TorveNor.Net.WCFCallParameterInfo("actionTypes", typeof(TorveNor.ServiceLayer.Actions.EntityActionType[]), actionTypes);
 				__ParameterInfos.Add(__ActionTypes);
 				callInfo.ParameterInfos = __ParameterInfos.ToArray();
 				var __result = TorveNor.Net.WCFCallHelper.MakeWCFCall(callInfo);
 				// A null result comes back as null rather than an empty array.
-				return (TorveNor.ServiceLayer.Actions.Common.ActionHeader[]) __result;
+				return (TorveNor.ServiceLayer.Actions.ActionHeader[]) __result;
 			}
 			catch (System.Exception e)
 			{

@@ -21,7 +21,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 		/// zero.
 		/// </summary>
 		private string CancelActionNameField;
-		private global::TorveNor.ServiceLayer.Actions.PropertyEditorType EditorTypeField;
+		private global::TorveNor.ServiceLayer.Actions.Common.PropertyEditorType EditorTypeField;
 		/// <summary>
 		/// Zero is what a sender gets by leaving these unset, so a receiver cannot tell "no
 		/// minimum" from an explicit zero.
@@ -46,7 +46,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 			}
 		}
 		[DataMember]
-		public global::TorveNor.ServiceLayer.Actions.PropertyEditorType EditorType
+		public global::TorveNor.ServiceLayer.Actions.Common.PropertyEditorType EditorType
 		{
 			get
 			{

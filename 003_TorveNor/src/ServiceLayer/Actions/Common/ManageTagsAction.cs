@@ -5,7 +5,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageTagsAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.Common")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class ManageTagsAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType
+    public partial class ManageTagsAction : TorveNor.ServiceLayer.Actions.BaseActionType
     {
         
         private bool RestrictedTagsOnlyField;

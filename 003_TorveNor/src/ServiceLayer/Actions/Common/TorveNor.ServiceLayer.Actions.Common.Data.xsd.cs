@@ -7,7 +7,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Runtime.Serialization.DataContractAttribute(Name="SimpleAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
     [System.SerializableAttribute()]
-    public partial class SimpleAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class SimpleAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string MessageField;

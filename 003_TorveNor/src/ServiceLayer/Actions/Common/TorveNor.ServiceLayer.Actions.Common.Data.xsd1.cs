@@ -7,7 +7,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Runtime.Serialization.DataContractAttribute(Name="ViewReadOnlyFormAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
     [System.SerializableAttribute()]
-    public partial class ViewReadOnlyFormAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class ViewReadOnlyFormAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string AssignmentIDField;

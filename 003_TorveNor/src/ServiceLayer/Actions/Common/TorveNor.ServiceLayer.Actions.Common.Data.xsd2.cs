@@ -7,7 +7,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Runtime.Serialization.DataContractAttribute(Name="ViewTwoFilesAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
     [System.SerializableAttribute()]
-    public partial class ViewTwoFilesAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class ViewTwoFilesAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private TorveNor.Data.DataTypes.FileData LeftFileField;

@@ -7,7 +7,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Group", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer" +
         ".Services.Accounts")]
-    public class Group : TorveNor.ServiceLayer.Services.Folder.AbstractFolderEntity {
+    public class Group : TorveNor.ServiceLayer.AbstractFolderEntity {
         
         private bool AddingAccountToSubGroupAddsToBaseGroupField;
         

@@ -4,7 +4,6 @@ using TorveNor;
 using TorveNor.ServiceLayer.Services.Assignments;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Assignments.Folders;
 
 using TorveNor.Net;
 using TorveNor.Utilities;

@@ -4,13 +4,9 @@ using System.Security.Cryptography;
 using TorveNor;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.ServiceLayer.Actions.MFA;
 using System.ServiceModel.Channels;
-using TorveNor.ServiceLayer.DataProviders;
-using TorveNor.ServiceLayer.AuditLogging;
 using TorveNor.ServiceLayer.Services.Assignments;
 using TorveNor.Net;
-using TorveNor.ServiceLayer.AuditLogging.Providers;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
 

@@ -1,7 +1,6 @@
 using TorveNor;
 using TorveNor.Design.Flow;
 using TorveNor.Net;
-using TorveNor.ServiceLayer.Validation;
 using TorveNor.ServiceLayer.Services.Assignments;
 using TorveNor.ServiceLayer.Services.Accounts;
 using TorveNor.ServiceLayer.Utilities;

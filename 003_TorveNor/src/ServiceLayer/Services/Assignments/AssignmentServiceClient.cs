@@ -3,7 +3,6 @@ using System.ServiceModel.Channels;
 using System.Collections.Generic;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
-using TorveNor.Design.Exceptions;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer.Services.Assignments;
 using System.ServiceModel;

@@ -14,7 +14,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
     [System.Runtime.Serialization.DataContractAttribute(Name="AssignmentSettings", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Serv" +
         "ices.Assignments")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class AssignmentSettings : TorveNor.ServiceLayer.Services.AbstractModuleSettings {
+    public class AssignmentSettings : TorveNor.ServiceLayer.AbstractModuleSettings {
         
         private TimeSpan InitialLeaseTimeField;
         

@@ -8,11 +8,8 @@ using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services.Association;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.Association.Data;
 using TorveNor.ServiceLayer.Services.Association;
-using TorveNor.Utilities.Extensions;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Data.Filters;
 using TorveNor.Data.ORMapper;
 
 

@@ -7,8 +7,6 @@ using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Actions;
 using System.Runtime;
-using TorveNor.ServiceLayer.Services.Account;
-using TorveNor.ServiceLayer.Services.Current;
 using TorveNor.ServiceLayer.Services.Folder;
 
 namespace TorveNor.ServiceLayer.Services.Chat 

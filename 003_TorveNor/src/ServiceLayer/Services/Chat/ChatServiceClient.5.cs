@@ -1,7 +1,5 @@
 using TorveNor.ServiceLayer.Services.Chat;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Utilities.LuceneSearch;
-using TorveNor.ServiceLayer.Formulas.Context.Client;
 using System;
 using TorveNor.Utilities;
 using System.Collections.Generic;

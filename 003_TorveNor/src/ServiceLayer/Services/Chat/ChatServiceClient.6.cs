@@ -8,7 +8,6 @@ using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
 using TorveNor.Net;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Factories;
 using TorveNor.ServiceLayer.Utilities;
 using System.Collections.Generic;
 using TorveNor.Design.Report;

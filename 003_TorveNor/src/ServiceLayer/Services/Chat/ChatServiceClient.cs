@@ -8,10 +8,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 	using System.ServiceModel.Channels;
 	using TorveNor.ServiceLayer.Services.ConfigurationStorage;
 	using TorveNor.ServiceLayer.Utilities;
-	using TorveNor.ServiceLayer.Services.MailClient;
-	using TorveNor.ServiceLayer.Services.ServerEvent;
 	using TorveNor.Utilities;
-	using JetBrains.Annotations;
 	using System.ComponentModel.DataAnnotations;
 	using TorveNor.ServiceLayer.Actions;
     using TorveNor.ServiceLayer.Actions.Common;

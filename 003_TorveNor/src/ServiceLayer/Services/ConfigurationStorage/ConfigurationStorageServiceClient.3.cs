@@ -4,13 +4,9 @@ using System.Linq;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Services.Accounts;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Connectivity;
-using TorveNor.ServiceLayer.Services.Data;
-using TorveNor.ServiceLayer.Services.Data.DataProvider;
 using TorveNor.ServiceLayer.Services.ExternalServiceReference.RESTService;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.Net;
-using TorveNor.ServiceLayer.Services.Security;
 using TorveNor.ServiceLayer.Services.ServiceManagement;
 
 namespace TorveNor.ServiceLayer.Services.ConfigurationStorage

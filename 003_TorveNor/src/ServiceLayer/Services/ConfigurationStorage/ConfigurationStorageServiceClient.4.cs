@@ -7,36 +7,16 @@ using System.Runtime.Serialization.Json;
 using TorveNor;
 using TorveNor.Utilities;
 using TorveNor.Utilities.Data;
-using TorveNor.Design.Reporting;
-using TorveNor.ServiceLayer.Data;
 using TorveNor.Design.Flow;
 using TorveNor.Design.ConfigurationStorage;
-using TorveNor.Design.ConfigurationStorage.Impl;
-using TorveNor.Design.DataTypes;
 using TorveNor.Design.Form;
 using TorveNor.Design.Properties;
-using TorveNor.Design.ViewStorage;
-using TorveNor.ServiceLayer.SimulationPlayback.History;
 using TorveNor.Design.Flow.Mapping;
-using TorveNor.Design.DecisionTables;
-using TorveNor.Design.Rule;
-using TorveNor.Design.Env;
-using TorveNor.Design.Graph;
-using TorveNor.Design.Security;
-using TorveNor.Design.Solution;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Content;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
-using TorveNor.ServiceLayer.Services.Packaging;
-using TorveNor.ServiceLayer.Services.Resources;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Data.ORMapper;
 using System.ServiceModel.Channels;
-using TorveNor.Sandbox.Data;
-using TorveNor.ServiceLayer.Config;
-using TorveNor.ServiceLayer.Services.Journaling;
-using TorveNor.ServiceLayer.LifeCycle;
-using TorveNor.ServiceLayer.Services.Authentication;
 
 namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
     public partial class ConfigurationStorageServiceClient  {

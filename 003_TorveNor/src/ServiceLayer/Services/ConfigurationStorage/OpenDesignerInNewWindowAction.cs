@@ -11,13 +11,13 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 		/// <summary>
 		/// Enum member: a value the receiving side does not define fails deserialization.
 		/// </summary>
-		private global::TorveNor.Design.ElementType ElementTypeField;
+		private global::TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType ElementTypeField;
 		/// <summary>
 		/// False by default, so an older sender that omits it is read as false.
 		/// </summary>
 		private bool IsKnownEditedTypeField;
 		[DataMember]
-		public global::TorveNor.Design.ElementType ElementType
+		public global::TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType ElementType
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseDatabaseTableDefinition", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Databas" +
         "eIntegration")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DatabaseViewDefinition))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DefinitionServices.DatabaseViewDefinition))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DatabaseTableDefinition))]
     public class BaseDatabaseTableDefinition : AbstractDatabaseDefinition {
         

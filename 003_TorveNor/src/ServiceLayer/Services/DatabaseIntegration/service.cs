@@ -1,3 +1,5 @@
+using TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices;
+
 namespace TorveNor.ServiceLayer.Services.DatabaseIntegration {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -62,6 +64,9 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration {
         }
     }
     
+}
+
+namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DatabaseQueryDefinition", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.DatabaseIntegration"

@@ -8,9 +8,7 @@ using System.Collections.Generic;
 using TorveNor;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Debug;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Design.ProjectStorage;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Services;
 namespace TorveNor.ServiceLayer.Services.EntityID

@@ -11,7 +11,6 @@ using TorveNor.ServiceLayer.Utilities;
 namespace TorveNor.ServiceLayer.Services.Folder {
 
 	public partial class FolderServiceClient {
-		TorveNor.Log log = new TorveNor.Log("FolderServiceClient");
 		/// <summary>
 		/// Search the entities in the given folder and all of its subfolders, children, etc, based on the given search criteria.
 		/// </summary>

@@ -8,8 +8,6 @@ using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Services.Image;
-using TorveNor.ServiceLayer.Services.Search;
-using TorveNor.ServiceLayer.Services.Security;
 using TorveNor.Utilities;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Utilities;

@@ -17,13 +17,13 @@ namespace TorveNor.ServiceLayer.Services.Folder {
     /// call, resolve the endpoint, take a start time, log and mark the call as started, send, then
     /// log the elapsed time and close the profiler entry.
     /// </summary>
-    public class FolderServiceClient  
+    public partial class FolderServiceClient  
     {
         private System.String url;
 
         private System.ServiceModel.Channels.Binding binding;
 
-        private TorveNor.Log log;
+        private TorveNor.Log log = new TorveNor.Log("FolderServiceClient");
 
         /// <summary>
         /// Optional endpoint override. While it is null, each call builds the address from

@@ -84,7 +84,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetByFolderID
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetByFolderID(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetByFolderID(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderID)
         {
             return base.Channel.GetByFolderID(userContext, folderID);
         }
@@ -92,7 +92,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetByIDs
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetByIDs(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string[] ids)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetByIDs(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string[] ids)
         {
             return base.Channel.GetByIDs(userContext, ids);
         }
@@ -100,7 +100,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetByID
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder GetByID(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string id)
+        public TorveNor.ServiceLayer.Services.Folder.Folder GetByID(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string id)
         {
             return base.Channel.GetByID(userContext, id);
         }
@@ -108,7 +108,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAll
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetAll(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetAll(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
         {
             return base.Channel.GetAll(userContext);
         }
@@ -116,7 +116,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.Save
 		/// </summary>
-        public void Save(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.Design.ProcessDefinition.Folder entity)
+        public void Save(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.Folder.Folder entity)
         {
             base.Channel.Save(userContext, entity);
         }
@@ -132,7 +132,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.Search
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] Search(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string searchFor, TorveNor.Data.ORMapper.QueryMatchType matchType)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] Search(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string searchFor, TorveNor.Data.ORMapper.QueryMatchType matchType)
         {
             return base.Channel.Search(userContext, searchFor, matchType);
         }
@@ -140,7 +140,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.SaveList
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] SaveList(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.Design.ProcessDefinition.Folder[] entities)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] SaveList(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.Folder.Folder[] entities)
         {
             return base.Channel.SaveList(userContext, entities);
         }
@@ -172,7 +172,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetMyRecentFolders
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetMyRecentFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetMyRecentFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
         {
             return base.Channel.GetMyRecentFolders(userContext);
         }
@@ -212,7 +212,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetMyFavorites
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetMyFavorites(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetMyFavorites(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
         {
             return base.Channel.GetMyFavorites(userContext);
         }
@@ -404,7 +404,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetDescriptionAndActionsForAnyEntity
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.EntityDescriptionAndActions GetDescriptionAndActionsForAnyEntity(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, string typeName, string entityID)
+        public TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions GetDescriptionAndActionsForAnyEntity(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, string typeName, string entityID)
         {
             return base.Channel.GetDescriptionAndActionsForAnyEntity(userContext, actionTypes, typeName, entityID);
         }
@@ -460,7 +460,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetFoldersByBehaviorType
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetFoldersByBehaviorType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string parentFolderId, string folderBehaviorTypeName)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetFoldersByBehaviorType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string parentFolderId, string folderBehaviorTypeName)
         {
             return base.Channel.GetFoldersByBehaviorType(userContext, parentFolderId, folderBehaviorTypeName);
         }
@@ -676,7 +676,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetActionBySpecifiedGroupAction
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.GroupAction GetActionBySpecifiedGroupAction(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, EntityTypeAndId[] entities, TorveNor.Design.Report.SpecifiedGroupAction specifiedGroupAction)
+        public TorveNor.ServiceLayer.Services.Folder.GroupAction GetActionBySpecifiedGroupAction(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, EntityTypeAndId[] entities, TorveNor.Design.Report.SpecifiedGroupAction specifiedGroupAction)
         {
             return base.Channel.GetActionBySpecifiedGroupAction(userContext, actionTypes, entities, specifiedGroupAction);
         }
@@ -748,7 +748,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllMyFolders
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetAllMyFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetAllMyFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
         {
             return base.Channel.GetAllMyFolders(userContext);
         }
@@ -756,7 +756,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllFoldersByAccountId
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetAllFoldersByAccountId(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string accountId)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetAllFoldersByAccountId(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string accountId)
         {
             return base.Channel.GetAllFoldersByAccountId(userContext, accountId);
         }
@@ -764,7 +764,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetRootFolders
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetRootFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetRootFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
         {
             return base.Channel.GetRootFolders(userContext);
         }
@@ -772,7 +772,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetMyRootFolders
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetMyRootFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetMyRootFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext)
         {
             return base.Channel.GetMyRootFolders(userContext);
         }
@@ -788,7 +788,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetSubFolders
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] GetSubFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string id)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] GetSubFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string id)
         {
             return base.Channel.GetSubFolders(userContext, id);
         }
@@ -796,7 +796,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.SearchSubFolders
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] SearchSubFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string searchFor, string rootfolderId, TorveNor.Data.ORMapper.QueryMatchType matchType)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] SearchSubFolders(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string searchFor, string rootfolderId, TorveNor.Data.ORMapper.QueryMatchType matchType)
         {
             return base.Channel.SearchSubFolders(userContext, searchFor, rootfolderId, matchType);
         }
@@ -804,7 +804,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.SearchForSameFolderBehaviorType
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder[] SearchForSameFolderBehaviorType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string searchFor, string folderBehaviorType, TorveNor.Data.ORMapper.QueryMatchType matchType)
+        public TorveNor.ServiceLayer.Services.Folder.Folder[] SearchForSameFolderBehaviorType(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string searchFor, string folderBehaviorType, TorveNor.Data.ORMapper.QueryMatchType matchType)
         {
             return base.Channel.SearchForSameFolderBehaviorType(userContext, searchFor, folderBehaviorType, matchType);
         }
@@ -868,7 +868,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetGroupActionsForEntities
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.GroupAction[] GetGroupActionsForEntities(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, EntityTypeAndId[] entities)
+        public TorveNor.ServiceLayer.Services.Folder.GroupAction[] GetGroupActionsForEntities(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Actions.EntityActionType[] actionTypes, EntityTypeAndId[] entities)
         {
             return base.Channel.GetGroupActionsForEntities(userContext, actionTypes, entities);
         }
@@ -900,7 +900,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetFolderByParentIDAndName
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder GetFolderByParentIDAndName(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string parentFolderId, string folderName)
+        public TorveNor.ServiceLayer.Services.Folder.Folder GetFolderByParentIDAndName(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string parentFolderId, string folderName)
         {
             return base.Channel.GetFolderByParentIDAndName(userContext, parentFolderId, folderName);
         }
@@ -916,7 +916,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetRootFolderByName
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder GetRootFolderByName(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderName)
+        public TorveNor.ServiceLayer.Services.Folder.Folder GetRootFolderByName(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderName)
         {
             return base.Channel.GetRootFolderByName(userContext, folderName);
         }
@@ -924,7 +924,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetFolderByPath
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder GetFolderByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderPath)
+        public TorveNor.ServiceLayer.Services.Folder.Folder GetFolderByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderPath)
         {
             return base.Channel.GetFolderByPath(userContext, folderPath);
         }
@@ -948,7 +948,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetFolderByPathIfHaveAccess
 		/// </summary>
-        public TorveNor.Design.ProcessDefinition.Folder GetFolderByPathIfHaveAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderPath)
+        public TorveNor.ServiceLayer.Services.Folder.Folder GetFolderByPathIfHaveAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderPath)
         {
             return base.Channel.GetFolderByPathIfHaveAccess(userContext, folderPath);
         }
@@ -964,7 +964,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.VerifyIHavePermissionToFolder
 		/// </summary>
-        public bool VerifyIHavePermissionToFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public bool VerifyIHavePermissionToFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.VerifyIHavePermissionToFolder(userContext, folderId, permission);
         }
@@ -996,7 +996,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.AddAccountPermission
 		/// </summary>
-        public void AddAccountPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId, TorveNor.ServiceLayer.Utilities.FolderPermission permissionType)
+        public void AddAccountPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permissionType)
         {
             base.Channel.AddAccountPermission(userContext, folderId, accountId, permissionType);
         }
@@ -1004,7 +1004,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.AddGroupPermission
 		/// </summary>
-        public void AddGroupPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId, TorveNor.ServiceLayer.Utilities.FolderPermission permissionType)
+        public void AddGroupPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permissionType)
         {
             base.Channel.AddGroupPermission(userContext, folderId, groupId, permissionType);
         }
@@ -1028,7 +1028,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.SetAccountPermission
 		/// </summary>
-        public void SetAccountPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId, TorveNor.ServiceLayer.Utilities.FolderPermission permissionType)
+        public void SetAccountPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permissionType)
         {
             base.Channel.SetAccountPermission(userContext, folderId, accountId, permissionType);
         }
@@ -1036,7 +1036,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.SetGroupPermission
 		/// </summary>
-        public void SetGroupPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId, TorveNor.ServiceLayer.Utilities.FolderPermission permissionType)
+        public void SetGroupPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permissionType)
         {
             base.Channel.SetGroupPermission(userContext, folderId, groupId, permissionType);
         }
@@ -1044,7 +1044,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAccountPermission
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetAccountPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetAccountPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId)
         {
             return base.Channel.GetAccountPermission(userContext, folderId, accountId);
         }
@@ -1052,7 +1052,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAccountEffectivePermission
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetAccountEffectivePermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetAccountEffectivePermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string accountId)
         {
             return base.Channel.GetAccountEffectivePermission(userContext, folderId, accountId);
         }
@@ -1060,7 +1060,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetMyAccountEffectivePermission
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetMyAccountEffectivePermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetMyAccountEffectivePermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId)
         {
             return base.Channel.GetMyAccountEffectivePermission(userContext, folderId);
         }
@@ -1068,7 +1068,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetGroupPermission
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetGroupPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetGroupPermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId)
         {
             return base.Channel.GetGroupPermission(userContext, folderId, groupId);
         }
@@ -1076,7 +1076,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetGroupEffectivePermission
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetGroupEffectivePermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetGroupEffectivePermission(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, string groupId)
         {
             return base.Channel.GetGroupEffectivePermission(userContext, folderId, groupId);
         }
@@ -1084,7 +1084,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllUsersWithAccess
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllUsersWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllUsersWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllUsersWithAccess(userContext, folderId, permission);
         }
@@ -1092,7 +1092,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllUsersIDsWithAccess
 		/// </summary>
-        public string[] GetAllUsersIDsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public string[] GetAllUsersIDsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllUsersIDsWithAccess(userContext, folderId, permission);
         }
@@ -1100,7 +1100,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllEffectiveUsersWithAccess
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllEffectiveUsersWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllEffectiveUsersWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllEffectiveUsersWithAccess(userContext, folderId, permission);
         }
@@ -1108,7 +1108,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllEffectiveUsersIDsWithAccess
 		/// </summary>
-        public string[] GetAllEffectiveUsersIDsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public string[] GetAllEffectiveUsersIDsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllEffectiveUsersIDsWithAccess(userContext, folderId, permission);
         }
@@ -1132,7 +1132,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllGroupsWithAccess
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.Accounts.Group[] GetAllGroupsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public TorveNor.ServiceLayer.Services.Accounts.Group[] GetAllGroupsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllGroupsWithAccess(userContext, folderId, permission);
         }
@@ -1140,7 +1140,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllGroupsIDsWithAccess
 		/// </summary>
-        public string[] GetAllGroupsIDsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public string[] GetAllGroupsIDsWithAccess(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderId, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllGroupsIDsWithAccess(userContext, folderId, permission);
         }
@@ -1188,7 +1188,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAccountPermissionByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetAccountPermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string accountId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetAccountPermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string accountId)
         {
             return base.Channel.GetAccountPermissionByPath(userContext, path, accountId);
         }
@@ -1196,7 +1196,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAccountEffectivePermissionByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetAccountEffectivePermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string accountId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetAccountEffectivePermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string accountId)
         {
             return base.Channel.GetAccountEffectivePermissionByPath(userContext, path, accountId);
         }
@@ -1204,7 +1204,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetGroupPermissionByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetGroupPermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string groupId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetGroupPermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string groupId)
         {
             return base.Channel.GetGroupPermissionByPath(userContext, path, groupId);
         }
@@ -1212,7 +1212,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetGroupEffectivePermissionByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Utilities.FolderPermission GetGroupEffectivePermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string groupId)
+        public TorveNor.ServiceLayer.Services.Folder.FolderPermission GetGroupEffectivePermissionByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, string groupId)
         {
             return base.Channel.GetGroupEffectivePermissionByPath(userContext, path, groupId);
         }
@@ -1220,7 +1220,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllUsersWithAccessByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllUsersWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllUsersWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllUsersWithAccessByPath(userContext, path, permission);
         }
@@ -1228,7 +1228,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllUsersIDsWithAccessByPath
 		/// </summary>
-        public string[] GetAllUsersIDsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public string[] GetAllUsersIDsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllUsersIDsWithAccessByPath(userContext, path, permission);
         }
@@ -1236,7 +1236,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllEffectiveUsersWithAccessByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllEffectiveUsersWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public TorveNor.ServiceLayer.Services.Accounts.Account[] GetAllEffectiveUsersWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllEffectiveUsersWithAccessByPath(userContext, path, permission);
         }
@@ -1244,7 +1244,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllEffectiveUsersIDsWithAccessByPath
 		/// </summary>
-        public string[] GetAllEffectiveUsersIDsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public string[] GetAllEffectiveUsersIDsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllEffectiveUsersIDsWithAccessByPath(userContext, path, permission);
         }
@@ -1268,7 +1268,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllGroupsWithAccessByPath
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.Accounts.Group[] GetAllGroupsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public TorveNor.ServiceLayer.Services.Accounts.Group[] GetAllGroupsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllGroupsWithAccessByPath(userContext, path, permission);
         }
@@ -1276,7 +1276,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetAllGroupsIDsWithAccessByPath
 		/// </summary>
-        public string[] GetAllGroupsIDsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Utilities.FolderPermission permission)
+        public string[] GetAllGroupsIDsWithAccessByPath(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string path, TorveNor.ServiceLayer.Services.Folder.FolderPermission permission)
         {
             return base.Channel.GetAllGroupsIDsWithAccessByPath(userContext, path, permission);
         }
@@ -1364,7 +1364,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetEntitiesForFolder
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.EntitySearchReturn GetEntitiesForFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderid, EntityTypeInfo[] typeNames, int desiredCount)
+        public TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn GetEntitiesForFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderid, EntityTypeInfo[] typeNames, int desiredCount)
         {
             return base.Channel.GetEntitiesForFolder(userContext, folderid, typeNames, desiredCount);
         }
@@ -1372,7 +1372,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
         /// <summary>
 		/// Wrapper method for IFolderService.GetElementRegistrationEntitiesForFolder
 		/// </summary>
-        public TorveNor.ServiceLayer.Services.EntitySearchReturn GetElementRegistrationEntitiesForFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderid, EntityTypeInfo[] types, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] elementTypes, int desiredCount)
+        public TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn GetElementRegistrationEntitiesForFolder(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string folderid, EntityTypeInfo[] types, TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementType[] elementTypes, int desiredCount)
         {
             return base.Channel.GetElementRegistrationEntitiesForFolder(userContext, folderid, types, elementTypes, desiredCount);
         }

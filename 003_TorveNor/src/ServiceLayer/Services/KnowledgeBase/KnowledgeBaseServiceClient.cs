@@ -7,21 +7,12 @@ using TorveNor.Data.ORMapper;
 using TorveNor.Utilities;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
-using TorveNor.Install;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.Design.Properties;
 using TorveNor.Design.Properties.Attributes;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.ServiceLayer.Actions.CommonUI;
-using TorveNor.ServiceLayer.Actions.CommonUI.Properties;
-using TorveNor.ServiceLayer.Actions.CommonUI.Resources;
-using TorveNor.ServiceLayer.Actions.Utilities;
-using TorveNor.ServiceLayer.DataAccess;
-using TorveNor.ServiceLayer.DataAccess.Common;
-using TorveNor.ServiceLayer.DataAccess.SQLAccess;
-using TorveNor.ServiceLayer.Utilities.Data;
 
 namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 		/// <summary>

@@ -2,10 +2,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.ServiceModel;
 using TorveNor.Data.ORMapper;
-using TorveNor.ServiceLayer.Services.Contract;
-using TorveNor.ServiceLayer.Services.ContractType;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.ContractType.RelatedContracts;
 
 namespace TorveNor.ServiceLayer.Services.Organization
 {

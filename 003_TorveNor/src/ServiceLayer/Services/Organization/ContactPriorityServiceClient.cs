@@ -10,8 +10,6 @@ namespace TorveNor.ServiceLayer.Services.Organization
     using TorveNor.Data.ORMapper;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Utilities;
-    using TorveNor.ServiceLayer.Services.Contract;
-    using TorveNor.ServiceLayer.Services.Organization.Security;
     
     /// <summary>
     /// Server methods for contact priority CRUD.

@@ -5,17 +5,6 @@ using System.ServiceModel;
 using TorveNor;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.ServiceLayer.Actions.ConfigurationStorage;
-using TorveNor.ServiceLayer.Actions.Membership;
-using TorveNor.ServiceLayer.Actions.WfRuntime;
-using TorveNor.ServiceLayer.Data.ConfigurationStorage;
-using TorveNor.ServiceLayer.Data.ConfigurationStorage.Categories;
-using TorveNor.ServiceLayer.Data.ConfigurationStorage.Folders;
-using TorveNor.ServiceLayer.Data.ConfigurationStorage.Themes;
-using TorveNor.ServiceLayer.Data.ConfigurationStorage.WidgetLibraries;
-using TorveNor.ServiceLayer.Data.ConfigurationStorage.WidgetLibraries.Widgets;
-using TorveNor.ServiceLayer.Data.WorkflowStorage.WorkflowInitData;
-using TorveNor.ServiceLayer.WorkflowRuntime;
 using TorveNor.ServiceLayer.Services.Document;
 using TorveNor.Data.ORMapper;
 

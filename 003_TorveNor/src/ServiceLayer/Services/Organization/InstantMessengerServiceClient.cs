@@ -7,7 +7,6 @@ using TorveNor;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Utilities.Collections;
 
 namespace TorveNor.ServiceLayer.Services.Organization
 {

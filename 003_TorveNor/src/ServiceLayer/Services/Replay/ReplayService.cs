@@ -6,7 +6,7 @@ namespace TorveNor.ServiceLayer.Services.Replay {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReplayStep", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Replay" +
         "")]
-    public class ReplayStep : TorveNor.ServiceLayer.Services.Folder.AbstractFolderEntity {
+    public class ReplayStep : TorveNor.ServiceLayer.AbstractFolderEntity {
         
         private string InstructionsField;
         

@@ -7,9 +7,7 @@ using System.ServiceModel.Channels;
 using TorveNor;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Actions.Security;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Data.Utilities;
 using TorveNor.Net;
 
 using TorveNor.ServiceLayer.Services.Folder;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using TorveNor;
 using TorveNor.Utilities;
-using TorveNor.Exceptions;
 using TorveNor.Data.ORMapper;
-using TorveNor.ServiceLayer.Services.Account;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Net;
 

@@ -4,18 +4,12 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
     using TorveNor.Data.ORMapper;
     using TorveNor.Design.Properties;
     using TorveNor.Design.Properties.Attributes;
-    using TorveNor.Install;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Actions;
     using TorveNor.ServiceLayer.Actions.Common;
-    using TorveNor.ServiceLayer.Services.ConfigSettings;
-    using TorveNor.ServiceLayer.Services.Content;
     using TorveNor.ServiceLayer.Services.Folder;
     using TorveNor.ServiceLayer.Utilities;
     using TorveNor.Utilities;
-    using TorveNor.Utilities.Caching;
-    using TorveNor.Utilities.Debugging;
-    using TorveNor.Utilities.Net;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

@@ -16,32 +16,10 @@ using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.ServiceLayer.Services.ServerManagement;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Folder.OfflineSync;
-using TorveNor.ServiceLayer.Services.Contract;
-using TorveNor.ServiceLayer.Services.Resources;
-using TorveNor.ServiceLayer.Services.Rules.FlowStepDebug;
-using TorveNor.ServiceLayer.Services.Faults;
-using TorveNor.ServiceLayer.Services.Interfaces.Status;
-using TorveNor.ServiceLayer.Services.ScheduleSystem.Monitoring;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
-using TorveNor.ServiceLayer.Services.ScheduleSystem;
-using TorveNor.ServiceLayer.Services.DataInterrogation;
-using TorveNor.ServiceLayer.Services.Authentication;
 using TorveNor.ServiceLayer.Services.Logging;
-using TorveNor.ServiceLayer.Services.Cache;
-using TorveNor.ServiceLayer.Services.DataStore;
-using TorveNor.ServiceLayer.Services.DataStore.Users;
-using TorveNor.ServiceLayer.Services.DataStore.Accounts;
-using TorveNor.ServiceLayer.Services.DataStore.Groups;
-using TorveNor.ServiceLayer.Services.ZoneInformation;
-using TorveNor.ServiceLayer.Services.MetaData;
-using TorveNor.ServiceLayer.Services.Stage;
-using TorveNor.Server.Cache;
-using TorveNor.ServiceLayer.Actions.File;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.ServiceLayer.Services.Folder.Common;
-using TorveNor.ServiceLayer.Services.Folder.FolderSessions;
 
 namespace TorveNor.ServiceLayer.Services.ServerManagement
 {

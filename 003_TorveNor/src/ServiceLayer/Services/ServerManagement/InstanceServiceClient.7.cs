@@ -1,28 +1,20 @@
 using System;
 using System.Collections.Generic;
-using TorveNor.Design.ConfigurationStorage.Attributes;
 using TorveNor.Design.Properties;
 using TorveNor.Design.Properties.Attributes;
 using TorveNor.Design.Report;
 using TorveNor.Net;
-using TorveNor.ServiceClients;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.Utilities;
-using TorveNor.Utilities.Attributes;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor;
-using TorveNor.ServiceLayer.Indexing;
-using TorveNor.ServiceLayer.Security;
-using TorveNor.Security;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Logging;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services.ServerManagement;
-using TorveNor.ServiceLayer.Services.Security;
 
 namespace TorveNor.ServiceLayer.Services.ServerManagement{
     public partial class InstanceServiceClient  {

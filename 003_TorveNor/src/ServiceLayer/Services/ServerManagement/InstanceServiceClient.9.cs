@@ -11,7 +11,6 @@ using TorveNor.ServiceLayer.Services.ServerManagement;
 using TorveNor.Data.ORMapper;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Net.Utilities;
 using TorveNor.Net;
 namespace TorveNor.ServiceLayer.Services.ServerManagement
 {
@@ -166,7 +165,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
         /// Requests an image for the entity named by typeName and entityID. The returned ImageInfo
         /// is passed through without inspection, and null is returned as null.
         /// </summary>
-        public virtual TorveNor.ServiceLayer.Services.Image.ImageInfo GetImageForAnyEntity(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String typeName, System.String entityID, TorveNor.ServiceLayer.Services.ServerManagement.EntityImageType imageType)
+        public virtual TorveNor.ServiceLayer.Services.Image.ImageInfo GetImageForAnyEntity(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String typeName, System.String entityID, TorveNor.ServiceLayer.EntityImageType imageType)
         {
             Binding binding;
             if(this.Binding == null)
@@ -211,7 +210,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 {
                     // The enum is sent with its declared enum type, so its value must be one the
                     // remote side also defines for EntityImageType.
-                    var parameterInfo = new WCFCallParameterInfo("imageType", typeof(TorveNor.ServiceLayer.Services.ServerManagement.EntityImageType), imageType);
+                    var parameterInfo = new WCFCallParameterInfo("imageType", typeof(TorveNor.ServiceLayer.EntityImageType), imageType);
                     parameterInfoList.Add(parameterInfo);
                 }wcfCallInfo.ParameterInfos = parameterInfoList.ToArray();
                 return (TorveNor.ServiceLayer.Services.Image.ImageInfo)WCFCallHelper.MakeWCFCall(wcfCallInfo);

@@ -6,7 +6,6 @@ using TorveNor.Data.DataTypes;
 using System;
 using TorveNor.Net;
 using System.Collections.Generic;
-using TorveNor.Exceptions;
 namespace TorveNor.ServiceLayer.Services.ServerManagement
 {
     /// <summary>

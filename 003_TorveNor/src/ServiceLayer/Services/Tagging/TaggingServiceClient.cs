@@ -9,7 +9,6 @@ namespace TorveNor.ServiceLayer.Services.Tagging
 	using TorveNor.ServiceLayer;
 	using TorveNor.ServiceLayer.Utilities;
 	using TorveNor.Utilities;
-	using TorveNor.Data.RuleSearching;
 
 	#endregion
 	

@@ -71,7 +71,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
                 // The profiler is told the call is starting only after the proxy exists, inside
                 // the try, so the finally block always matches it.
                 ClientsProfiler.CallingApi(token);
-                return proxy.GetSessionUserContext(userId, password);
+                return proxy.EndGetSessionUserContext(proxy.BeginGetSessionUserContext(userId, password, null, null));
             }
             catch (Exception ex) {
                 log.LogError(null, ex, "[CLIENT] [GetSessionUserContext] error calling");
@@ -113,7 +113,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             try {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] calling");
                 ClientsProfiler.CallingApi(token);
-                return proxy.GetPasswordUserContext(userId, password);
+                return proxy.EndGetPasswordUserContext(proxy.BeginGetPasswordUserContext(userId, password, null, null));
             }
             catch (Exception ex) {
                 log.LogError(null, ex, "[CLIENT] [GetPasswordUserContext] error calling");
@@ -149,7 +149,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             try {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] calling");
                 ClientsProfiler.CallingApi(token);
-                return proxy.GetGuestUserContext();
+                return proxy.EndGetGuestUserContext(proxy.BeginGetGuestUserContext(null, null));
             }
             catch (Exception ex) {
                 log.LogError(null, ex, "[CLIENT] [GetGuestUserContext] error calling");
@@ -185,7 +185,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             try {
                 log.LogDebug(null, "[CLIENT] [StartAuthorizationRequest] calling");
                 ClientsProfiler.CallingApi(token);
-                return proxy.StartAuthorizationRequest();
+                return proxy.EndStartAuthorizationRequest(proxy.BeginStartAuthorizationRequest(null, null));
             }
             catch (Exception ex) {
                 log.LogError(null, ex, "[CLIENT] [StartAuthorizationRequest] error calling");
@@ -222,7 +222,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             try {
                 log.LogDebug(null, "[CLIENT] [CompleteAuthorizationSetup] calling");
                 ClientsProfiler.CallingApi(token);
-                proxy.CompleteAuthorizationSetup(request, verifierCode);
+                proxy.EndCompleteAuthorizationSetup(proxy.BeginCompleteAuthorizationSetup(request, verifierCode, null, null));
                 // Returning from inside the try still runs the finally block, so the timing is
                 // logged and the profiler is told the call is done.
                 return;
@@ -261,7 +261,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             try {
                 log.LogDebug(null, "[CLIENT] [Tweet] calling");
                 ClientsProfiler.CallingApi(token);
-                proxy.Tweet(message);
+                proxy.EndTweet(proxy.BeginTweet(message, null, null));
                 return;
             }
             catch (Exception ex) {

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ServiceModel.Channels;
 
-namespace Torsanix.DesignerRepository.Client {
+namespace Torsanix.DesignerRepository.Client.Service {
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name="CheckinResult", Namespace="http://schemas.datacontract.org/2004/07/Torsanix.DesignerRepository.Client")]
     [DebuggerStepThroughAttribute()]

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using TorveNor.Design.Report;
-using Torsanix.Silverlight.UI.ColorSchemes;
 using Torsanix.Silverlight.UI.Data;
 using Torsanix.Silverlight.UI.Utilities;
 

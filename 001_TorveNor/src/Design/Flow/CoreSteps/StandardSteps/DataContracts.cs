@@ -1,7 +1,6 @@
 using System;
 using TorveNor.Data.DataTypes;
 using TorveNor.Design.Flow.CoreSteps.StandardSteps;
-using TorveNor.ServiceLayer.Services.FileServices;
 
 namespace TorveNor.Design.Flow.CoreSteps.StandardSteps
 {

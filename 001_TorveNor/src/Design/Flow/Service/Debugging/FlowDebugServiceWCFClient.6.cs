@@ -444,7 +444,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             return ((IFlowDebugService)(this)).EndGetInstructionsForStep(result);
         }
         
-        public virtual TorveNor.Design.Flow.Service.Debugging.FlowRunUIBehavior GetFlowRunUIBehavior(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string flowId)
+        public virtual TorveNor.Design.Flow.FlowRunUIBehavior GetFlowRunUIBehavior(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string flowId)
         {
             System.IAsyncResult result = ((IFlowDebugService)(this)).BeginGetFlowRunUIBehavior(context, flowId, null, null);
             return ((IFlowDebugService)(this)).EndGetFlowRunUIBehavior(result);

@@ -176,7 +176,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
         }
         
         /// <remarks/>
-        System.IAsyncResult TorveNor.Design.Flow.Service.Execution.IFlowExecutionService.BeginStartFlowWithPostData(string folderPath, string flowName, TorveNor.Design.Flow.Service.Execution.HttpPostData postData, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult TorveNor.Design.Flow.Service.Execution.IFlowExecutionService.BeginStartFlowWithPostData(string folderPath, string flowName, TorveNor.Design.Flow.HttpPostData postData, System.AsyncCallback callback, object asyncState) {
             // This is the only start operation here that takes no AbstractUserContext. It names
             // the flow by folder path and flow name rather than by flow id, and it sends the raw
             // HttpPostData.
@@ -332,7 +332,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
         }
         
         /// <remarks/>
-        TorveNor.Design.Flow.Service.Execution.FlowRunUIBehavior TorveNor.Design.Flow.Service.Execution.IFlowExecutionService.EndGetFlowRunUIBehavior(System.IAsyncResult result) {
+        TorveNor.Design.Flow.FlowRunUIBehavior TorveNor.Design.Flow.Service.Execution.IFlowExecutionService.EndGetFlowRunUIBehavior(System.IAsyncResult result) {
             return base.Channel.EndGetFlowRunUIBehavior(result);
         }
         

@@ -323,13 +323,13 @@ namespace TorveNor.Design.Flow.Service.Execution
             return ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).EndGetMyRecentFolders(inValue);
         }
 
-        public virtual string Create(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string name, string description, string parentFolderID, TorveNor.Design.Flow.FlowTrackingFolderData data)
+        public virtual string Create(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string name, string description, string parentFolderID, TorveNor.Design.Flow.Service.Execution.FlowTrackingFolderData data)
         {
             System.IAsyncResult inValue = ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).BeginCreate(context, name, description, parentFolderID, data, null, null);
             return ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).EndCreate(inValue);
         }
 
-        public virtual TorveNor.Design.Flow.FlowTrackingFolderData FetchData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string folderEntityID)
+        public virtual TorveNor.Design.Flow.Service.Execution.FlowTrackingFolderData FetchData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string folderEntityID)
         {
             System.IAsyncResult inValue = ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).BeginFetchData(context, folderEntityID, null, null);
             return ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).EndFetchData(inValue);
@@ -341,7 +341,7 @@ namespace TorveNor.Design.Flow.Service.Execution
             ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).EndDeleteFolderWithData(inValue);
         }
         
-        public virtual void SaveFolderWithData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string folderEntityID, TorveNor.Design.Flow.FlowTrackingFolderData data)
+        public virtual void SaveFolderWithData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string folderEntityID, TorveNor.Design.Flow.Service.Execution.FlowTrackingFolderData data)
         {
             System.IAsyncResult inValue = ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).BeginSaveFolderWithData(context, folderEntityID, data, null, null);
             ((TorveNor.Design.Flow.Service.Execution.IFlowExecutionService)(this)).EndSaveFolderWithData(inValue);

@@ -30,7 +30,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
         /// Unlike the other start methods, this one takes no user context. Only the folder path,
         /// the flow name and the posted data are sent.
         /// </summary>
-        public virtual TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction StartFlowWithPostData(string folderPath, string flowName, TorveNor.Design.Flow.Service.Execution.HttpPostData postData) {
+        public virtual TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction StartFlowWithPostData(string folderPath, string flowName, TorveNor.Design.Flow.HttpPostData postData) {
             System.IAsyncResult asyncResult = ((IFlowExecutionService)this).BeginStartFlowWithPostData(folderPath, flowName, postData, null, null);
             return ((IFlowExecutionService)this).EndStartFlowWithPostData(asyncResult);
         }
@@ -114,7 +114,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
             return ((IFlowExecutionService)this).EndGetInstructionsForStep(asyncResult);
         }
         
-        public virtual TorveNor.Design.Flow.Service.Execution.FlowRunUIBehavior GetFlowRunUIBehavior(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string flowId) {
+        public virtual TorveNor.Design.Flow.FlowRunUIBehavior GetFlowRunUIBehavior(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string flowId) {
             System.IAsyncResult asyncResult = ((IFlowExecutionService)this).BeginGetFlowRunUIBehavior(context, flowId, null, null);
             return ((IFlowExecutionService)this).EndGetFlowRunUIBehavior(asyncResult);
         }

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System;
-using System.Net.Browser;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -60,7 +60,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
         [System.ServiceModel.FaultContractAttribute(typeof(TorveNor.ServiceLayer.Utilities.FrameworkFault), Action="http://tempuri.org/FrameworkFaultAction", Name="FrameworkFault", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities")]
         System.IAsyncResult BeginGetConnectionByContextId(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string connectionContextId, System.AsyncCallback callback, object asyncState);
         
-        TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData EndGetConnectionByContextId(System.IAsyncResult result);
+        TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData EndGetConnectionByContextId(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IDatabaseIntegrationService/UnRegisterContext", ReplyAction="http://tempuri.org/IDatabaseIntegrationService/UnRegisterContextRes" +
             "ponse")]

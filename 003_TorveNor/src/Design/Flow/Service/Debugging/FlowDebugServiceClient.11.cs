@@ -6,7 +6,6 @@ using TorveNor.Design.Flow.Service.Debugging;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services.ContextData;
-using TorveNor.Web.Security;
 using TorveNor.Utilities;
 using TorveNor.Net;
 using TorveNor;

@@ -8,7 +8,6 @@ using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Net;
 using TorveNor.Design.Flow.Service.Execution;
-using TorveNor.Design.Flow.Service.SubFlows;
 
 namespace TorveNor.Design.Flow.Service.Debugging
 {

@@ -13,11 +13,9 @@ using TorveNor.Utilities;
 
 using TorveNor.Design.Flow.CoreSteps;
 using TorveNor.Design.Flow.Mapping;
-using TorveNor.Design.Flow.Runtime;
 using TorveNor.Design.Flow.Service.Debugging;
 using TorveNor.Design.Flow.Service.Debugging.DebugData;
 using TorveNor.Design.Flow.Service.Execution;
-using TorveNor.Design.Flow.StepDetails;
 
 
 #region Data Entity Object

@@ -11,21 +11,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
     using TorveNor.ServiceLayer.Utilities;
     using TorveNor.Utilities.Data;
     using TorveNor;
-    using TorveNor.ServiceLayer.Service.ACL;
-    using TorveNor.ServiceLayer.Service.BusinessCalendar;
-    using TorveNor.ServiceLayer.Service.BusinessCalendar.Chart;
-    using TorveNor.ServiceLayer.Service.CaseData;
-    using TorveNor.ServiceLayer.Service.CaseLog;
-    using TorveNor.ServiceLayer.Service.ContentManagement;
-    using TorveNor.ServiceLayer.Service.DataProvider;
-    using TorveNor.ServiceLayer.Service.LinkedData;
-    using TorveNor.ServiceLayer.Service.Search;
-    using TorveNor.ServiceLayer.Service.SystemSettings;
-    using TorveNor.ServiceLayer.Service.Translation;
     using TorveNor.Design.Flow.Service.Debugging;
-    using TorveNor.Design.Flow.Service.Cluster;
-    using TorveNor.Design.Flow.Service.DataEvent;
-    using TorveNor.Design.Flow.Service.Tasks;
 
     /// <summary>
     /// Auto-generated WCF Service Client

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.Context;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.Design.Flow.Service.Debugging;
 using TorveNor.ServiceLayer.Services.ContextData;

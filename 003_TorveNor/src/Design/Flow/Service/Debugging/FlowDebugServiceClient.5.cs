@@ -15,11 +15,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Utilities;
     using TorveNor.Utilities;
-    using TorveNor.Utilities.Xml.Serialization;
-    using TorveNor.Utilities.Security;
     using TorveNor.Data.ORMapper;
-    using TorveNor.Data.Utilities;
-    using TorveNor.Data.SqlEscape;
 
     using TorveNor.Net;
 

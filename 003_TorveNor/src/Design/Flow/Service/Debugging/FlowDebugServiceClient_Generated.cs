@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ServiceLayer.Services.Content;
-using TorveNor.ServiceLayer.Services.Context;
-using TorveNor.ServiceLayer.Services.Criteria;
 using TorveNor.ServiceLayer.Services.Logging;
-using TorveNor.ServiceLayer.Services.ModuleLoading;
-using TorveNor.ServiceLayer.Services.Relativity;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.Design.Flow.CoreSteps;
-using TorveNor.Design.ObjectEditors.ActionEditors;
 
 #region Auto generated Client Class
 namespace TorveNor.Design.Flow.Service.Debugging

@@ -12,14 +12,10 @@ namespace TorveNor.Design.Flow.Service.Edit {
     using System.ServiceModel.Channels;
     using TorveNor;
     using TorveNor.ServiceLayer;
-    using TorveNor.ServiceLayer.Services.Content;
     using TorveNor.ServiceLayer.Services;
     using TorveNor.ServiceLayer.Services.Folder;
-    using TorveNor.ServiceLayer.Services.Element;
-    using TorveNor.ServiceLayer.Services.Variable;
     using TorveNor.Design.Properties;
     using TorveNor.ServiceLayer.Utilities;
-    using TorveNor.Security;
 
 	
     /// <summary>

@@ -115,7 +115,7 @@ namespace TorveNor.Design.Flow.Service.Edit
         }
 
 
-        public DebugData.FlowProgressData[] StartSampling(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string sessionId, string samplingId)
+        public TorveNor.Design.Flow.Service.Debugging.DebugData.FlowProgressData[] StartSampling(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string sessionId, string samplingId)
         {
             return base.Channel.StartSampling(userContext, sessionId, samplingId);
         }

@@ -11,12 +11,6 @@ namespace TorveNor.Design.Flow.Service.Execution {
     /// </summary>
     public partial class FlowExecutionServiceClient {
 
-        /// <summary>
-        /// Shared by every call in this class. Each line carries the method name in brackets so
-        /// that lines from concurrent calls can be told apart.
-        /// </summary>
-        private TorveNor.Log log;
-		
 		
         /// <summary>
         /// Returns the effective permission the service reports for accountId on the folder at

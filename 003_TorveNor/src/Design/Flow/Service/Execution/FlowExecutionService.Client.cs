@@ -707,11 +707,5 @@ namespace TorveNor.Design.Flow.Service.Execution
             }
         }
 
-        /// <summary>
-        /// One logger instance per client object, shared by every method on it. All messages carry
-        /// the "[CLIENT]" prefix and the operation name, so entries for a single call can be
-        /// matched by that name.
-        /// </summary>
-        private TorveNor.Log log = new TorveNor.Log("ServiceClients", "IFlowExecutionService");
     }
 }

@@ -7,13 +7,6 @@ namespace TorveNor.Design.Flow.Service.Execution
     {
         
         /// <summary>
-        /// Shared by every call in this client. Each message is tagged "[CLIENT] [&lt;method
-        /// name&gt;]" so lines from different operations can be told apart. Every call writes a
-        /// "calling" line and an "[END]" line with its duration, plus an error line if it throws.
-        /// </summary>
-        private TorveNor.Log log;
-        
-        /// <summary>
         /// Fetches the groups found under path for userContext. Every method here follows the same
         /// steps: open a profiler entry, pick the endpoint URL, time the call, describe it as a
         /// WCFCallInfo, send it through WCFCallHelper, and log and rethrow any failure.

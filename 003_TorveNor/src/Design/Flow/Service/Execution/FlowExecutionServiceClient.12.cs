@@ -4,12 +4,6 @@ namespace TorveNor.Design.Flow.Service.Execution {
 	public partial class FlowExecutionServiceClient {
 		
 		/// <summary>
-		/// One logger per client instance, named after the class, so every message from these calls
-		/// can be filtered by that name.
-		/// </summary>
-		private TorveNor.Log log = new TorveNor.LogImpl("TorveNor.Design.Flow.Service.Execution.FlowExecutionServiceClient");
-		
-		/// <summary>
 		/// Sends GetEntitiesForFolder to the remote service and returns its result, cast to
 		/// EntitySearchReturn. Every method below follows the same sequence: open a profiler
 		/// session, resolve the endpoint, send the call, log any failure and rethrow it, then log

@@ -11,33 +11,15 @@ using TorveNor;
 using TorveNor.Utilities;
 using TorveNor.Design.ConfigurationStorage.Attributes;
 using TorveNor.Design.ConfigurationStorage;
-using TorveNor.Design.ConfigurationStorage.Settings;
 using TorveNor.Design.Properties;
-using TorveNor.Utilities.Cryptography;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions;
-using TorveNor.ServiceLayer.Actions.ContextData;
-using TorveNor.ServiceLayer.Actions.Folders;
-using TorveNor.ServiceLayer.Actions.Items;
-using TorveNor.ServiceLayer.Actions.Secuirty;
-using TorveNor.ServiceLayer.SimpleData;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Utilities.ORM;
 using TorveNor.Data.DataTypes;
-using TorveNor.ServiceLayer.DataTypes;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ServiceLayer.Services.Accounts.Data;
-using TorveNor.ServiceLayer.Services.ConfigurationStorage.Utilities;
 using TorveNor.ServiceLayer.Services.ContextData;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Folder.Parameters;
-using TorveNor.ServiceLayer.Services.Folder.Results;
 using TorveNor.Design.Flow.Service.Execution;
-using TorveNor.ServiceLayer.Services.Notification;
-using TorveNor.ServiceLayer.Services.Notification.Parameters;
-using TorveNor.ServiceLayer.Services.Notification.Results;
-using TorveNor.ServiceLayer.Services.Regression;
-using TorveNor.ServiceLayer.Services.Roles;
 using TorveNor.Design.Flow;
 
 namespace TorveNor.Design.Flow.Service.Execution
@@ -47,11 +29,6 @@ namespace TorveNor.Design.Flow.Service.Execution
     /// </summary>
     public partial class FlowExecutionServiceClient
     {
-        /// <summary>
-        /// Each client instance holds its own logger, tagged with this type, so every operation's
-        /// messages carry the client's type name.
-        /// </summary>
-        private TorveNor.Log log = new TorveNor.Log(typeof(FlowExecutionServiceClient));
     
         #region methods
         /// <summary>

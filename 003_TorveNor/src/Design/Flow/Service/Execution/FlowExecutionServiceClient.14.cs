@@ -20,16 +20,8 @@ namespace TorveNor.Design.Flow.Service.Execution
     /// with the same pattern: resolve the endpoint, log and profile the call, send it, and cast the
     /// reply. Any change to that pattern has to be repeated in every method.
     /// </summary>
-    public class FlowExecutionServiceClient
+    public partial class FlowExecutionServiceClient
     {
-        
-        private Log log;
-
-        
-        public virtual string Url {get; set;}
-
-        
-        public virtual System.ServiceModel.Channels.Binding Binding {get; set;}
 
         public virtual TorveNor.Design.Flow.Mapping.DataDescription[] GetFlowInputs(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string flowId)
         {

@@ -8,7 +8,6 @@ using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.Translations;
 
 namespace TorveNor.Design.Flow.Service.Execution
 {
@@ -17,10 +16,6 @@ namespace TorveNor.Design.Flow.Service.Execution
 	///</summary>
 	public partial class FlowExecutionServiceClient
 	{
-		/// <summary>
-		/// Shared by every call in this class for its "calling", "error calling" and END lines.
-		/// </summary>
-		private Log log;
 	
 		/// <summary>
 		/// Sends SetPortalDefaultFolder to the flow execution service with the user context and

@@ -4,11 +4,6 @@ namespace TorveNor.Design.Flow.Service.Execution
     /// Client to call that given service
     /// </summary>
     public partial class FlowExecutionServiceClient {
-        /// <summary>
-        /// This logger is shared by every operation for the "calling", "error calling" and "[END]"
-        /// messages. Each message carries the operation name in brackets.
-        /// </summary>
-        private Log log;
 
         /// <summary>
         /// Method calls the remote implementation on the service. For more information about what this method will do please see the server side implementation of this method.

@@ -5,10 +5,6 @@ using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services;
-using TorveNor.ServiceLayer.Services.ConfigSettings;
-using TorveNor.ServiceLayer.Services.Context;
-using TorveNor.ServiceLayer.Services.Account;
-using TorveNor.ServiceLayer.Services.Caching;
 using System.Collections.Generic;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Services.RootNodes;
@@ -16,12 +12,6 @@ using TorveNor.Utilities;
 
 namespace TorveNor.Design.Flow.Service.Execution {
 public partial class FlowExecutionServiceClient {
-
-  /// <summary>
-  /// Shared by every call in this client, so one logger instance carries all begin, end and error
-  /// lines for this service.
-  /// </summary>
-  private Log log;
 
   /// <summary>
   /// Template shared by every method below. The profiler entry is created first, then the URL is

@@ -12,11 +12,6 @@ namespace TorveNor.Design.Flow.Service.Execution
 {
     public partial class FlowExecutionServiceClient
     {
-        /// <summary>
-        /// Every method logs through this field in its try, catch and finally blocks, so it must be
-        /// assigned before the first call.
-        /// </summary>
-        private TorveNor.Log log;
 
 /*
  *	Gets entities of specified types which pass all specified filters

@@ -15,16 +15,10 @@ using TorveNor.Utilities;
 
 using System.ServiceModel.Configuration;
 using TorveNor.ServiceLayer.Services;
-using TorveNor.ServiceLayer.Services.Reports;
 namespace TorveNor.Design.Flow.Service.Execution
 {
     public partial class FlowExecutionServiceClient 
     {
-        /// <summary>
-        /// One logger per client instance, shared by every method in this class and created with
-        /// the name "CallingServicesLayer".
-        /// </summary>
-        Log log = new Log(string.Empty, "CallingServicesLayer");
 
         #region GetFolderSummaryByVisibility
 

@@ -2,12 +2,6 @@ namespace TorveNor.Design.Flow.Service.Execution
 {
 	public partial class FlowExecutionServiceClient
 	{
-		/// <summary>
-		/// Used by every call for the "calling", error and "[END]" timing messages. Every method
-		/// dereferences it before and after the remote call, so it has to be set before any call is
-		/// made.
-		/// </summary>
-		private TorveNor.Log log;
 
 		/// <summary>
 		/// Returns the entity headers for the given id. Virtual, like every call here, so a derived

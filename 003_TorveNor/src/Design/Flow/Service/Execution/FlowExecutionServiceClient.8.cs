@@ -18,12 +18,6 @@ namespace TorveNor.Design.Flow.Service.Execution
     
     public partial class FlowExecutionServiceClient
     {
-        /// <summary>
-        /// Every call in this class logs its debug and error lines through this one per-instance
-        /// logger. The bracketed method tag in each message is what tells the calls apart in the
-        /// log.
-        /// </summary>
-        private Log log = new Log("Service Logger");
 
         /// <summary>
         /// Forwards to the service's GetRootFolderByName operation. Every method here has the same

@@ -1,10 +1,5 @@
 namespace TorveNor.Design.Flow.Service.Execution {
 	public partial class FlowExecutionServiceClient {
-		/// <summary>
-		/// One logger per client instance, tagged with this client type. Every method below writes
-		/// its begin, end and error entries through it.
-		/// </summary>
-		private TorveNor.Log log = TorveNor.Log.GetLogger(typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionServiceClient));
 		
 		/// <summary>
 		/// Asks the service to remove an account's permission on a folder. Arguments are forwarded

@@ -32,7 +32,6 @@ namespace TorveNor.Design.Flow.Service.Execution
 		/// Binding to make service calls with.
 		/// </summary>
 		public virtual System.ServiceModel.Channels.Binding Binding { get { return binding ; } set { binding = value ; } }
-		private TorveNor.Log log;
 
 		/// <summary>
 		/// Make a web service call to GetSessionUserContext

@@ -3,13 +3,6 @@ namespace TorveNor.Design.Flow.Service.Execution
 {
 	public partial class FlowExecutionServiceClient
 	{
-		/// <summary>
-		/// Every API method below follows one pattern: a profiler handle, endpoint resolution, and
-		/// a timed try/catch/finally around a single WCFCallHelper call. The log field is
-		/// dereferenced in the try, catch and finally blocks of every method, so it must be
-		/// non-null before any call is made.
-		/// </summary>
-		private TorveNor.Log log;
 
 		#region API calls
 		

@@ -6,7 +6,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ContentData", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Servic" +
         "es.CMS.Content")]
-    public class ContentData : TorveNor.ServiceLayer.Services.CMS.Content.AbstractEntityExtensionData {
+    public class ContentData : TorveNor.ServiceLayer.AbstractEntityExtensionData {
         
         private string ContentData1Field;
         

@@ -3,7 +3,6 @@ using TorveNor.Utilities;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Utilities.Caching;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor;
 

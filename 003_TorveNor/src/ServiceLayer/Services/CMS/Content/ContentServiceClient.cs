@@ -12,6 +12,7 @@ using TorveNor.ServiceLayer.Services.Folder;
 // WCF Client based on IContentService and interface ContentServiceClient
 namespace TorveNor.ServiceLayer.Services.CMS.Content
 {
+    using TorveNor.ServiceLayer.Services.Folder;
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
     public partial class ContentServiceClient
     {

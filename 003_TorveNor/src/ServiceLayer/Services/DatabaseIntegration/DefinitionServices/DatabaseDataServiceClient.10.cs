@@ -4,7 +4,6 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
     using System.Collections.Generic;
     using System.ServiceModel.Channels;
     using TorveNor;
-    using TorveNor.Data.Sorting;
     using TorveNor.Net;
     using TorveNor.ServiceLayer.Services.Folder;
     using TorveNor.ServiceLayer.Utilities;

@@ -7,18 +7,11 @@ using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.DirectoryService;
-using TorveNor.ServiceLayer.Services.Caching;
 using TorveNor.ServiceLayer.Actions.Common;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ServiceLayer.Services.Accounts.Permission;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
-using TorveNor.ServiceLayer.Services.Content;
-using TorveNor.ServiceLayer.Services.Server;
 using TorveNor.Data.ORMapper;
-using TorveNor.ServiceLayer.Actions.Schema;
 using TorveNor.ServiceLayer.Services.DatabaseIntegration;
-using TorveNor.ServiceLayer.Services.EmailProcessing;
 
 
 

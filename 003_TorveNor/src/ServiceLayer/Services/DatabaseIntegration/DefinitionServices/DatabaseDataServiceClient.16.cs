@@ -13,7 +13,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// MakeWCFCall is discarded. This method is virtual, like every call in this class, so a
 		/// subclass or test double can replace a single operation without changing the others.
 		/// </summary>
-		public virtual void SaveFolderWithData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string folderEntityID, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData data)
+		public virtual void SaveFolderWithData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string folderEntityID, TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData data)
 		{
 			// The profiler entry is created before the try block, so its identifier exists when
 			// the finally block calls Done. That makes every CreateApiCall here paired with
@@ -59,7 +59,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				parameterInfos_SaveFolderWithData.Add(parameterInfo_context_SaveFolderWithData);
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_folderEntityID_SaveFolderWithData = new TorveNor.Net.WCFCallParameterInfo("folderEntityID", typeof(string), folderEntityID);
 				parameterInfos_SaveFolderWithData.Add(parameterInfo_folderEntityID_SaveFolderWithData);
-				TorveNor.Net.WCFCallParameterInfo parameterInfo_data_SaveFolderWithData = new TorveNor.Net.WCFCallParameterInfo("data", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData), data);
+				TorveNor.Net.WCFCallParameterInfo parameterInfo_data_SaveFolderWithData = new TorveNor.Net.WCFCallParameterInfo("data", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData), data);
 				parameterInfos_SaveFolderWithData.Add(parameterInfo_data_SaveFolderWithData);
 
 				wcfCallInfo_SaveFolderWithData.ParameterInfos = parameterInfos_SaveFolderWithData.ToArray();
@@ -94,7 +94,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// Returns the current RequestStatus for a request ID returned by one of the Start methods.
 		/// No polling happens here; each call is a single round trip.
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus GetRequestStatus(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string requestId)
+		public virtual TorveNor.ServiceLayer.RequestStatus GetRequestStatus(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string requestId)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","GetRequestStatus");
 			System.ServiceModel.Channels.Binding binding;
@@ -117,7 +117,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				wcfCallInfo_GetRequestStatus.MethodName = "GetRequestStatus";
 				// ReturnType tells the call helper what type to deserialize the reply into. It
 				// must match the cast in the return statement below, or the cast fails at runtime.
-				wcfCallInfo_GetRequestStatus.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus);
+				wcfCallInfo_GetRequestStatus.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_GetRequestStatus = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_context_GetRequestStatus = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -132,7 +132,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				// The untyped result of MakeWCFCall is cast to RequestStatus. A reply of any other
 				// type raises InvalidCastException, which the catch block logs and rethrows.
-				return (TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus)TorveNor.Net.WCFCallHelper.MakeWCFCall(wcfCallInfo_GetRequestStatus);
+				return (TorveNor.ServiceLayer.RequestStatus)TorveNor.Net.WCFCallHelper.MakeWCFCall(wcfCallInfo_GetRequestStatus);
 			}
 			catch(System.Exception x)
 			{
@@ -151,7 +151,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// Same as GetRequestStatus, but also sends maxTime to the service. This client applies no
 		/// timeout of its own; the TimeSpan is only passed along as a parameter.
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus GetRequestStatusWithTimeout(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string requestId, System.TimeSpan maxTime)
+		public virtual TorveNor.ServiceLayer.RequestStatus GetRequestStatusWithTimeout(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, string requestId, System.TimeSpan maxTime)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","GetRequestStatusWithTimeout");
 			System.ServiceModel.Channels.Binding binding;
@@ -172,7 +172,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetRequestStatusWithTimeout = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetRequestStatusWithTimeout.ServiceUrl = url;
 				wcfCallInfo_GetRequestStatusWithTimeout.MethodName = "GetRequestStatusWithTimeout";
-				wcfCallInfo_GetRequestStatusWithTimeout.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus);
+				wcfCallInfo_GetRequestStatusWithTimeout.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_GetRequestStatusWithTimeout = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_context_GetRequestStatusWithTimeout = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -190,7 +190,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 
 
-				return (TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus)TorveNor.Net.WCFCallHelper.MakeWCFCall(wcfCallInfo_GetRequestStatusWithTimeout);
+				return (TorveNor.ServiceLayer.RequestStatus)TorveNor.Net.WCFCallHelper.MakeWCFCall(wcfCallInfo_GetRequestStatusWithTimeout);
 			}
 			catch(System.Exception x)
 			{
@@ -263,7 +263,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// request ID used by GetRequestStatus and GetRequestError. The connection string is passed
 		/// through as given, with no checks in this method.
 		/// </summary>
-		public virtual string StartTestConnection(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum type, string connectionString, string agentId, bool useCurrentDatabase)
+		public virtual string StartTestConnection(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.DataBaseTypeEnum type, string connectionString, string agentId, bool useCurrentDatabase)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","StartTestConnection");
 			System.ServiceModel.Channels.Binding binding;
@@ -291,7 +291,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				parameterInfos_StartTestConnection.Add(parameterInfo_context_StartTestConnection);
 				// The enum is declared with its own type so the service receives a
 				// DataBaseTypeEnum and not a plain integer.
-				TorveNor.Net.WCFCallParameterInfo parameterInfo_type_StartTestConnection = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum), type);
+				TorveNor.Net.WCFCallParameterInfo parameterInfo_type_StartTestConnection = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.ServiceLayer.DataBaseTypeEnum), type);
 				parameterInfos_StartTestConnection.Add(parameterInfo_type_StartTestConnection);
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionString_StartTestConnection = new TorveNor.Net.WCFCallParameterInfo("connectionString", typeof(string), connectionString);
 				parameterInfos_StartTestConnection.Add(parameterInfo_connectionString_StartTestConnection);
@@ -330,7 +330,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// through GetGetAllTableDefinitionsResult with that ID. The parameters are the same as
 		/// StartTestConnection, plus flowId.
 		/// </summary>
-		public virtual string StartGetAllTableDefinitions(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum type, string connectionString, string agentId, bool useCurrentDatabase, string flowId)
+		public virtual string StartGetAllTableDefinitions(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.DataBaseTypeEnum type, string connectionString, string agentId, bool useCurrentDatabase, string flowId)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","StartGetAllTableDefinitions");
 			System.ServiceModel.Channels.Binding binding;
@@ -356,7 +356,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_context_StartGetAllTableDefinitions = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
 				parameterInfos_StartGetAllTableDefinitions.Add(parameterInfo_context_StartGetAllTableDefinitions);
-				TorveNor.Net.WCFCallParameterInfo parameterInfo_type_StartGetAllTableDefinitions = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum), type);
+				TorveNor.Net.WCFCallParameterInfo parameterInfo_type_StartGetAllTableDefinitions = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.ServiceLayer.DataBaseTypeEnum), type);
 				parameterInfos_StartGetAllTableDefinitions.Add(parameterInfo_type_StartGetAllTableDefinitions);
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionString_StartGetAllTableDefinitions = new TorveNor.Net.WCFCallParameterInfo("connectionString", typeof(string), connectionString);
 				parameterInfos_StartGetAllTableDefinitions.Add(parameterInfo_connectionString_StartGetAllTableDefinitions);
@@ -451,7 +451,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// Starts view-definition discovery. The parameters and order are the same as
 		/// StartGetAllTableDefinitions; only the operation name and the result method differ.
 		/// </summary>
-		public virtual string StartGetAllViewDefinitions(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum type, string connectionString, string agentId, bool useCurrentDatabase, string flowId)
+		public virtual string StartGetAllViewDefinitions(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.DataBaseTypeEnum type, string connectionString, string agentId, bool useCurrentDatabase, string flowId)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","StartGetAllViewDefinitions");
 			System.ServiceModel.Channels.Binding binding;
@@ -477,7 +477,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_context_StartGetAllViewDefinitions = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
 				parameterInfos_StartGetAllViewDefinitions.Add(parameterInfo_context_StartGetAllViewDefinitions);
-				TorveNor.Net.WCFCallParameterInfo parameterInfo_type_StartGetAllViewDefinitions = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum), type);
+				TorveNor.Net.WCFCallParameterInfo parameterInfo_type_StartGetAllViewDefinitions = new TorveNor.Net.WCFCallParameterInfo("type", typeof(TorveNor.ServiceLayer.DataBaseTypeEnum), type);
 				parameterInfos_StartGetAllViewDefinitions.Add(parameterInfo_type_StartGetAllViewDefinitions);
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionString_StartGetAllViewDefinitions = new TorveNor.Net.WCFCallParameterInfo("connectionString", typeof(string), connectionString);
 				parameterInfos_StartGetAllViewDefinitions.Add(parameterInfo_connectionString_StartGetAllViewDefinitions);
@@ -569,7 +569,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// Starts table discovery from a full DatabaseData object instead of separate connection
 		/// fields. The returned ID pairs with GetGetAllTableInfoResult.
 		/// </summary>
-		public virtual string StartGetAllTableInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData connectionInfo)
+		public virtual string StartGetAllTableInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData connectionInfo)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","StartGetAllTableInfo");
 			System.ServiceModel.Channels.Binding binding;
@@ -597,7 +597,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				parameterInfos_StartGetAllTableInfo.Add(parameterInfo_context_StartGetAllTableInfo);
 				// connectionInfo is declared as DatabaseData, the same type SaveFolderWithData
 				// sends. A derived instance is therefore described to the helper as the base type.
-				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionInfo_StartGetAllTableInfo = new TorveNor.Net.WCFCallParameterInfo("connectionInfo", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData), connectionInfo);
+				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionInfo_StartGetAllTableInfo = new TorveNor.Net.WCFCallParameterInfo("connectionInfo", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData), connectionInfo);
 				parameterInfos_StartGetAllTableInfo.Add(parameterInfo_connectionInfo_StartGetAllTableInfo);
 
 				wcfCallInfo_StartGetAllTableInfo.ParameterInfos = parameterInfos_StartGetAllTableInfo.ToArray();
@@ -677,7 +677,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// Starts view discovery from a DatabaseData object and returns the service's string reply
 		/// unchanged.
 		/// </summary>
-		public virtual string StartGetAllViewInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData connectionInfo)
+		public virtual string StartGetAllViewInfo(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData connectionInfo)
 		{
 			string __AlphaTestIdentifier = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService","StartGetAllViewInfo");
 			System.ServiceModel.Channels.Binding binding;
@@ -703,7 +703,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				TorveNor.Net.WCFCallParameterInfo parameterInfo_context_StartGetAllViewInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
 				parameterInfos_StartGetAllViewInfo.Add(parameterInfo_context_StartGetAllViewInfo);
-				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionInfo_StartGetAllViewInfo = new TorveNor.Net.WCFCallParameterInfo("connectionInfo", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData), connectionInfo);
+				TorveNor.Net.WCFCallParameterInfo parameterInfo_connectionInfo_StartGetAllViewInfo = new TorveNor.Net.WCFCallParameterInfo("connectionInfo", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData), connectionInfo);
 				parameterInfos_StartGetAllViewInfo.Add(parameterInfo_connectionInfo_StartGetAllViewInfo);
 
 				wcfCallInfo_StartGetAllViewInfo.ParameterInfos = parameterInfos_StartGetAllViewInfo.ToArray();

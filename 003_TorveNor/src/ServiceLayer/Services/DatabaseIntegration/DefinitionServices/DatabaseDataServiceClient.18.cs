@@ -143,7 +143,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// <summary>
 		/// Service Call: GetDataBaseData
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData GetDataBaseData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, System.String databaseId)
+		public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData GetDataBaseData(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, System.String databaseId)
 		{
 			// The result is cast to DatabaseData. A null reply stays null, so callers must handle
 			// a missing database themselves.
@@ -162,7 +162,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
 				wcfCallInfo.MethodName = "GetDataBaseData";
-				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData);
+				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				var param_context = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
 				parameterList.Add(param_context);
@@ -170,7 +170,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				parameterList.Add(param_databaseId);
 				wcfCallInfo.ParameterInfos = parameterList.ToArray();
 				// This cast fails at runtime if the helper returns another type.
-				return (TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData)TorveNor.Net.WCFCallHelper.MakeWCFCall(wcfCallInfo);
+				return (TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData)TorveNor.Net.WCFCallHelper.MakeWCFCall(wcfCallInfo);
 			}
 			catch (System.Exception e)
 			{

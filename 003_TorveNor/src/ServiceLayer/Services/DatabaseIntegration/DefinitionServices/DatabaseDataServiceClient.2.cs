@@ -6,25 +6,12 @@ using TorveNor.Utilities;
 using TorveNor.Data.ORMapper;
 using System;
 using System.Collections.Generic;
-using TorveNor.ServiceLayer.Exceptions;
-using TorveNor.ServiceLayer.Actions.QueryAction;
-using TorveNor.ServiceLayer.DataQueries;
-using TorveNor.ServiceLayer.Services.DataSource;
 using TorveNor.ServiceLayer.Services.DatabaseIntegration;
-using TorveNor.Design.ProcessModels;
-using TorveNor.ServiceLayer.Services.Query;
 using TorveNor.ServiceLayer.Services;
-using TorveNor.ServiceLayer.Services.Xml;
 using TorveNor.Design.Properties.Attributes;
-using TorveNor.Data.ORMapper.Query.Obfuscation;
 using System.Linq;
-using TorveNor.ServiceLayer.Services.ActionType;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Routing;
-using TorveNor.ServiceLayer.Services.Version;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Data.ORMapper.Inspectors;
-using TorveNor.ServiceLayer.Data;
 namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 {
     public partial class DatabaseDataServiceClient
@@ -488,7 +475,7 @@ ServiceUrl=url
         /// Returns favourite entities as FavoriteReturn items. types and filterNames are sent
         /// exactly as given, null or empty arrays included, and no filtering happens on this side.
         /// </summary>
-        public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.FavoriteReturn[] GetMyFavoriteEntities(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext,TorveNor.ServiceLayer.Services.Folder.EntityTypeInfo[] types,string[] filterNames)
+        public virtual TorveNor.ServiceLayer.Services.FavoriteReturn[] GetMyFavoriteEntities(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext,TorveNor.ServiceLayer.Services.Folder.EntityTypeInfo[] types,string[] filterNames)
         {
             string __apiEvent = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseDataService", "GetMyFavoriteEntities");
             System.ServiceModel.Channels.Binding binding;
@@ -502,11 +489,11 @@ ServiceUrl=url
                 TorveNor.ClientsProfiler.CallingApi(__apiEvent);
                 // Both arrays are sent by their declared array types. A null reply passes the cast
                 // as null.
-                return ((TorveNor.ServiceLayer.Services.DatabaseIntegration.FavoriteReturn[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
+                return ((TorveNor.ServiceLayer.Services.FavoriteReturn[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
 ,MethodName="GetMyFavoriteEntities"
-,ReturnType=typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.FavoriteReturn[])
+,ReturnType=typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
 {new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext)
 ,new TorveNor.Net.WCFCallParameterInfo("types", typeof(TorveNor.ServiceLayer.Services.Folder.EntityTypeInfo[]), types)

@@ -6,13 +6,7 @@ using System.Collections.Generic;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Actions;
-using TorveNor.Data.Tracking;
-using TorveNor.ServiceLayer.DataViews;
-using TorveNor.ServiceLayer.Services.Reporting;
 using TorveNor.Data.ORMapper;
-using TorveNor.Data.ORMapper.Query;
-using TorveNor.ServiceLayer.Services.DataDefinition;
-using TorveNor.ServiceLayer.Services.DatabaseIntegration.Validators;
 namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 {
     public partial class DatabaseDataServiceClient

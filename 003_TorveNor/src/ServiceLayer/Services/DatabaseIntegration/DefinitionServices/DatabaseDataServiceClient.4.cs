@@ -8,27 +8,8 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 	/// WCFCallHelper, and log the error or the elapsed time. Any change to that pattern has to be
 	/// made in every method.
 	/// </summary>
-	public class DatabaseDataServiceClient
+	public partial class DatabaseDataServiceClient
 	{
-		private TorveNor.Log log;
-
-		/// <summary>
-		/// When null, each call falls back to ServiceClientFactory.BaseUrl plus
-		/// "DatabaseDataService". The value is read once per call, so a change applies from the
-		/// next call on.
-		/// </summary>
-		public virtual string Url
-		{
-			get;
-			set;
-		}
-
-		public virtual System.ServiceModel.Channels.Binding Binding
-		{
-			get;
-			set;
-		}
-
 		/// <summary>
 		/// Sets the default folder for an account. There is no return value, so success is
 		/// signalled only by the absence of an exception.

@@ -10,13 +10,12 @@ using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Presentation;
 using TorveNor.Net;
-using TorveNor.ServiceLayer.Services.Data;
 using TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices;
 
 namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 {
+    using TorveNor.ServiceLayer.Services.Folder;
     public partial class DatabaseDataServiceClient
     {
         /// <summary>

@@ -10,31 +10,6 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
     public partial class DatabaseDataServiceClient {
         
         /// <summary>
-        /// Shared by every call in this class for its "calling", error and "[END]" lines. Each line
-        /// carries the operation name in brackets, so the lines of one call can be matched.
-        /// </summary>
-        TorveNor.Log log;
-        
-        /// <summary>
-        ///Url of the service
-        ///</summary>
-        public virtual string Url {
-            // When left null, each call builds its address from ServiceClientFactory.BaseUrl plus
-            // "DatabaseDataService". Only null triggers that fallback; an empty string is used as
-            // it is.
-            get;
-            set;
-        }
-
-        /// <summary>
-        ///binding to use when calling the service
-        ///</summary>
-        public virtual System.ServiceModel.Channels.Binding Binding {
-            get;
-            set;
-        }
-        
-        /// <summary>
         ///Exposed by DatabaseDataService
         ///</summary>
         /// <returns>TorveNor.ServiceLayer.Services.Folder.Folder[] - TorveNor.ServiceLayer.Services.Folder.Folder[]</returns>

@@ -11,8 +11,6 @@ using TorveNor.Design.Flow;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor;
-using TorveNor.ServiceLayer.Services.Authentication;
-using TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.FolderDefinition;
 
 namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 {
@@ -23,7 +21,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
     /// and closes the profiler entry. All members are virtual, so a subclass can replace a single
     /// operation or the Url and Binding properties.
     /// </summary>
-    public class DatabaseDataServiceClient
+    public partial class DatabaseDataServiceClient
     {
         /// <summary>
         /// When this is null, each call falls back to ServiceClientFactory.BaseUrl plus
@@ -54,7 +52,6 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
         }
         string url = null;
         System.ServiceModel.Channels.Binding binding = null;
-        TorveNor.Log log;
         /// <summary>
         /// Returns UserContext from passed credentials of current users.
         /// </summary>

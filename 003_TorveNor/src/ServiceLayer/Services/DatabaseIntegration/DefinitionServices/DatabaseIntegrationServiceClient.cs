@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor;
-using TorveNor.ServiceLayer.Actions.Permissions;
 using TorveNor.ServiceLayer.Actions.Common;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer;
@@ -16,33 +15,17 @@ using TorveNor.ServiceLayer;
 
 using TorveNor.ServiceLayer.Actions.Common;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ServiceLayer.Services.ConfigSettings;
-using TorveNor.ServiceLayer.Services.Context;
-using TorveNor.ServiceLayer.Services.Content;
-using TorveNor.ServiceLayer.Services.Custom;
 using TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices;
-using TorveNor.ServiceLayer.Services.Email;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.LanguageBuilder;
 using TorveNor.ServiceLayer.Services.Logging;
-using TorveNor.ServiceLayer.Services.Metrics;
 using TorveNor.ServiceLayer.Services.Module;
-using TorveNor.ServiceLayer.Services.SecuredActions;
-using TorveNor.ServiceLayer.Services.ServiceGroup;
-using TorveNor.ServiceLayer.Services.Sql;
 using TorveNor.ServiceLayer.Services.Theme;
-using TorveNor.ServiceLayer.Services.UserProfile;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Utilities.Encryption;
-using TorveNor.Config;
 using TorveNor.Data;
 using TorveNor.Data.DataTypes;
 using TorveNor.Data.ORMapper;
-using TorveNor.Data.ORMapper.QBuilder;
-using TorveNor.Data.ORMapper.Transactions;
-using TorveNor.Data.ORMapper.UpgradeableCore;
 using TorveNor.Utilities;
 
 namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
@@ -555,7 +538,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
         /// <param name="userContext">Service layer user context.</param>
         /// <param name="connectionContextId">Database Connection Context Id</param>
         ///<returns></returns>
-        public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData GetConnectionByContextId(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String connectionContextId)
+        public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData GetConnectionByContextId(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String connectionContextId)
         {
             // Returns the full DatabaseData instance for a connection context, not just an id.
             var apiCallStat = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseIntegrationService", "GetConnectionByContextId");
@@ -570,7 +553,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 callInfo.ServiceUrl = url;
                 callInfo.MethodName = "GetConnectionByContextId";
                 // The reply must be a DatabaseData or null. A null reply is returned as null.
-                callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData);
+                callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData);
 
                 List<TorveNor.Net.WCFCallParameterInfo> wCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfos_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -578,7 +561,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfos_connectionContextId = new TorveNor.Net.WCFCallParameterInfo("connectionContextId", typeof(System.String), connectionContextId);
                 wCFCallParameterInfos.Add(wCFCallParameterInfos_connectionContextId);
                 callInfo.ParameterInfos = wCFCallParameterInfos.ToArray();
-                return ((TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseData)TorveNor.Net.WCFCallHelper.MakeWCFCall(callInfo));
+                return ((TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData)TorveNor.Net.WCFCallHelper.MakeWCFCall(callInfo));
 
             }
             catch (System.Exception ex)
@@ -846,7 +829,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
         /// <param name="dataBaseType">Database type enum.</param>
         /// <param name="connectionString">The connection string.</param>
         ///<returns></returns>
-        public virtual System.Boolean TestConnectionByConnectionString(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum dataBaseType, System.String connectionString)
+        public virtual System.Boolean TestConnectionByConnectionString(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, TorveNor.ServiceLayer.DataBaseTypeEnum dataBaseType, System.String connectionString)
         {
             // Tests a raw connection string directly, without registering any context. The
             // connection string is sent to the server as plain parameter data.
@@ -871,7 +854,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 wCFCallParameterInfos.Add(wCFCallParameterInfos_userContext);
                 // The database type enum is sent before the connection string, matching the server
                 // signature order.
-                TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfos_dataBaseType = new TorveNor.Net.WCFCallParameterInfo("dataBaseType", typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DataBaseTypeEnum), dataBaseType);
+                TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfos_dataBaseType = new TorveNor.Net.WCFCallParameterInfo("dataBaseType", typeof(TorveNor.ServiceLayer.DataBaseTypeEnum), dataBaseType);
                 wCFCallParameterInfos.Add(wCFCallParameterInfos_dataBaseType);
                 TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfos_connectionString = new TorveNor.Net.WCFCallParameterInfo("connectionString", typeof(System.String), connectionString);
                 wCFCallParameterInfos.Add(wCFCallParameterInfos_connectionString);

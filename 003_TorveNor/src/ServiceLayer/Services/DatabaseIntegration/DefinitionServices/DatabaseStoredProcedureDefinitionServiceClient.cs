@@ -494,7 +494,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// The user context parameter is named "context" on the wire here, not "userContext" as in
 		/// the definition methods. The literal must match the service's own parameter name.
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus GetRequestStatus(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, System.String requestId)
+		public virtual TorveNor.ServiceLayer.RequestStatus GetRequestStatus(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, System.String requestId)
 		{
 			string apiName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseStoredProcedureDefinitionService", "GetRequestStatus");
 			var binding = Binding == null ? ServiceClientFactory.Binding : Binding;
@@ -507,7 +507,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
 				wcpInfo.MethodName = "GetRequestStatus";
-				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus);
+				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
 				parameterInfos.Add(parameterInfo0);
@@ -515,7 +515,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				parameterInfos.Add(parameterInfo1);
 				wcpInfo.ParameterInfos = parameterInfos.ToArray();
 				
-				var response = (TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus)WCFCallHelper.MakeWCFCall(wcpInfo);
+				var response = (TorveNor.ServiceLayer.RequestStatus)WCFCallHelper.MakeWCFCall(wcpInfo);
 				return response;
             }
 			catch (System.Exception ex) { log.Error(ex, "[CLIENT] [GetRequestStatus] error calling"); throw; }
@@ -529,7 +529,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 		/// maxTime is sent as a typed TimeSpan parameter. Any waiting up to that limit happens
 		/// inside the remote operation; this client adds no timeout of its own.
 		/// </summary>
-		public virtual TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus GetRequestStatusWithTimeout(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, System.String requestId, System.TimeSpan maxTime)
+		public virtual TorveNor.ServiceLayer.RequestStatus GetRequestStatusWithTimeout(TorveNor.ServiceLayer.Utilities.AbstractUserContext context, System.String requestId, System.TimeSpan maxTime)
 		{
 			string apiName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.IDatabaseStoredProcedureDefinitionService", "GetRequestStatusWithTimeout");
 			var binding = Binding == null ? ServiceClientFactory.Binding : Binding;
@@ -542,7 +542,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
 				wcpInfo.MethodName = "GetRequestStatusWithTimeout";
-				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus);
+				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
 				parameterInfos.Add(parameterInfo0);
@@ -554,7 +554,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				parameterInfos.Add(parameterInfo2);
 				wcpInfo.ParameterInfos = parameterInfos.ToArray();
 				
-				var response = (TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.RequestStatus)WCFCallHelper.MakeWCFCall(wcpInfo);
+				var response = (TorveNor.ServiceLayer.RequestStatus)WCFCallHelper.MakeWCFCall(wcpInfo);
 				return response;
             }
 			catch (System.Exception ex) { log.Error(ex, "[CLIENT] [GetRequestStatusWithTimeout] error calling"); throw; }

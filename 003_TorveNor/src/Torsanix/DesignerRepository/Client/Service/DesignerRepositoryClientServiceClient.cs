@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel.Channels;
 using TorveNor;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Net;
 using System.Collections.Generic;
 namespace Torsanix.DesignerRepository.Client.Service
 {

@@ -1,0 +1,8 @@
+namespace TorveNor.Data.ORMapper
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+	[System.Runtime.Serialization.DataContractAttribute(Name="ORMResultOrder", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Data.ORMapper")]
+	public enum ORMResultOrder
+	{
+	}
+}

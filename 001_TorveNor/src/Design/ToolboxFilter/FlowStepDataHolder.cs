@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace TorveNor.Design.ToolboxFilter
+{
+    [DataContract()]
+    public class FlowStepDataHolder : FlowDataHolder
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace TorveNor.Utilities.Profiler
+{
+    [DataContract(Name = "ProfilerType", Namespace = "http://schemas.datacontract.org/2004/07/TorveNor.Utilities.Profiler")]
+    public enum ProfilerType
+    {
+    }
+}

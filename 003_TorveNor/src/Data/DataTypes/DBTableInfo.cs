@@ -1,0 +1,8 @@
+namespace TorveNor.Data.DataTypes {
+    using System.Runtime.Serialization;
+
+    [DataContract(Name = "DBTableInfo", Namespace = "http://schemas.datacontract.org/2004/07/TorveNor.Data.DataTypes")]
+    public class DBTableInfo
+    {
+    }
+}

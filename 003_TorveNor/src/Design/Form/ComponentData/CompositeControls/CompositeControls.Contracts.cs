@@ -1,0 +1,18 @@
+namespace TorveNor.Design.Form.ComponentData.CompositeControls {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RuntimeChildrenProviderChildInfoWrapper", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Form.ComponentData.CompositeControls")]
+    public partial class RuntimeChildrenProviderChildInfoWrapper : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PortableActiveDirectoryServerRegistation", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory")]
+    public partial class PortableActiveDirectoryServerRegistation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

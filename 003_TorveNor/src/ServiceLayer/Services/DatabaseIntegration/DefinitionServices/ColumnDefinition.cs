@@ -1,0 +1,21 @@
+namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices {
+    using System;
+    
+    
+    /// <remarks/>
+    [Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "DatabaseIntegration.DefinitionServices")]
+    public partial class ColumnDefinition {
+    }
+    
+    /// <remarks/>
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services." +
+        "DatabaseIntegration.DefinitionServices")]
+    public enum TableDependency {
+    }
+}

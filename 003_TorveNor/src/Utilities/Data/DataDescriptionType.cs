@@ -1,0 +1,8 @@
+namespace TorveNor.Utilities.Data {
+    using System.Runtime.Serialization;
+
+    [DataContract(Name = "DataDescriptionType", Namespace = "http://schemas.datacontract.org/2004/07/TorveNor.Utilities.Data")]
+    public enum DataDescriptionType
+    {
+    }
+}
