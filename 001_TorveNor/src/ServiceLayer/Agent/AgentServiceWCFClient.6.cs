@@ -5,7 +5,6 @@ namespace TorveNor.ServiceLayer.Agent {
     using TorveNor.Data.ORMapper;
     using System.ServiceModel;
     using System.CodeDom.Compiler;
-    using TorveNor.Security;
    
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -2,6 +2,16 @@ namespace TorveNor.Design.Flow
 {
     public partial class FlowEditServiceClient
     {
+        /// <summary>
+        /// The absolute url to the WCF service; null means ServiceClientFactory.BaseUrl plus "FlowEditService".
+        /// </summary>
+        public virtual string Url { get; set; }
+
+        /// <summary>
+        /// The binding for the WCF service; null means ServiceClientFactory.Binding.
+        /// </summary>
+        public virtual System.ServiceModel.Channels.Binding Binding { get; set; }
+
         public virtual TorveNor.Design.Flow.QuickAddTreeNode[] GetQuickAddTreeNodes(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, string flowSessionId, string stepId, string outcomePath, TorveNor.Design.Flow.QuickAddTreeNode parent)
         {
             // The profiler entry is created before the try block, so apiCallId is always assigned

@@ -860,7 +860,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ApproveRejectAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
-    public partial class ApproveRejectAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class ApproveRejectAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private string ApproveButtonLabelField;
         
@@ -951,7 +951,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ConfirmGoToFolderAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
-    public partial class ConfirmGoToFolderAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class ConfirmGoToFolderAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private string ConfirmButtonLabelField;
         
@@ -1054,7 +1054,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CopyTextAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
-    public partial class CopyTextAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class CopyTextAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private string TextToCopyField;
         
@@ -1073,7 +1073,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DisplayStringAction", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions.C" +
         "ommon")]
-    public partial class DisplayStringAction : TorveNor.ServiceLayer.Actions.Common.BaseActionType {
+    public partial class DisplayStringAction : TorveNor.ServiceLayer.Actions.BaseActionType {
         
         private bool CanMaximizeField;
         

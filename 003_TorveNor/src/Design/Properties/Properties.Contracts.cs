@@ -40,6 +40,9 @@ namespace TorveNor.Design.Properties {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ObjectEditorType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Properties")]
     public enum ObjectEditorType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PropertyTab = 0,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -57,9 +57,4 @@ namespace TorveNor.ServiceLayer.Actions {
     [System.Runtime.Serialization.DataContractAttribute(Name="ActionRefreshScope", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions")]
     public enum ActionRefreshScope {
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ActionCategory", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Actions")]
-    public enum ActionCategory {
-    }
 }

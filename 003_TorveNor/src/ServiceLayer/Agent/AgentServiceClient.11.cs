@@ -13,7 +13,6 @@ using TorveNor.Data.ORMapper;
 using TorveNor.Design.Flow;
 using TorveNor.Design.Flow.Mapping;
 using TorveNor.Design.Flow.CoreSteps;
-using TorveNor.Design.Flow.Domain;
 using TorveNor.Design.Form;
 using TorveNor.Design.Properties;
 using TorveNor.ServiceLayer;
@@ -22,7 +21,6 @@ using TorveNor.ServiceLayer.Utilities;
 using TorveNor.ServiceLayer.Services.Accounts;
 using TorveNor.ServiceLayer.Services.Groups;
 using TorveNor.Utilities;
-using TorveNor.Utilities.RoutingStrategy;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.ServiceLayer.Actions.Common;
 
@@ -33,7 +31,7 @@ namespace TorveNor.ServiceLayer.Agent
     /// profiler entry, resolve the endpoint, send the named parameters through WCFCallHelper, log
     /// any error and rethrow it, and always log the elapsed time and close the profiler entry.
     /// </summary>
-    public  class AgentServiceClient
+    public  partial class AgentServiceClient
     {
 
         /// <summary>
@@ -42,17 +40,6 @@ namespace TorveNor.ServiceLayer.Agent
         /// calls.
         /// </summary>
         private Log log = new Log("AgentServiceClient");
-
-        /// <summary>
-        /// gets or sets the url and supercedes the base url.
-        /// setting it to null will revert back the default.
-        /// </summary>
-        public virtual string Url { get; set; }
-
-        /// <summary>
-        /// gets or sets the binding and overwrites the default shared binding for the client proxy
-        /// </summary>
-        public virtual System.ServiceModel.Channels.Binding Binding { get; set; }
 
 		
         public virtual void RevokeGroupPermission(AbstractUserContext userContext, string folderId, string groupId)

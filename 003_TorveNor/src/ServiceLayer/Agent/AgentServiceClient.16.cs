@@ -3,7 +3,6 @@ namespace TorveNor.ServiceLayer.Agent
     using System;
     using System.Collections.Generic;
     using System.ServiceModel.Channels;
-    using TorveNor;
     using TorveNor.Data.DataTypes;
     using TorveNor.Net;
     using TorveNor.ServiceLayer.Services.Agent;

@@ -6,10 +6,8 @@ namespace TorveNor.ServiceLayer.Agent
     using TorveNor.ServiceLayer.Services.Folder;
 
     using TorveNor.ServiceLayer.Utilities;
-    public class AgentServiceClient
+    public partial class AgentServiceClient
     {
-        public virtual string Url { get; set; }
-        public virtual Binding Binding { get; set; }
         
         public virtual Folder [] GetAllAgents (TorveNor.ServiceLayer.Utilities.AbstractUserContext context)
         {
@@ -55,6 +53,5 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.Done(apiCall_c1f506ab);
             }
         }
-        private TorveNor.Log log = new TorveNor.Log ("AgentServiceClient");
     }
 }

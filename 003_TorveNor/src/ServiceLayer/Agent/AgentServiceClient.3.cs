@@ -1,17 +1,13 @@
 using System;
 using System.ServiceModel;
 using TorveNor.Data.ORMapper;
-using TorveNor.Security;
 using TorveNor.ServiceLayer.Services;
-using TorveNor.ServiceLayer.Services.Constraints;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Design.Flow.Service;
 using TorveNor;
 using TorveNor.Utilities;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Actions;
-using TorveNor.ServiceLayer.ElasticSearch;
-using TorveNor.ServiceLayer.CRUD;
 using System.Collections.Generic;
 
 namespace TorveNor.ServiceLayer.Agent

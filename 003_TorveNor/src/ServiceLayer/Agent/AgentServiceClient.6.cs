@@ -7,31 +7,8 @@ using TorveNor.ServiceLayer;
 using TorveNor;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer.Actions.Common;
-using TorveNor.ServiceLayer.Actions.Reporting;
-using TorveNor.ServiceLayer.Actions.Utility;
-using TorveNor.ServiceLayer.Actions.GenericLink;
-using TorveNor.ServiceLayer.Actions.Subprocesses;
-using TorveNor.ServiceLayer.Data.Common;
-using TorveNor.ServiceLayer.Data.Remoting.Objects;
-using TorveNor.ServiceLayer.Data.Remoting.Objects.Subprocess;
-using TorveNor.ServiceLayer.Data.Remoting.Objects.Utility;
-using TorveNor.ServiceLayer.DataTypes.Decision;
-using TorveNor.ServiceLayer.DataTypes.Security;
-using TorveNor.ServiceLayer.GenericLink;
-using TorveNor.ServiceLayer.Services.History;
-using TorveNor.ServiceLayer.Services.Security;
-using TorveNor.ServiceLayer.Services.StepList;
-using TorveNor.ServiceLayer.Services.Subprocess;
-using TorveNor.ServiceLayer.Data.Common.Types;
-using TorveNor.ServiceLayer.Actions.Events;
-using TorveNor.ServiceLayer.Data.Reporting;
-using TorveNor.ServiceLayer.Actions.Security;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.FlowState;
-using TorveNor.ServiceLayer.Services.SecuredResource;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.FormTypes;
-using TorveNor.ServiceLayer.Services.ApplicationHistory;
 
 namespace TorveNor.ServiceLayer.Agent
 {

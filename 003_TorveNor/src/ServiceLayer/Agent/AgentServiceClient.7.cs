@@ -1,6 +1,5 @@
 namespace TorveNor.ServiceLayer.Agent
 {
-    using TorveNor;
     using TorveNor.Net;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Actions;

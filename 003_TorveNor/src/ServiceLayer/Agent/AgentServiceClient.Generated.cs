@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using TorveNor;
 using TorveNor.Net;
 using TorveNor.Utilities;
-using TorveNor.ServiceLayer.Services.ContextStore;
 using TorveNor.Data.ORMapper;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;

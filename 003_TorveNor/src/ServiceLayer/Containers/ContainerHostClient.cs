@@ -47,7 +47,7 @@ namespace TorveNor.ServiceLayer.Containers {
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
                     callInfo.MethodName = "ServiceAlive";
-                    List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
+                    List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
                     WCFCallParameterInfo p0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
                     parameterInfos.Add(p0);
                     WCFCallParameterInfo p1 = new WCFCallParameterInfo("id", typeof(String), id);

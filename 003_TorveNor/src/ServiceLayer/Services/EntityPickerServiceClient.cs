@@ -6,8 +6,6 @@ using TorveNor.Utilities;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel.Channels;
-using TorveNor.Module;
-using TorveNor.Security.Principals;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using TorveNor.Design.Properties.Attributes;

@@ -3,14 +3,11 @@ using System.ServiceModel;
 using TorveNor.Data.ORMapper;
 using TorveNor.Design.Flow.Service.Execution;
 using TorveNor.Design.Report.Service.Comunication;
-using TorveNor.ServiceLayer.DataItems;
 using TorveNor.ServiceLayer.Services.Accounts;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
 using TorveNor.ServiceLayer.Services.FileReference;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.Services.Linqpad;
 using TorveNor.ServiceLayer.Services.ServiceCatalog;
-using TorveNor.ServiceLayer.Services.Wiki;
 using TorveNor.ServiceLayer.Utilities;
 
 namespace TorveNor.ServiceLayer.Actions.Common

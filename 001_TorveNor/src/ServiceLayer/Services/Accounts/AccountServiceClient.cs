@@ -1,6 +1,5 @@
 namespace TorveNor.ServiceLayer.Services.Accounts
 {												
-    using TorveNor;
     using TorveNor.Data.ORMapper;
     using TorveNor.SL;
     using System.Collections.Generic;

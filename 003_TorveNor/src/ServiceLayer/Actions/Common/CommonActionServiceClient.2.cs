@@ -4,11 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using TorveNor.ServiceLayer;
-using TorveNor.ServiceLayer.Services.Context;
 using TorveNor.ServiceLayer.Services.Folder;
-using TorveNor.ServiceLayer.DataTypes;
-using TorveNor.ServiceLayer.Services.ContextStore;
-using TorveNor.ServiceLayer.Actions.ProcessHistory;
 using TorveNor.Utilities;
 namespace TorveNor.ServiceLayer.Actions.Common{
 	public partial class CommonActionServiceClient

@@ -1,8 +1,6 @@
 using System;
 using TorveNor;
 using TorveNor.Design.Form;
-using TorveNor.Design.Form.Models;
-using TorveNor.Design.Form.Models.DataModels;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Services.ServiceCatalog;

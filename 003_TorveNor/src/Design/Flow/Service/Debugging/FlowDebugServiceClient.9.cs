@@ -108,7 +108,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             {
                 // This runs on success and failure alike, so every call writes exactly one END
                 // line with its duration, paired with one Done for the callName made at the top.
-                log.Debug("[CLIENT] [RevokeAccountPermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [RevokeAccountPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -178,7 +178,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [RevokeGroupPermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [RevokeGroupPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -251,7 +251,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [SetAccountPermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [SetAccountPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -321,7 +321,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [SetGroupPermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [SetGroupPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -392,7 +392,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetAccountPermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetAccountPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -461,7 +461,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetAccountEffectivePermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetAccountEffectivePermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -527,7 +527,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetMyAccountEffectivePermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetMyAccountEffectivePermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -594,7 +594,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetGroupPermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetGroupPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -661,7 +661,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetGroupEffectivePermission] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetGroupEffectivePermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -733,7 +733,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetAllUsersWithAccess] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetAllUsersWithAccess] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }
@@ -801,7 +801,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
             }
             finally
             {
-                log.Debug("[CLIENT] [GetAllUsersIDsWithAccess] [END] : " + (DateUtilities.Now() - startTime).TotalSeconds.Round(2) + "s");
+                log.Debug("[CLIENT] [GetAllUsersIDsWithAccess] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(callName);
             }
         }

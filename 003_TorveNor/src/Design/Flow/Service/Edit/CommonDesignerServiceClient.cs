@@ -10,7 +10,6 @@ namespace TorveNor.Design.Flow.Service.Edit {
     using TorveNor.Data.ORMapper;
     using TorveNor.Design;
     using System.ServiceModel.Channels;
-    using TorveNor;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Services;
     using TorveNor.ServiceLayer.Services.Folder;

@@ -5,7 +5,6 @@ namespace TorveNor.Design.Flow.Service.Execution
     using System.Linq;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using TorveNor;
     using TorveNor.ServiceLayer;
     using TorveNor.Utilities;
     using TorveNor.Data.ORMapper;
