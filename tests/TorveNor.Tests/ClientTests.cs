@@ -1,0 +1,58 @@
+using System;
+using System.ServiceModel;
+using TorveNor.ServiceLayer.Services.ServerManagement;
+using TorveNor.ServiceLayer.Services.ServiceManagement;
+using TorveNor.ServiceLayer.Utilities;
+using Xunit;
+
+namespace TorveNor.Tests
+{
+    /// <summary>
+    /// The client paths that the setup program's jobs rest on, against the platform stand-in.
+    /// </summary>
+    public class ClientTests : IClassFixture<PlatformFixture>
+    {
+        private readonly PlatformFixture platform;
+        private readonly PasswordCredentialsUserContext userContext = new PasswordCredentialsUserContext { UserID = "admin", Password = "secret" };
+
+        public ClientTests(PlatformFixture platform)
+        {
+            this.platform = platform;
+            ServiceClientFactory.Setup(platform.Host.BaseUrl, BindingType.HTTP);
+        }
+
+        [Fact]
+        public void AClientCallSendsTheUserContextAndReturnsATypedValue()
+        {
+            var servers = new ServersServiceClient();
+
+            servers.SetCurrentServerType(userContext, ServerType.Managed);
+
+            Assert.Equal(ServerType.Managed, servers.GetCurrentServerType(userContext));
+            Assert.Contains("ServerService.SetCurrentServerType(userContext=PasswordCredentialsUserContext{", platform.Calls.ToString());
+        }
+
+        [Fact]
+        public void AClientsOwnUrlWinsOverTheFactorysBaseUrl()
+        {
+            var servers = new ServersServiceClient { Url = platform.Host.BaseUrl + "ServerService" };
+            ServiceClientFactory.Setup("http://127.0.0.1:" + PlatformFixture.FreePort() + "/", BindingType.HTTP);
+
+            servers.SetCurrentServerType(userContext, ServerType.Unmanaged);
+
+            Assert.Equal(ServerType.Unmanaged, servers.GetCurrentServerType(userContext));
+            Assert.ThrowsAny<CommunicationException>(() => new ServersServiceClient().GetCurrentServerType(userContext));
+        }
+
+        [Fact]
+        public void ATypedProxyCallsThroughBeginAndEnd()
+        {
+            var proxy = new ServersServiceWCFClient(ServiceClientFactory.Binding, new EndpointAddress(ServiceClientFactory.BaseUrl + "ServerService"));
+            IServersService service = proxy;
+
+            service.EndSetCurrentServerType(service.BeginSetCurrentServerType(userContext, ServerType.Hosted, null, null));
+
+            Assert.Equal(ServerType.Hosted, service.EndGetCurrentServerType(service.BeginGetCurrentServerType(userContext, null, null)));
+        }
+    }
+}
