@@ -1,5 +1,9 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading;
+using TorveNor.ServiceLayer.Services.ClientEvents;
 using TorveNor.ServiceLayer.Services.ServerManagement;
 using TorveNor.ServiceLayer.Services.ServiceManagement;
 using TorveNor.ServiceLayer.Utilities;
@@ -53,6 +57,35 @@ namespace TorveNor.Tests
             service.EndSetCurrentServerType(service.BeginSetCurrentServerType(userContext, ServerType.Hosted, null, null));
 
             Assert.Equal(ServerType.Hosted, service.EndGetCurrentServerType(service.BeginGetCurrentServerType(userContext, null, null)));
+        }
+    
+        [Fact]
+        public void ARetryingClientGivesUpWhenCallRetryControllerSaysSo()
+        {
+            var dropping = new TcpListener(IPAddress.Loopback, 0);
+            dropping.Start();
+            int attempts = 0;
+            var acceptor = new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        dropping.AcceptTcpClient().Close();
+                        Interlocked.Increment(ref attempts);
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+            }) { IsBackground = true };
+            acceptor.Start();
+            var clientEvents = new ClientEventsServiceClient { Url = "http://127.0.0.1:" + ((IPEndPoint)dropping.LocalEndpoint).Port + "/ClientEventsService" };
+
+            Assert.ThrowsAny<Exception>(() => clientEvents.PingWithFolders(userContext, "session", new string[0], new string[0]));
+            dropping.Stop();
+
+            Assert.Equal(SL.Utilities.CallRetryController.Instance.MaxTries, attempts);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
 using System.ServiceModel;
 
 namespace TorveNor.SL.Utilities
@@ -24,7 +26,8 @@ namespace TorveNor.SL.Utilities
 
         public bool MustRetry(Exception exception, int tryCount, string contractName, string operationName)
         {
-            bool transient = (exception is CommunicationException && !(exception is FaultException)) || exception is TimeoutException;
+            bool transient = (exception is CommunicationException && !(exception is FaultException))
+                || exception is TimeoutException || exception is IOException || exception is WebException;
             bool retry = transient && tryCount < MaxTries;
             lock (failedTries)
             {
