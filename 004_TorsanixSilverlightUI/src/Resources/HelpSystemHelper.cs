@@ -8,7 +8,7 @@ namespace Torsanix.Silverlight.UI.Resources
 {
     /// <summary>
     /// Reads the help messages that components show as tool tips from the translation service. A
-    /// message, once read, is kept for the rest of the session.
+    /// message, once found, is kept for the rest of the session.
     /// </summary>
     public static class HelpSystemHelper
     {
@@ -23,10 +23,14 @@ namespace Torsanix.Silverlight.UI.Resources
                     return message;
             }
 
+            // An empty answer is not kept, so a message written later is found on the next call.
             string read = Call(service => service.GetHelpMessage(SilverServices.Context, messageKey));
-            lock (messages)
+            if (!string.IsNullOrEmpty(read))
             {
-                messages[messageKey] = read;
+                lock (messages)
+                {
+                    messages[messageKey] = read;
+                }
             }
             return read;
         }

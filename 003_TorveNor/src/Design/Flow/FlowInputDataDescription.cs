@@ -27,4 +27,9 @@ namespace TorveNor.Design.Flow {
     [System.Runtime.Serialization.DataContractAttribute(Name="FlowDesignerType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow")]
     public enum FlowDesignerType : int {
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MatrixRuleDesignerFeature", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Flow")]
+    public enum MatrixRuleDesignerFeature : int {
+    }
 }

@@ -74,5 +74,9 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
         TextMerge = 32,
         [System.Runtime.Serialization.EnumMemberAttribute()]
         CellsMerge = 33,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FormRule = 34,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Data = 35,
     }
 }

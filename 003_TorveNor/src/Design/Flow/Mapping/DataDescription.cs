@@ -8,12 +8,83 @@ namespace TorveNor.Design.Flow.Mapping {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private TorveNor.Design.Flow.Mapping.TorsanixType TypeField;
+        
+        private string NameField;
+        
+        private bool IsListField;
+        
+        private bool CanBeNullField;
+        
+        private bool IsPrivateField;
+        
+        public DataDescription() {
+        }
+        
+        public DataDescription(TorveNor.Design.Flow.Mapping.TorsanixType type, string name, bool isList, bool canBeNull, bool isPrivate) {
+            this.TypeField = type;
+            this.NameField = name;
+            this.IsListField = isList;
+            this.CanBeNullField = canBeNull;
+            this.IsPrivateField = isPrivate;
+        }
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TorveNor.Design.Flow.Mapping.TorsanixType Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                this.TypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsList {
+            get {
+                return this.IsListField;
+            }
+            set {
+                this.IsListField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanBeNull {
+            get {
+                return this.CanBeNullField;
+            }
+            set {
+                this.CanBeNullField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsPrivate {
+            get {
+                return this.IsPrivateField;
+            }
+            set {
+                this.IsPrivateField = value;
             }
         }
     }

@@ -33,6 +33,18 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="UnionFilter", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.ConfigurationStorage")]
     public class UnionFilter : BaseElementRegistrationFilter {
+        
+        private BaseElementRegistrationFilter[] FilterListField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BaseElementRegistrationFilter[] FilterList {
+            get {
+                return this.FilterListField;
+            }
+            set {
+                this.FilterListField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
