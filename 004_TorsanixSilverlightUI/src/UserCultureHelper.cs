@@ -81,9 +81,9 @@ namespace Torsanix.Silverlight.UI
                     if (settings != null)
                     {
 
-                        // Only the community setting overrides decimals and grouping; otherwise
-                        // the culture's own format stays.
-                        if (settings.NumberFormatSource == NumberFormatSource.CommunitySetting)
+                        // Only a format defined in the portal settings overrides decimals and
+                        // grouping; otherwise the culture's own format stays.
+                        if (settings.NumberFormatSource == NumberFormatSource.Define)
                         {
                             ci.NumberFormat.NumberDecimalDigits = settings.DefaultNumberDecimalDigits;
 
