@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using TorveNor;
 using TorveNor.ServiceLayer.Services.Translation;
 using TorveNor.SL;
 
@@ -49,9 +48,9 @@ namespace Torsanix.Silverlight.UI.Resources
             return Call(service => service.GetAllHelpMessages(SilverServices.Context));
         }
 
-        private static T Call<T>(System.Func<ITranslationService, T> call)
+        private static T Call<T>(System.Func<TranslationServiceWCFClient, T> call)
         {
-            TranslationServiceWCFClient client = new TranslationServiceWCFClient(ServiceClientFactory.Binding, new EndpointAddress(ServiceClientFactory.BaseUrl + "TranslationService"));
+            TranslationServiceWCFClient client = new TranslationServiceWCFClient(TorveNor.ServiceClientFactory.Binding, new EndpointAddress(TorveNor.ServiceClientFactory.BaseUrl + "TranslationService"));
             try
             {
                 T result = call(client);

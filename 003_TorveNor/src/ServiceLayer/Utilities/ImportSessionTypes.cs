@@ -76,11 +76,5 @@ namespace TorveNor.ServiceLayer.Utilities {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UserIdentifierType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Utilities")]
     public enum UserIdentifierType {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        UserName = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        UserID = 1,
     }
 }

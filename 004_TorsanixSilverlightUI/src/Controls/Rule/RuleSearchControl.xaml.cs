@@ -5,7 +5,6 @@ using Torsanix.Silverlight.UI.Core;
 using Torsanix.Silverlight.UI.Themes;
 using System.Collections.Generic;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
-using TorveNor.ServiceLayer.Services.Context;
 using TorveNor.SL;
 using System;
 using System.Windows.Browser;

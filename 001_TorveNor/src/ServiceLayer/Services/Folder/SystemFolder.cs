@@ -49,5 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
         FlowAssignments = 17,
         [EnumMemberAttribute()]
         Images = 18,
+        [EnumMemberAttribute()]
+        Workflows = 19,
     }
 }

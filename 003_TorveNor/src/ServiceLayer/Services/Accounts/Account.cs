@@ -5,6 +5,18 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Account", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.ServiceLayer.Services.Accounts")]
     public partial class Account : TorveNor.ServiceLayer.AbstractFolderEntity {
+        
+        private string UserCultureField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserCulture {
+            get {
+                return this.UserCultureField;
+            }
+            set {
+                this.UserCultureField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
