@@ -133,7 +133,7 @@ namespace PlatformHost
                     case "InstanceService.GetInstanceDatabaseConnectionStringTemplate":
                         return new XElement(resultName, connectionStringTemplate);
                     case "InstanceService.SetInstanceDatabaseConnectionStringTemplate":
-                        connectionStringTemplate = parameters.Values.Last().Value;
+                        connectionStringTemplate = parameters["connectionStringTemplate"].Value;
                         return null;
                     default:
                         return null;

@@ -5,6 +5,8 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
     using TorveNor;
     using TorveNor.Data.ORMapper;
     using TorveNor.Utilities;
+    using TorveNor.Utilities.Cryptography;
+    using TorveNor.Utilities.Diagnostics;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Utilities;
 

@@ -4,20 +4,14 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.ServiceModel.Activation;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Security;
 using TorveNor.ServiceLayer.Actions;
 using TorveNor.Data.ORMapper;
 using TorveNor;
 using System.Xml.Serialization;
-using TorveNor.Utilities.ORMapper;
 using TorveNor.Design.Properties;
 using TorveNor.ServiceLayer.Services.Accounts;
-using TorveNor.ScheduledJobs;
-using TorveNor.Design.Rules;
-using TorveNor.Utilities.Caching;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.Design;
-using TorveNor.ServiceLayer.Services.Accounts.MetaData;
 using System.Linq.Expressions;
 using TorveNor.Design.Flow;
 using TorveNor.Design.Form;
@@ -25,11 +19,7 @@ using TorveNor.Design.Flow.Service;
 using TorveNor.Design.DataStructure;
 using TorveNor.Design.ConfigurationStorage;
 using TorveNor.Design.ConfigurationStorage.Attributes;
-using TorveNor.Design.Flow.CoreSteps.SubFlow;
 using TorveNor.Design.Flow.CoreSteps;
-using TorveNor.Design.ConfigurationStorage.Settings;
-using TorveNor.Security;
-using TorveNor.Design.Security;
 
 namespace TorveNor.ServiceLayer.Services.PeerCache
 {
