@@ -7,7 +7,6 @@ using System.Diagnostics;
 using TorveNor;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.Design.ConfigurationStorage.Attributes;
 using TorveNor.ServiceLayer.Services;
 using TorveNor.ServiceLayer.Services.ContextData;
 using TorveNor.ServiceLayer.Services.Folder;

@@ -11,7 +11,6 @@ using TorveNor.Data.ORMapper;
 using TorveNor.Data.DataTypes;
 using TorveNor.ServiceLayer;
 using TorveNor.ServiceLayer.Utilities;
-using TorveNor.ServiceLayer.Services.Administration;
 using TorveNor.Net;
 
 

@@ -14,7 +14,6 @@ using TorveNor.Design.Flow.Mapping;
 using TorveNor.Design.Properties;
 using TorveNor.Data.ORMapper;
 using TorveNor.Design.ConfigurationStorage;
-using TorveNor.Design.ConfigurationStorage.Attributes;
 using TorveNor.Design.Flow.CoreSteps;
 using TorveNor.Design.Flow.Service.Debugging;
 using TorveNor.Design.Form;

@@ -9,7 +9,6 @@ using System.ServiceModel;
 
 using TorveNor;
 using TorveNor.Utilities;
-using TorveNor.Design.ConfigurationStorage.Attributes;
 using TorveNor.Design.ConfigurationStorage;
 using TorveNor.Design.Properties;
 using TorveNor.ServiceLayer;

@@ -5,7 +5,6 @@ using TorveNor.ServiceLayer.Services.Accounts;
 using TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices;
 using TorveNor.ServiceLayer.Services.Folder;
 using TorveNor.ServiceLayer.Services.Portal;
-using TorveNor.ServiceLayer.Services.Session;
 using TorveNor.ServiceLayer.Utilities;
 using System;
 using System.Collections.Generic;
