@@ -5,6 +5,9 @@
 // - from in-memory state, the operations that the setup program uses (server type, the root
 //   folders, the instance database connection string template);
 // - every other operation with the empty reply of its operation.
+// It also hosts the server-side pieces of 002_ZenreLia as the platform does: it initializes their
+// per-thread disposers at start and cleans the thread after each call (the client access policy
+// service is started by Program).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,6 +16,8 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
+using TorveNor.ServiceLayer;
+using TorveNor.Utilities.Service;
 
 namespace PlatformHost
 {
@@ -39,6 +44,9 @@ namespace PlatformHost
 
         public void Start()
         {
+            foreach (Type type in typeof(ZenreLia.PolicyRetriever).Assembly.GetTypes())
+                if (typeof(IInitializable).IsAssignableFrom(type) && !type.IsAbstract)
+                    ((IInitializable)Activator.CreateInstance(type, true)).Initialize();
             listener.Start();
             thread = new Thread(Serve) { IsBackground = true };
             thread.Start();
@@ -99,6 +107,10 @@ namespace PlatformHost
                 lock (output)
                     output.WriteLine("bad request: " + ex.Message);
                 context.Response.StatusCode = 400;
+            }
+            finally
+            {
+                ApiThreadCleaner.Instance.CleanThread();
             }
             context.Response.Close();
         }
