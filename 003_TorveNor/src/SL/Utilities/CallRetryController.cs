@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.ServiceModel;
@@ -9,13 +8,12 @@ namespace TorveNor.SL.Utilities
     /// <summary>
     /// Decides whether a client retries a failed call. A call is retried while it failed on the way
     /// to the server (a communication error or a time-out, not a fault that the server answered) and
-    /// fewer than MaxTries attempts have been made. Done ends the retries of an operation.
+    /// fewer than MaxTries attempts have been made. The decision rests on the attempt count that the
+    /// client passes in, so the controller keeps no state between calls.
     /// </summary>
     public class CallRetryController
     {
         public static readonly CallRetryController Instance = new CallRetryController();
-
-        private readonly Dictionary<string, int> failedTries = new Dictionary<string, int>();
 
         public int MaxTries { get; set; }
 
@@ -28,21 +26,14 @@ namespace TorveNor.SL.Utilities
         {
             bool transient = (exception is CommunicationException && !(exception is FaultException))
                 || exception is TimeoutException || exception is IOException || exception is WebException;
-            bool retry = transient && tryCount < MaxTries;
-            lock (failedTries)
-            {
-                if (retry)
-                    failedTries[contractName + "." + operationName] = tryCount;
-                else
-                    failedTries.Remove(contractName + "." + operationName);
-            }
-            return retry;
+            return transient && tryCount < MaxTries;
         }
 
+        /// <summary>
+        /// Called when an operation's call ends; there is no per-operation state to release.
+        /// </summary>
         public void Done(string contractName, string operationName)
         {
-            lock (failedTries)
-                failedTries.Remove(contractName + "." + operationName);
         }
     }
 }
