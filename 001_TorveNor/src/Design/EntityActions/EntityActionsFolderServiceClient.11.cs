@@ -1,7 +1,6 @@
 namespace TorveNor.Design.EntityActions
 {
     using System;
-    using TorveNor;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Services.Accounts;
     using TorveNor.ServiceLayer.Services.Folder;

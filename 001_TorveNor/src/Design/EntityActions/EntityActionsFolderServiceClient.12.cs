@@ -1,6 +1,5 @@
 namespace TorveNor.Design.EntityActions
 {
-    using TorveNor;
     using TorveNor.ServiceLayer.Services.Accounts;
     using TorveNor.ServiceLayer.Services.Folder;
     using TorveNor.ServiceLayer.Utilities;

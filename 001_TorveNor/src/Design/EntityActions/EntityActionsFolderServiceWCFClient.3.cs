@@ -192,16 +192,16 @@ namespace TorveNor.Design.EntityActions {
         
         /// <summary>
         /// Runs through the SendOrPostCallback given to InvokeAsync, on the context it captured.
-        /// Nothing is raised when j is null.
+        /// Nothing is raised when OpenCompleted is null.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            if ((this.j != null)) {
+            if ((this.OpenCompleted != null)) {
                 // The cast holds because InvokeAsync passes its completion arguments as this
                 // state.
                 System.ServiceModel.ClientBase<IEntityActionsFolderService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IEntityActionsFolderService>.InvokeAsyncCompletedEventArgs)(state));
                 // Only Error, Cancelled and UserState are carried over. Opening produces no
                 // results to copy.
-                this.j(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,13 +250,13 @@ namespace TorveNor.Design.EntityActions {
         
         /// <summary>
         /// Completion handler for CloseAsync, built the same way as OnOpenCompleted. Nothing is
-        /// raised when k is null.
+        /// raised when CloseCompleted is null.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.k != null)) {
+            if ((this.CloseCompleted != null)) {
                 // Valid for the same reason as the cast in OnOpenCompleted.
                 System.ServiceModel.ClientBase<IEntityActionsFolderService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IEntityActionsFolderService>.InvokeAsyncCompletedEventArgs)(state));
-                this.k(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

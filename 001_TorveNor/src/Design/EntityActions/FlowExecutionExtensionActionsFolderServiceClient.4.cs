@@ -1,6 +1,5 @@
 namespace TorveNor.Design.EntityActions
 {
-	using TorveNor;
 	using TorveNor.ServiceLayer.Actions;
 	using TorveNor.ServiceLayer.Services.Folder;
 	using TorveNor.SL;

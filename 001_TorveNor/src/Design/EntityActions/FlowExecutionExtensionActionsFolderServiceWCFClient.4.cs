@@ -177,13 +177,13 @@ namespace TorveNor.Design.EntityActions {
     /// </summary>
     private void OnOpenCompleted(object state) {
       // When l is null the completion is dropped, including any error from the open.
-      if ((this.l != null)) {
+      if ((this.OpenCompleted != null)) {
         // InvokeAsync hands its SendOrPostCallback an InvokeAsyncCompletedEventArgs as the state,
         // which is what makes this cast hold.
         InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
         // Only Error, Cancelled and UserState are carried over; Results is left out because an
         // open has none.
-        this.l(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+        this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
       }
     }
     
@@ -233,10 +233,10 @@ namespace TorveNor.Design.EntityActions {
     /// </summary>
     private void OnCloseCompleted(object state) {
       // When m is null the close completion is dropped, including any error.
-      if ((this.m != null)) {
+      if ((this.CloseCompleted != null)) {
         // As with open, InvokeAsync supplies an InvokeAsyncCompletedEventArgs as the state.
         InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-        this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+        this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
       }
     }
     

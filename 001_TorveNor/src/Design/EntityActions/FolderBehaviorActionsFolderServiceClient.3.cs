@@ -4,7 +4,6 @@ namespace TorveNor.Design.EntityActions
     using System.Linq;
     using System.Collections.Generic;
     using System.ServiceModel;
-    using TorveNor;
     using TorveNor.Utilities;
     using TorveNor.ServiceLayer.Actions;
     using TorveNor.ServiceLayer.Services.Folder;

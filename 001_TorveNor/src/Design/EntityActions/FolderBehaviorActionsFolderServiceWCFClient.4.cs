@@ -172,12 +172,12 @@ namespace TorveNor.Design.EntityActions {
         private void OnOpenCompleted(object state) {
             // The outcome of the open, including any error from EndOpen, is passed on only inside
             // this branch. When the check fails, the result is dropped without trace.
-            if ((this.n != null)) {
+            if ((this.OpenCompleted != null)) {
                 // The state passed in is the InvokeAsyncCompletedEventArgs built by InvokeAsync.
                 // Only Error, Cancelled and UserState are copied, so a failed open is reported
                 // through a non-null Error and is not thrown here.
                 System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>.InvokeAsyncCompletedEventArgs)(state));
-                this.n(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -228,11 +228,11 @@ namespace TorveNor.Design.EntityActions {
         private void OnCloseCompleted(object state) {
             // As with opening, a failed close is reported only inside this branch and is lost when
             // the check fails.
-            if ((this.o != null)) {
+            if ((this.CloseCompleted != null)) {
                 // Only Error, Cancelled and UserState are passed on, so a failed close arrives as
                 // an Error on the event arguments rather than as an exception.
                 System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IFolderBehaviorActionsFolderService>.InvokeAsyncCompletedEventArgs)(state));
-                this.o(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -4,9 +4,14 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using TorveNor.Data;
 using TorveNor.Data.ORMapper;
+using TorveNor.Design.Report;
 using TorveNor.ServiceLayer;
+using TorveNor.ServiceLayer.Actions;
+using TorveNor.ServiceLayer.Services;
 using TorveNor.ServiceLayer.Services.Accounts;
+using TorveNor.ServiceLayer.Services.ContextData;
 using TorveNor.ServiceLayer.Services.Folder;
+using TorveNor.ServiceLayer.Services.RootNodes;
 using TorveNor.ServiceLayer.Utilities;
 using TorveNor.Utilities;
 

@@ -11,6 +11,7 @@ using TorveNor.Design.Properties;
 
 namespace TorveNor.Design.Properties
 {
+	using WCFCallParameterInfo = TorveNor.Net.WCFCallParameterInfo;
 	/// <summary>
 	/// This is a client for the context provider service. Each public method builds a WCFCallInfo
 	/// for one remote operation and sends it through WCFCallHelper. Around every call it logs,

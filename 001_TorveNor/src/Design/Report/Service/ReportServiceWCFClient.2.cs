@@ -107,11 +107,11 @@ namespace TorveNor.Design.Report.Service {
         private void OnOpenCompleted(object state) {
             // When the field tested here is null, the open outcome is not passed on, and that
             // includes Error.
-            if ((this.az != null)) {
+            if ((this.OpenCompleted != null)) {
                 // InvokeAsync supplies InvokeAsyncCompletedEventArgs as the state, so this cast
                 // holds. Its Results are dropped because opening returns none.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.az(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -162,9 +162,9 @@ namespace TorveNor.Design.Report.Service {
         /// outcome, Error included, is not passed on.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.ba != null)) {
+            if ((this.CloseCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ba(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -169,14 +169,14 @@ namespace TorveNor.ServiceLayer.Services.Chat {
         /// context it captured when OpenAsync was called.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            // When co is null the completion is dropped, and so is any error from the open.
-            if ((this.co != null)) {
+            // When OpenCompleted is null the completion is dropped, and so is any error from the open.
+            if ((this.OpenCompleted != null)) {
                 // InvokeAsync passes its own completion args as state, so this cast relies on the
                 // method being used only as that callback.
                 InvokeAsyncCompletedEventArgs eventArgs = ((InvokeAsyncCompletedEventArgs)(state));
                 // The error, cancellation flag and user state are copied into a plain
                 // AsyncCompletedEventArgs, with this client as sender.
-                this.co(this, new System.ComponentModel.AsyncCompletedEventArgs(eventArgs.Error, eventArgs.Cancelled, eventArgs.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(eventArgs.Error, eventArgs.Cancelled, eventArgs.UserState));
             }
         }
         
@@ -227,14 +227,14 @@ namespace TorveNor.ServiceLayer.Services.Chat {
         
         /// <summary>
         /// Posted through the synchronization context captured in CloseAsync. Nothing is raised
-        /// when cp is null, which also drops any close error.
+        /// when CloseCompleted is null, which also drops any close error.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.cp != null)) {
+            if ((this.CloseCompleted != null)) {
                 // state is the InvokeAsync completion args. The cast depends on this method being
                 // used only as that callback.
                 InvokeAsyncCompletedEventArgs eventArgs = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cp(this, new System.ComponentModel.AsyncCompletedEventArgs(eventArgs.Error, eventArgs.Cancelled, eventArgs.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(eventArgs.Error, eventArgs.Cancelled, eventArgs.UserState));
             }
         }
         

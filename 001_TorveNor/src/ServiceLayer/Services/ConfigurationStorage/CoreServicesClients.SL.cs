@@ -104,12 +104,12 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
         /// unpacked and its Error is not read here.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            if ((this.cu != null)) {
+            if ((this.OpenCompleted != null)) {
                 // This cast holds because InvokeAsync always hands its completion callback an
                 // InvokeAsyncCompletedEventArgs. Only Error, Cancelled and UserState are copied,
                 // since opening yields no results to pass along.
                 System.ServiceModel.ClientBase<IConfigurationStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IConfigurationStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
         /// the state is not unpacked and its Error is not read here.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.cv != null)) {
+            if ((this.CloseCompleted != null)) {
                 System.ServiceModel.ClientBase<IConfigurationStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IConfigurationStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -4,7 +4,6 @@ namespace TorveNor.ServiceLayer.Services.Location
     using System.Collections.Generic;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using TorveNor;
     using TorveNor.ServiceLayer.Utilities;
     using TorveNor.SL;
     using TorveNor.Utilities;

@@ -35,11 +35,11 @@ namespace TorveNor.ServiceLayer.Services.Location {
         /// this method being used only as the InvokeAsync completion callback.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            if ((this.er != null)) {
+            if ((this.OpenCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocationService>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, the cancellation flag and the caller's userState are passed on.
                 // The null results from OnEndOpen are dropped here.
-                this.er(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace TorveNor.ServiceLayer.Services.Location {
         /// error, cancellation and userState are forwarded.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.es != null)) {
+            if ((this.CloseCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.es(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

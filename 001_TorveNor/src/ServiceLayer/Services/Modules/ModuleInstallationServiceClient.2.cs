@@ -11,7 +11,6 @@ namespace TorveNor.ServiceLayer.Services.Modules
     using TorveNor.Utilities;
     using TorveNor;
     using TorveNor.Data.ORMapper;
-    using TorveNor.Design.ConfigurationStorage.Attributes;
     using TorveNor.ServiceLayer.Actions;
     using TorveNor.ServiceLayer.Services.Folder;
     using TorveNor.ServiceLayer.Services.Theme;

@@ -3,7 +3,6 @@ namespace TorveNor.ServiceLayer.Services.Modules {
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
-    using TorveNor;
     using TorveNor.Utilities;
     using TorveNor.SL;
     using TorveNor.ServiceLayer;

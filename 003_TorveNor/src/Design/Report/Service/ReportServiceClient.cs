@@ -353,7 +353,7 @@ namespace TorveNor.Design.Report.Service
 				parameterInfoList.Add(column_parameterInfo);
 				// The enum is declared with its own type so the server receives an AddTemplateType
 				// rather than a plain int.
-				WCFCallParameterInfo addTemplateType_parameterInfo = new WCFCallParameterInfo("addTemplateType",typeof(TorveNor.Design.Report.Service.AddTemplateType),  addTemplateType);
+				WCFCallParameterInfo addTemplateType_parameterInfo = new WCFCallParameterInfo("addTemplateType",typeof(TorveNor.Design.Report.AddTemplateType),  addTemplateType);
 				parameterInfoList.Add(addTemplateType_parameterInfo);
 				// Booleans are declared as typeof(Boolean). This is the same runtime type as bool,
 				// so either spelling binds the same way.

@@ -1,4 +1,3 @@
-using TorveNor.Security;
 using TorveNor.ServiceLayer.Utilities;
 using System;
 using TorveNor.Data.ORMapper;

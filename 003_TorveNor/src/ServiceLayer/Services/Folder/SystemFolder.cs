@@ -41,7 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
         Components = 8,
         
         /// <summary>
-        /// Numbers run 0 to 18 without gaps; a new kind added here also needs the service to
+        /// Numbers run 0 to 19 without gaps; a new kind added here also needs the service to
         /// declare it, otherwise deserialization fails.
         /// </summary>
         [global::System.Runtime.Serialization.EnumMemberAttribute()]
@@ -73,5 +73,8 @@ namespace TorveNor.ServiceLayer.Services.Folder {
         
         [global::System.Runtime.Serialization.EnumMemberAttribute()]
         Images = 18,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Workflows = 19,
     }
 }

@@ -8,7 +8,6 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
     using System.ServiceModel;
     using TorveNor.ServiceLayer.Utilities;
     using TorveNor.Utilities;
-    using TorveNor;
     using TorveNor.ServiceLayer;
     using TorveNor.ServiceLayer.Actions.Common;
     using TorveNor.Net;

@@ -8,7 +8,6 @@ namespace TorveNor.ServiceLayer.Services.Module {
     using System.ServiceModel;
     using TorveNor.ServiceLayer.Utilities;
     using TorveNor.Utilities;
-    using TorveNor;
     using TorveNor.ServiceLayer;
     using TorveNor.Net;
     

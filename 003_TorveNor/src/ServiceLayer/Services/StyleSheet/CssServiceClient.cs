@@ -4,7 +4,6 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
     using System.Collections.Generic;
     using System.ServiceModel;
     
-    using TorveNor;
     using TorveNor.Net;
     using TorveNor.Utilities;
     using TorveNor.Data.DataTypes;
