@@ -176,7 +176,7 @@ namespace TorveNor.Design.EntityActions {
     /// This runs once per OpenAsync call, after the open has either finished or failed.
     /// </summary>
     private void OnOpenCompleted(object state) {
-      // When l is null the completion is dropped, including any error from the open.
+      // When OpenCompleted is null the completion is dropped, including any error from the open.
       if ((this.OpenCompleted != null)) {
         // InvokeAsync hands its SendOrPostCallback an InvokeAsyncCompletedEventArgs as the state,
         // which is what makes this cast hold.
@@ -232,7 +232,7 @@ namespace TorveNor.Design.EntityActions {
     /// This runs once per CloseAsync call, after the close has finished or failed.
     /// </summary>
     private void OnCloseCompleted(object state) {
-      // When m is null the close completion is dropped, including any error.
+      // When CloseCompleted is null the close completion is dropped, including any error.
       if ((this.CloseCompleted != null)) {
         // As with open, InvokeAsync supplies an InvokeAsyncCompletedEventArgs as the state.
         InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
