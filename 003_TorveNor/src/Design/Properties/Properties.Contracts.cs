@@ -35,6 +35,9 @@ namespace TorveNor.Design.Properties {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EditCompleteType", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Properties")]
     public enum EditCompleteType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Cancel = 0,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -21,14 +21,25 @@ namespace TorveNor.Design.Report
 		private SubCalcFieldDefinition[] AvailableSeriesField;
 		private bool CanUseCustomColorsField;
 		private ChartLabelType ChartLabelTypeField;
+		private ChartLegendPosition ChartLegendPositionField;
 		private ChartType ChartTypeField;
 		private bool EditChartSeriesField;
+		private Torsanix.Silverlight.UI.Utilities.DesignerColor ElementsBorderColorField;
+		private bool ElementsHaveBorderField;
 		private SubCalcFieldDefinition[] FieldsDefinitionField;
 		private int GroupsOverXCountField;
 		private bool HideChartPropertiesField;
 		private string LegendNameField;
+		private decimal MaximumBarsValueField;
+		private decimal MinimumBarsValueField;
+		private PieLabelPosition PieLabelPositionField;
 		private bool PutAnyGroupOverXIntoOtherCategoryField;
+		private bool RotateLabelsField;
+		private double RotateLabelsAngleField;
+		private bool SetMaximumField;
+		private bool SetMinimumField;
 		private bool ShowTitleField;
+		private bool ShowTooltipField;
 		private string TitleField;
 		private bool UseMatrixAsSourceField;
 		private bool UseTotalsField;
@@ -71,10 +82,31 @@ namespace TorveNor.Design.Report
 		}
 
 		[DataMember]
+		public ChartLegendPosition ChartLegendPosition
+		{
+			get { return ChartLegendPositionField; }
+			set { ChartLegendPositionField = value; }
+		}
+
+		[DataMember]
 		public bool EditChartSeries
 		{
 			get { return EditChartSeriesField; }
 			set { EditChartSeriesField = value; }
+		}
+
+		[DataMember]
+		public Torsanix.Silverlight.UI.Utilities.DesignerColor ElementsBorderColor
+		{
+			get { return ElementsBorderColorField; }
+			set { ElementsBorderColorField = value; }
+		}
+
+		[DataMember]
+		public bool ElementsHaveBorder
+		{
+			get { return ElementsHaveBorderField; }
+			set { ElementsHaveBorderField = value; }
 		}
 
 		[DataMember]
@@ -106,6 +138,27 @@ namespace TorveNor.Design.Report
 		}
 
 		[DataMember]
+		public decimal MaximumBarsValue
+		{
+			get { return MaximumBarsValueField; }
+			set { MaximumBarsValueField = value; }
+		}
+
+		[DataMember]
+		public decimal MinimumBarsValue
+		{
+			get { return MinimumBarsValueField; }
+			set { MinimumBarsValueField = value; }
+		}
+
+		[DataMember]
+		public PieLabelPosition PieLabelPosition
+		{
+			get { return PieLabelPositionField; }
+			set { PieLabelPositionField = value; }
+		}
+
+		[DataMember]
 		public bool PutAnyGroupOverXIntoOtherCategory
 		{
 			get { return PutAnyGroupOverXIntoOtherCategoryField; }
@@ -113,10 +166,45 @@ namespace TorveNor.Design.Report
 		}
 
 		[DataMember]
+		public bool RotateLabels
+		{
+			get { return RotateLabelsField; }
+			set { RotateLabelsField = value; }
+		}
+
+		[DataMember]
+		public double RotateLabelsAngle
+		{
+			get { return RotateLabelsAngleField; }
+			set { RotateLabelsAngleField = value; }
+		}
+
+		[DataMember]
+		public bool SetMaximum
+		{
+			get { return SetMaximumField; }
+			set { SetMaximumField = value; }
+		}
+
+		[DataMember]
+		public bool SetMinimum
+		{
+			get { return SetMinimumField; }
+			set { SetMinimumField = value; }
+		}
+
+		[DataMember]
 		public bool ShowTitle
 		{
 			get { return ShowTitleField; }
 			set { ShowTitleField = value; }
+		}
+
+		[DataMember]
+		public bool ShowTooltip
+		{
+			get { return ShowTooltipField; }
+			set { ShowTooltipField = value; }
 		}
 
 		[DataMember]
@@ -156,6 +244,14 @@ namespace TorveNor.Design.Report
 
 		public ChartInfo()
 		{
+		}
+
+		/// <summary>
+		/// New chart settings for a chart of the given type.
+		/// </summary>
+		public static ChartInfo BuildChartInfo(ChartType chartType)
+		{
+			return new ChartInfo { ChartType = chartType };
 		}
 	}
 }

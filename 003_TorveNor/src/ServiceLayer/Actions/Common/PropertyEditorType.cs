@@ -15,5 +15,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
         PropertyGrid,
         [EnumMember]
         TabForm,
+        [EnumMember]
+        PageEditor,
     }
 }

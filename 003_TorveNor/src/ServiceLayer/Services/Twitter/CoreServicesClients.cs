@@ -219,6 +219,40 @@ namespace TorveNor.Design.Report {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Ring = 15,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Radar = 16,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChartLegendPosition", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Report")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum ChartLegendPosition : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Nowhere = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Top = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bottom = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Left = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Right = 4,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PieLabelPosition", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design.Report")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum PieLabelPosition : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Inside = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Outside = 1,
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="HistoricalValueMode", Namespace="http://schemas.datacontract.org/2004/07/TorveNor.Design." +
