@@ -186,6 +186,14 @@ namespace TorveNor.Tests
         }
 
         [Fact]
+        public void ARuleInputIsNamedAfterItsInputDescription()
+        {
+            // A refreshed rule keeps the inputs whose InputName equals a declared data's Name.
+            var input = new FormCustomRuleInput { InputDescription = new DataDescription(new TorsanixNativeType(), "Amount", false, false, false) };
+            Assert.Equal("Amount", input.InputName);
+        }
+
+        [Fact]
         public void ARuleInputRunsOnValueChangeUnlessItsStoredFlagSaysOtherwise()
         {
             var input = new FormCustomRuleInput { RunOnValueChanged = false };

@@ -105,8 +105,8 @@ namespace Torsanix.Silverlight.UI.Core {
 
         /// <summary>
         /// Builds parts from smallest to largest, then reverses them. For example, 65,250 ms reads
-        /// "1 minute 5 seconds 250 ms". Milliseconds only show under an hour, and seconds only
-        /// under a day.
+        /// "1 minute 5 seconds". Milliseconds only show under a minute, and seconds only under an
+        /// hour.
         /// </summary>
         private static string ElapsedReadableTime(TimeSpan ts) {
             List<string> formattedTime = new List<string>();

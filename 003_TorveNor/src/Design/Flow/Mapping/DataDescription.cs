@@ -29,6 +29,10 @@ namespace TorveNor.Design.Flow.Mapping {
             this.IsPrivateField = isPrivate;
         }
         
+        public override string ToString() {
+            return this.NameField;
+        }
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
