@@ -60,6 +60,23 @@ namespace Torsanix.Silverlight.UI.Controls
             this.Open();
         }
 
+        /// <summary>
+        /// The point that Show opens the menu at.
+        /// </summary>
+        public GlobalPoint StickTo { get; set; }
+
+        /// <summary>
+        /// Opens the menu at StickTo.
+        /// </summary>
+        public void Show()
+        {
+            this.popup.PlacementTarget = this.StickTo.Source;
+            this.popup.Placement = PlacementMode.Relative;
+            this.popup.HorizontalOffset = this.StickTo.SourcePoint.X;
+            this.popup.VerticalOffset = this.StickTo.SourcePoint.Y;
+            this.Open();
+        }
+
         private void Open()
         {
             HideMenu();

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using C1.Silverlight.Chart;
+using Torsanix.Silverlight.UI.Data;
 using TorveNor.Design.Report;
 using System.Windows.Media;
 using System.Windows;
@@ -11,7 +12,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
     public class AreasChart : C1BaseMultiSeriesChart
     {
         public AreasChart()
-            : base(TorveNor.Design.Report.ChartType.AreasChart)
+            : base(TorveNor.Design.Report.ChartType.Areas)
         {
         }
 

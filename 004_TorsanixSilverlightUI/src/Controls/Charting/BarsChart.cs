@@ -9,7 +9,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
         private bool stacked = false;
 
         public BarsChart(bool stacked)
-            : base(TorveNor.Design.Report.ChartType.BarsChart)
+            : base(TorveNor.Design.Report.ChartType.Bars)
         {
             this.stacked = stacked;
         }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using TorveNor.Design.Report;
 using System.Windows;
 using C1.Silverlight.Chart;
+using Torsanix.Silverlight.UI.Data;
 using System.Collections;
 using System.Windows.Data;
 
@@ -10,7 +11,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
     public class BubblesChart : C1BaseMultiSeriesChart
     {
         public BubblesChart()
-            : base(TorveNor.Design.Report.ChartType.BubblesChart)
+            : base(TorveNor.Design.Report.ChartType.Bubbles)
         {
         }
 

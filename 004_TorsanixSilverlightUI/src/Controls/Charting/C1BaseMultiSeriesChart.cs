@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 using C1.Silverlight.Chart;
+using Torsanix.Silverlight.UI.Data;
 using Torsanix.Silverlight.UI.Themes;
 using Torsanix.Silverlight.UI.Utilities;
 using ColorUtilities = Torsanix.Silverlight.UI.Utilities.ColorUtilities;
@@ -188,7 +189,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
                                                       <Run Text=""{Binding Path=Name}"" />
                                                   </TextBlock>
                                               </DataTemplate>";
-                        series.PointTooltipTemplate = System.Windows.Markup.XamlReader.Load(template) as DataTemplate;
+                        series.PointTooltipTemplate = System.Windows.Markup.XamlReader.Parse(template) as DataTemplate;
                     }
                 }
                 // Axis names come from the first series only. Every series is therefore expected
@@ -256,7 +257,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
                     el.Fill = ColorUtilities.GetBrush(item.Color ?? this.Host.GenerateColor());
                     // Border settings are skipped for radar and line charts.
                     if (this.ChartInfo != null && this.ChartInfo.ChartType != TorveNor.Design.Report.ChartType.Radar &&
-                        this.ChartInfo.ChartType != TorveNor.Design.Report.ChartType.Line)
+                        this.ChartInfo.ChartType != TorveNor.Design.Report.ChartType.Lines)
                     {
                         if (!chartInfo.ElementsHaveBorder)
                             el.StrokeThickness = 0.0;
@@ -351,7 +352,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
                 // the other 3 values are summed into one "Other" item.
                 if (this.ChartInfo.PutAnyGroupOverXIntoOtherCategory && this.ChartInfo.GroupsOverXCount < kvp.Value.Count)
                 {
-                    groupVals = this.ChartHost.FindNMaxElements(kvp.Value, this.ChartInfo.GroupsOverXCount);
+                    groupVals = ChartHost.FindNMaxElements(kvp.Value, this.ChartInfo.GroupsOverXCount);
                 }
 
                 List<AggregatedDataItem> items = new List<AggregatedDataItem>();

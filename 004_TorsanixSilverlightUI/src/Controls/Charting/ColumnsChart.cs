@@ -11,7 +11,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
     public class ColumnsChart : C1BaseMultiSeriesChart
     {
         public ColumnsChart()
-            : base(ChartType.Columns)
+            : base(TorveNor.Design.Report.ChartType.Columns)
         { }
 
         /// <summary>

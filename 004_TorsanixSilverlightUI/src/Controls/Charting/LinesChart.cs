@@ -3,6 +3,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
     using System.Windows;
     using System.Windows.Media;
     using C1.Silverlight.Chart;
+    using Torsanix.Silverlight.UI.Data;
     using TorveNor.Design.Report;
     using System.Linq;
     using Torsanix.Silverlight.UI.Utilities;
@@ -13,7 +14,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
     public class LinesChart : C1BaseMultiSeriesChart
     {
         public LinesChart()
-            : base(ChartType.Lines)
+            : base(TorveNor.Design.Report.ChartType.Lines)
         { }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 
 		public PieChart()
 		{
-			chartInfo = ChartInfo.BuildChartInfo(ChartType.Pie);
+			chartInfo = ChartInfo.BuildChartInfo(ChartType.Pies);
 			sectors = new ObservableCollection<PieSector>();
 			sectorValues = new List<PieSectorValue>();
 
@@ -146,7 +146,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 					// None) stays hidden.
 					sectorValues[i].Visibility = Visibility.Collapsed;
 
-					if (chartInfo.ChartLabelType == ChartLabelType.Label)
+					if (chartInfo.ChartLabelType == ChartLabelType.Name)
 					{
 						sectorValues[i].Label = Sectors[i].Label;
 						sectorValues[i].Visibility = Visibility.Visible;
@@ -156,7 +156,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 						sectorValues[i].Label = Sectors[i].FormattedValue;
 						sectorValues[i].Visibility = Visibility.Visible;
 					}
-					else if (chartInfo.ChartLabelType == ChartLabelType.LabelValue)
+					else if (chartInfo.ChartLabelType == ChartLabelType.NameAndValue)
 					{
 						sectorValues[i].Label = string.Format("{0} {1}", Sectors[i].Label, Sectors[i].FormattedValue);
 						sectorValues[i].Visibility = Visibility.Visible;
@@ -226,11 +226,11 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 											 Path = new PropertyPath("IsValueOut")
 										 });
 
-				if (ChartInfo.ChartLabelType == ChartLabelType.Label)
+				if (ChartInfo.ChartLabelType == ChartLabelType.Name)
 				{
 					sectorValue.Label = sector.Label;
 				}
-				else if (ChartInfo.ChartLabelType == ChartLabelType.LabelValue)
+				else if (ChartInfo.ChartLabelType == ChartLabelType.NameAndValue)
 				{
 					sectorValue.Label = string.Format("{0} {1}", sector.Label, sector.FormattedValue);
 				}

@@ -10,7 +10,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
     public class PointsChart : C1BaseMultiSeriesChart
     {
         public PointsChart()
-            : base(ChartType.Points)
+            : base(TorveNor.Design.Report.ChartType.Dots)
         { }
 
         /// <summary>

@@ -6,12 +6,24 @@ namespace TorveNor.Design.Report.Matrix {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private DataDimensionType DimensionTypeField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DataDimensionType DimensionType {
+            get {
+                return this.DimensionTypeField;
+            }
+            set {
+                this.DimensionTypeField = value;
             }
         }
     }
