@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -10,14 +9,12 @@ namespace Torsanix.Silverlight.UI.Controls
     /// <summary>
     /// Gives a control its text in the user's language: the control shows its key (the text in
     /// English) at once, and the translation, read from the translation service on another thread,
-    /// when one comes. A translation, once read, is kept for the rest of the session.
+    /// when one comes.
     /// </summary>
     public static class TranslationHelper
     {
         public static readonly DependencyProperty TranslationKeyProperty =
             DependencyProperty.RegisterAttached("TranslationKey", typeof(string), typeof(TranslationHelper), new PropertyMetadata(null, OnTranslationKeyChanged));
-
-        private static readonly Dictionary<string, string> translations = new Dictionary<string, string>();
 
         public static void SetTranslationKey(ContentControl element, string translationKey)
         {
@@ -31,25 +28,12 @@ namespace Torsanix.Silverlight.UI.Controls
             if (element == null || string.IsNullOrEmpty(key))
                 return;
 
-            string text;
-            lock (translations)
-            {
-                if (!translations.TryGetValue(key, out text))
-                    text = null;
-            }
-            element.Content = text ?? key;
-            if (text != null)
-                return;
-
+            element.Content = key;
             SilverDispatcher.StartSafeThread(() =>
             {
                 string read = Translate(key);
                 if (string.IsNullOrEmpty(read))
                     return;
-                lock (translations)
-                {
-                    translations[key] = read;
-                }
                 // A key changed meanwhile keeps the text of its new key.
                 SilverDispatcher.Send(() =>
                 {
