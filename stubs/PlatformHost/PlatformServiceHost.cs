@@ -4,7 +4,9 @@
 // client sends (WCFCallHelper's message or a typed proxy's), prints the call, and answers:
 // - from in-memory state, the operations that the setup program uses (server type, the root
 //   folders, the instance database connection string template);
-// - every other operation with the empty reply of its operation.
+// - every other operation with the default value of its result type, as the library's service
+//   contract declares it for the request's SOAP action (false, 0, an enum's zero member, ...), or
+//   with the empty reply where that result is a reference type or void.
 // It also hosts the server-side pieces of 002_ZenreLia as the platform does: it initializes their
 // per-thread disposers at start and cleans the thread after each call (the client access policy
 // service is started by Program).
@@ -13,6 +15,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
@@ -24,6 +29,8 @@ namespace PlatformHost
     public class PlatformServiceHost : IDisposable
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+
+        private static readonly Lazy<Dictionary<string, MessagePartDescription>> Results = new Lazy<Dictionary<string, MessagePartDescription>>(ReadResults);
 
         private readonly HttpListener listener = new HttpListener();
         private readonly TextWriter output;
@@ -90,7 +97,8 @@ namespace PlatformHost
                         string.Join(", ", operation.Elements().Select(e => e.Name.LocalName + "=" + Describe(e))));
 
                 string fault;
-                XElement result = Invoke(service, operation.Name.LocalName, parameters, out fault);
+                XElement result = Invoke(service, operation.Name.LocalName, parameters, out fault)
+                    ?? DefaultResult((context.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"'));
                 XElement body = fault != null
                     ? new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", fault))
                     : new XElement(operation.Name.Namespace + (operation.Name.LocalName + "Response"), result);
@@ -151,6 +159,40 @@ namespace PlatformHost
                         return null;
                 }
             }
+        }
+
+        /// <summary>
+        /// The result element that holds the default value of the result type of the operation whose
+        /// request has this action; null where that type is a reference type or void, or the action
+        /// is no operation of the library's contracts.
+        /// </summary>
+        private static XElement DefaultResult(string action)
+        {
+            MessagePartDescription part;
+            if (!Results.Value.TryGetValue(action, out part) || part == null || part.Type == typeof(void) || !part.Type.IsValueType || Nullable.GetUnderlyingType(part.Type) != null)
+                return null;
+            var result = new XDocument();
+            using (var writer = result.CreateWriter())
+                new DataContractSerializer(part.Type, part.Name, part.Namespace).WriteObject(writer, Activator.CreateInstance(part.Type));
+            return result.Root;
+        }
+
+        /// <summary>
+        /// The return value part of each operation of the library's service contracts, by the action
+        /// of its request.
+        /// </summary>
+        private static Dictionary<string, MessagePartDescription> ReadResults()
+        {
+            var results = new Dictionary<string, MessagePartDescription>();
+            foreach (Type type in typeof(TorveNor.ServiceClientFactory).Assembly.GetTypes())
+            {
+                if (!type.IsInterface || !type.IsDefined(typeof(ServiceContractAttribute), false))
+                    continue;
+                foreach (OperationDescription operation in ContractDescription.GetContract(type).Operations)
+                    if (operation.Messages.Count > 1)
+                        results[operation.Messages[0].Action] = operation.Messages[1].Body.ReturnValue;
+            }
+            return results;
         }
 
         private static string Describe(XElement value)
