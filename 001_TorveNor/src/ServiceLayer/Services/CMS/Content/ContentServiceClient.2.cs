@@ -14,6 +14,28 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 {   
     public partial class ContentServiceClient
     {
+        private static void CloseService(IContentService service)
+        {
+            ICommunicationObject channel = service as ICommunicationObject;
+            if (channel == null)
+                return;
+            try
+            {
+                if (channel.State == CommunicationState.Faulted)
+                    channel.Abort();
+                else
+                    channel.Close();
+            }
+            catch (CommunicationException)
+            {
+                channel.Abort();
+            }
+            catch (TimeoutException)
+            {
+                channel.Abort();
+            }
+        }
+
         /// <summary>
         /// Asks the service whether the favorites for the given user context are empty. The answer
         /// comes from the server on every call; nothing is cached here.
@@ -75,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     // Always paired with the CreateApiCall above, even when the call throws, so
                     // the profiler never keeps an open entry for a finished call.
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -117,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [MoveToFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -155,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [EnablePermissionInheritance] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
 
@@ -193,6 +218,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [DisablePermissionInheritance] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -234,6 +260,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetDefaultFolderViewDataForAccount] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -272,6 +299,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetMyDefaultFolderViewData] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -309,6 +337,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetDefaultFolderIDForAccount] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -344,6 +373,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetMyDefaultFolderID] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -381,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetHomeFolderIDForAccount] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -416,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetMyHomeFolderID] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -453,6 +485,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetMyDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -491,6 +524,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetAccountDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -529,6 +563,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetGroupDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -565,6 +600,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetPortalDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -601,6 +637,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [ClearMyDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -636,6 +673,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [ClearGroupDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     
@@ -673,6 +711,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [ClearAccountDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
+                    CloseService(service);
                 }
         }
     }
