@@ -43,6 +43,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [EnsureFolderName] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -73,6 +74,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [MoveAsRootFolder] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -103,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetFolderState] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -132,6 +135,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderEntitySummaries] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -162,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [AddRootNodeFolder] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -192,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [AddRootNodeFolderObject] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -221,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetRootNodeByFolderId] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -250,6 +257,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetAllEnabledRootNodeFolders] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -279,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSubFolderInfo] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -308,6 +317,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -337,6 +347,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SearchEntitiesWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -366,6 +377,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetEntitiesWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -395,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetRootFoldersWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -424,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSubFoldersWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -453,6 +467,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [FilterEntity] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -482,6 +497,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderSummary] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
@@ -511,6 +527,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderStateSummary] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
+				CloseService(channel);
 			}
 		}
 
