@@ -65,7 +65,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				Binding binding = this.Binding == null ? TorveNor.SL.ServiceClientFactory.Binding : this.Binding;
         		    string url = this.Url == null ? TorveNor.SL.ServiceClientFactory.BaseUrl + "ContentService" : this.Url;
     				// A new WCF client is built on every call, so changes to Binding or Url take
-    				// effect on the next call. This proxy is not closed here.
+    				// effect on the next call. This proxy is closed in the finally block.
     				IContentService proxy = new ContentServiceWCFClient(binding, new EndpointAddress(url));
     				// Taken before the try, so the finally block always has a start time to
     				// measure from.
@@ -91,6 +91,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     					// logged as 1.23s.
     					log.LogDebug(null, $"[CLIENT] [GetFolderSummaryByVisibility] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -116,6 +117,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetFolderStateSummaryByVisibility] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -141,6 +143,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetAllMyFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -167,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetAllFoldersByAccountId] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -193,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetRootFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -218,6 +223,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetMyRootFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -244,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetMyRootFoldersForTree] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -269,6 +276,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetSubFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -294,6 +302,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [SearchSubFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -320,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [SearchForSameFolderBehaviorType] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -346,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetSubFoldersForTree] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -372,6 +383,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetParentFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -397,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetAllEntities] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -423,6 +436,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetDescriptionForAnyEntity] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -448,6 +462,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetActionsForAnyEntity] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -474,6 +489,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetGroupActionsForEntities] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -499,6 +515,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetGlobalActions] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
+    					CloseService(proxy);
     				}
     			}
     }//end ContentServiceClient
