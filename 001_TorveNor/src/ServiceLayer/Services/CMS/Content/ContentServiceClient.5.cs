@@ -72,6 +72,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
           // This runs in finally, so every CallingApi is matched by a Done, even when the call
           // throws.
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -113,6 +114,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [AddSubFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -154,6 +156,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderByParentIDAndName] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -193,6 +196,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [ExistsFolderByParentIDAndName] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -231,6 +235,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetRootFolderByName] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -270,6 +275,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderByPath] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -308,6 +314,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderForTreeByPath] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -346,6 +353,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderForTreeById] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -385,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderByPathIfHaveAccess] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -424,6 +433,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [VerifyFolderPathExistsAndHaveAccess] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -463,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [VerifyIHavePermissionToFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -502,6 +513,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFoldersByPath] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -541,6 +553,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [CreateRootFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -582,6 +595,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [CreateSubFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -621,6 +635,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [AddAccountPermission] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -659,6 +674,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [AddGroupPermission] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
 
@@ -700,6 +716,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [RevokeAccountPermission] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
+          CloseService(client);
         }
       }
   }
