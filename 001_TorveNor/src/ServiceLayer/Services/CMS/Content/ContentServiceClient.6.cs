@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsers] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -80,6 +81,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsersIDs] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -117,6 +119,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAccountPermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -154,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAccountEffectivePermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -191,6 +195,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetGroupPermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -228,6 +233,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetGroupEffectivePermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -265,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsersWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -302,6 +309,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsersIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -339,6 +347,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -376,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -411,6 +421,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -446,6 +457,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -483,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -520,6 +533,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -555,6 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -590,6 +605,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
+                CloseService(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
