@@ -92,6 +92,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                       // END line. The elapsed time is rounded to two decimals, for example 1.23456
                       // s is logged as "1.23s".
                       log.LogDebug(null, "[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         // Done is paired with the CallingApi on line 46 and runs even when End
                         // rethrows, so the profiler entry is always closed once the call has
                         // started.
@@ -121,6 +122,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -146,6 +148,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -172,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Exists] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -198,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetByFolderID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -224,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetByID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -250,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetAll] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -281,6 +288,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Save] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -310,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Delete] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -336,6 +345,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Search] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -362,6 +372,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyRecentFoldersForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -391,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [AddFolderToFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -418,6 +430,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [RemoveFolderFromFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -444,6 +457,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [FolderInFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -470,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -496,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyFavoritesForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -524,6 +540,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyFavoriteEntities] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -550,6 +567,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [RecentIsEmpty] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                      CloseService(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
