@@ -86,6 +86,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// an END line. The elapsed time is rounded to two decimals, so 1.234 seconds is
 				// logged as "1.23s".
 				log.LogDebug(null, "[CLIENT] [SetNameAndDescription] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				// Done closes the entry opened by CreateApiCall. Keeping it in finally means a
 				// failed call is never left open in the profiler.
 				ClientsProfiler.Done(profilerId);
@@ -131,6 +132,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [SearchForActionsForAnyEntity] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -171,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetDescriptionAndActionsForAnyEntity] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -210,6 +213,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderUrl] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -250,6 +254,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetHistoryFolderId] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -290,6 +295,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [HasHistoryFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -330,6 +336,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CreateHistoryFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -370,6 +377,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CreateDefaultHistoryFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -411,6 +419,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CreateHistoryFolderWithId] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -451,6 +460,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetFoldersByBehaviorType] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -491,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetCreateRootFolderActions] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -530,6 +541,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetCreateSubFolderActions] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -570,6 +582,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CommitAdditionalFolderData] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -609,6 +622,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetTaggedEntities] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -650,6 +664,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [SearchTaggedEntities] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -690,6 +705,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [DeleteFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -731,6 +747,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [DeleteFolderMoveChildFoldersToNewFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+				CloseService(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
