@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
                 // Math.Round defaults to rounding half to even. For example, 1.23456 s logs as
                 // "1.23s" and 0.125 s logs as "0.12s".
                 log.LogDebug(null, @"[CLIENT] [GetSessionUserContext] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				// In the finally, so every entry that reached the try is closed, whether the call
 				// returned or threw.
 				ClientsProfiler.Done(__id);
@@ -145,6 +146,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [GetPasswordUserContext] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -193,6 +195,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [GetGuestUserContext] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -246,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [CreateIndex] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -295,6 +299,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [CreateIndexWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -343,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -391,6 +397,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [Search] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -439,6 +446,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchReturnOnCountByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -487,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchReturnOnCount] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -536,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchQueryRelevanceOnScoreByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -584,6 +594,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchRelevanceOnScoreByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -631,6 +642,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchRelevanceOnScore] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -683,6 +695,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [AddDocument] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -732,6 +745,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [AddDocumentWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -781,6 +795,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [UpdateDocument] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -830,6 +845,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [UpdateDocumentWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -879,6 +895,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [Clean] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -928,6 +945,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [CleanWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -977,6 +995,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchReturnOnCountByIndexNameAndWildCard] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
+                CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -987,5 +1006,29 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
         /// literals, so renaming a method does not update its log or profiler labels.
         /// </summary>
         private Log log = new Log("FullTextSearchServiceClient");
+
+        private static void CloseClient(object client)
+        {
+            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
+            if (channel == null)
+            {
+                return;
+            }
+            try
+            {
+                if (channel.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    channel.Abort();
+                }
+                else
+                {
+                    channel.Close();
+                }
+            }
+            catch (System.Exception)
+            {
+                channel.Abort();
+            }
+        }
     }
 }
