@@ -23,6 +23,29 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
                 binding = value;
             }
         }
+        private static void CloseClient(object client)
+        {
+            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
+            if (channel == null)
+            {
+                return;
+            }
+            try
+            {
+                if (channel.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    channel.Abort();
+                }
+                else
+                {
+                    channel.Close();
+                }
+            }
+            catch (System.Exception)
+            {
+                channel.Abort();
+            }
+        }
         public virtual void CachedEntitiesChanged(PeerCacheData[] changedEntities)
         {
             string profileKey = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.PeerCache.IPeerCacheService", "CachedEntitiesChanged");
@@ -63,6 +86,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [CachedEntitiesChanged] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
+                CloseClient(client);
             }
         }
         public virtual void ClearCache(string cacheName)
@@ -105,6 +129,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [ClearCache] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
+                CloseClient(client);
             }
         }
         public virtual void ServerEvent(global::TorveNor.ServiceLayer.Services.PeerCache.ServerEventType eventType)
@@ -147,6 +172,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [ServerEvent] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
+                CloseClient(client);
             }
         }
         public virtual void PublishEvent(global::TorveNor.ServiceLayer.Services.PeerCache.EventInfo[] events)
@@ -189,6 +215,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [PublishEvent] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
+                CloseClient(client);
             }
         }
     }
