@@ -82,6 +82,7 @@ namespace TorveNor.Data.MongoDataAccess {
                 // one Done, even when the service throws; moving it out of finally would leave the
                 // call counted as open after an error.
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
         }
@@ -120,6 +121,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [GetPasswordUserContext] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
         }
@@ -157,6 +159,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [GetGuestUserContext] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
         }
@@ -197,6 +200,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [MoveEntityToMongo] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
         }
@@ -236,6 +240,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [MoveArchivedDataToMongo] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
         }
@@ -275,6 +280,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [SaveArchivedDataFromMongo] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
         }
@@ -312,8 +318,27 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [GetAllMongoEntityData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
+                CloseService(_service);
             }
 
+        }
+
+        private static void CloseService(IMongoHelperService service) {
+            System.ServiceModel.ICommunicationObject channel = service as System.ServiceModel.ICommunicationObject;
+            if((channel == null)) {
+                return;
+            }
+            try {
+                if((channel.State == System.ServiceModel.CommunicationState.Faulted)) {
+                    channel.Abort();
+                }
+                else {
+                    channel.Close();
+                }
+            }
+            catch(System.Exception) {
+                channel.Abort();
+            }
         }
 
         private string url;
