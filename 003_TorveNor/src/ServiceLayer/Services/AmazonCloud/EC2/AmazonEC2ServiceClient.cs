@@ -96,8 +96,31 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
                  // "1.23s".
                  log.Debug("[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
+
+        private static void CloseClient(IAmazonEC2Service client)
+        {
+             System.ServiceModel.ICommunicationObject __channel = client as System.ServiceModel.ICommunicationObject;
+             if (__channel == null)
+             {
+                 return;
+             }
+             if (__channel.State == System.ServiceModel.CommunicationState.Faulted)
+             {
+                 __channel.Abort();
+                 return;
+             }
+             try
+             {
+                 __channel.Close();
+             }
+             catch (System.Exception)
+             {
+                 __channel.Abort();
+             }
+        }
 
         public virtual TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(System.String @userId, System.String @password)
         {
@@ -126,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
 
@@ -155,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
 
@@ -185,6 +210,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [StartInstance] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
 
@@ -216,6 +242,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [StartInstances] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
 
@@ -246,6 +273,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [ListInstances] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
 
@@ -276,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [GetInstanceDetails] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }   
 
@@ -306,6 +335,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [TerminateInstance] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }
 
@@ -336,6 +366,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [TagInstances] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
+                 CloseClient(__client);
              }
         }
     }
