@@ -59,6 +59,24 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 		}
 
 
+		private static void CloseChannel(object channel)
+		{
+			ICommunicationObject comm = channel as ICommunicationObject;
+			if (comm == null)
+				return;
+			try
+			{
+				if (comm.State == CommunicationState.Faulted)
+					comm.Abort();
+				else
+					comm.Close();
+			}
+			catch (Exception)
+			{
+				comm.Abort();
+			}
+		}
+
 		public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUserContext(
 			string userId, string password)
 		{
@@ -111,6 +129,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 				// Done runs in finally so every profiled call is closed even when the service
 				// throws.
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		public virtual TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(
@@ -152,6 +171,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		public virtual TorveNor.ServiceLayer.Utilities.GuestUserContext GetGuestUserContext()
@@ -192,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -237,6 +258,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [ListObjects] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -281,6 +303,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [ListObjectswithTextPrefix] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -326,6 +349,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [CreateFolder] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -371,6 +395,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetFileFromS3AndStoreAt] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -416,6 +441,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetFileContents] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -460,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [DeleteFileFromS3] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -505,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [PutFileInS3] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 		/// <summary>
@@ -550,6 +578,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [PutFileInS3FromFileLocation] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
+				CloseChannel(channel);
 			}
 		}
 
