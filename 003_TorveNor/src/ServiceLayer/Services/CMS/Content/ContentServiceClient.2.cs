@@ -74,6 +74,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// This closes the profiler entry opened above. It runs after the END log line, and
 				// on exception paths it runs after the error has been logged.
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -115,6 +116,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [EnablePermissionInheritance] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -155,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [DisablePermissionInheritance] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -196,6 +199,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetDefaultFolderViewDataForAccount] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -235,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetMyDefaultFolderViewData] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -274,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetDefaultFolderIDForAccount] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -314,6 +320,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetMyDefaultFolderID] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -354,6 +361,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetHomeFolderIDForAccount] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -392,6 +400,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetMyHomeFolderID] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -431,6 +440,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetMyDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -471,6 +481,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetAccountDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -510,6 +521,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetGroupDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -549,6 +561,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetPortalDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -589,6 +602,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [ClearMyDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -627,6 +641,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [ClearGroupDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -666,6 +681,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [ClearAccountDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -706,6 +722,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetNameAndDescription] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
@@ -749,6 +766,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// The profiler entry is closed even when the search throws, after the error has
 				// been logged.
 				TorveNor.ClientsProfiler.Done(id);
+				CloseClient(service);
 			}
 		}
 
