@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Done runs in the finally block so that each profiler entry created above is
                 // closed exactly once, even when the call throws.
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -90,6 +91,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetFolderUrl] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -121,6 +123,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetHistoryFolderId] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -152,6 +155,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [HasHistoryFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -183,6 +187,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CreateHistoryFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -214,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CreateDefaultHistoryFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -246,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CreateHistoryFolderWithId] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -277,6 +284,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetFoldersByBehaviorType] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -308,6 +316,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetCreateRootFolderActions] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -338,6 +347,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetCreateSubFolderActions] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -371,6 +381,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CommitAdditionalFolderData] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
         /// <summary>
@@ -401,6 +412,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetTaggedEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -431,6 +443,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [SearchTaggedEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
             }
         }
 		/// <summary>
@@ -462,6 +475,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [DeleteFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -493,6 +507,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [DeleteFolderMoveChildFoldersToNewFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -524,6 +539,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [EnsureFolderName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -555,6 +571,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [MoveAsRootFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -586,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [SetFolderState] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
+                CloseClient(client);
 			}
 		}
 	}
