@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Done is paired with the CreateApiCall at the top of the method. Because it sits
                 // in the finally block, a failed or thrown call is still closed in the profiler.
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -89,6 +90,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [AddRootNodeFolder] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -118,6 +120,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [AddRootNodeFolderObject] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -147,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetRootNodeByFolderId] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -176,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEnabledRootNodeFolders] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -205,6 +210,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetSubFolderInfo] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -234,6 +240,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -264,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [SearchEntitiesWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -293,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetEntitiesWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -322,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetRootFoldersWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -350,6 +360,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetSubFoldersWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -379,6 +390,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [FilterEntity] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -408,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderSummary] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -436,6 +449,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderStateSummary] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -465,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderSummaryByVisibility] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -494,6 +509,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderStateSummaryByVisibility] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -523,6 +539,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetAllMyFolders] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -552,6 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetAllFoldersByAccountId] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
+                CloseClient(client);
             }
         }
     }
