@@ -81,6 +81,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // the call returns or throws. Moving it into the try would leave failed calls open
                 // in the profiler.
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -125,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetMyRootFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -169,6 +171,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetMyRootFoldersForTree] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -213,6 +216,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetSubFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -257,6 +261,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [SearchSubFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -301,6 +306,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [SearchForSameFolderBehaviorType] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -345,6 +351,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetSubFoldersForTree] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -389,6 +396,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetParentFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -433,6 +441,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetAllEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -477,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetDescriptionForAnyEntity] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -521,6 +531,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetActionsForAnyEntity] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -565,6 +576,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetGroupActionsForEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -608,6 +620,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetGlobalActions] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -652,6 +665,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetGlobalActionHeaders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -698,6 +712,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [AddSubFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -742,6 +757,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetFolderByParentIDAndName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -786,6 +802,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [ExistsFolderByParentIDAndName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
         /// <summary>
@@ -830,6 +847,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetRootFolderByName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
+                CloseClient(client);
             }
         }
     }
