@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// Done runs on success and on failure alike. Every CreateApiCall is therefore
 				// matched by exactly one Done, even when the call throws.
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -84,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFolderForTreeByPath] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -110,6 +112,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFolderForTreeById] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -137,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFolderByPathIfHaveAccess] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -164,6 +168,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [VerifyFolderPathExistsAndHaveAccess] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -191,6 +196,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [VerifyIHavePermissionToFolder] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -218,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFoldersByPath] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -245,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [CreateRootFolder] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -271,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [CreateSubFolder] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -300,6 +309,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [AddAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -327,6 +337,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [AddGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -354,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [RevokeAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -380,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [RevokeGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -407,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [SetAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -433,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [SetGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -459,6 +474,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -486,6 +502,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetAccountEffectivePermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
@@ -512,6 +529,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
+				CloseClient (channel);
 			}
 		}
 
