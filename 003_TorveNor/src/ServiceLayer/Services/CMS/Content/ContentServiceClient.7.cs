@@ -76,6 +76,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Done runs on success and on failure, so every CreateApiCall gets a matching Done
                 // and the profiler's open-call count does not drift.
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -113,6 +114,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -150,6 +152,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -187,6 +190,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -223,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -259,6 +264,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -295,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -331,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -367,6 +375,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -403,6 +412,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -439,6 +449,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -481,6 +492,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [SearchEntities] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -520,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [SearchPlatformEntity] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -556,6 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetSystemFolderID] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -593,6 +607,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetFolderViewData] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -630,6 +645,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetEntityByID] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
@@ -670,6 +686,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetEntitiesEnsuringPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
+                CloseClient(channel);
             }
         }
 
