@@ -71,6 +71,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// This closes the profiler entry opened by CreateApiCall. Because it sits in
 				// finally, a failed call still ends its timing.
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [PageEditCompleted] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -131,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSiteTreeForPage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -160,6 +163,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSitePathFromPageID] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -190,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetPageIDFromSitePath] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -219,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetCssContent] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -251,6 +257,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [CreatePage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -280,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetAllTemplates] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -311,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [MovePage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -340,6 +349,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [RenamePage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -370,6 +380,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetPageOrder] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -402,6 +413,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [CopyPage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -431,6 +443,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetPageVisibility] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -461,6 +474,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetPageTemplate] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -492,6 +506,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [AddSnippet] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -521,6 +536,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [UpdateSnippet] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -550,6 +566,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSnippetByName] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -579,6 +596,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSnippet] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -609,6 +627,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetSitePublishPath] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
+				CloseClient(rawProxy);
 			}
 		}
 		#endregion
