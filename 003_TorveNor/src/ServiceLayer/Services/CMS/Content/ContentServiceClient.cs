@@ -107,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // This runs on success and on failure alike. The elapsed time is rounded to two
                 // decimals, so 1.23456 seconds is logged as "1.23s".
                 log.LogDebug(null, "[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 // Done is in the finally block so every call that reached CallingApi is closed in
                 // the profiler, even when the service call throws.
                 ClientsProfiler.Done(apiID);
@@ -144,6 +145,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -178,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -215,6 +218,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Exists] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -252,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetByFolderID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -290,6 +295,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetByID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -327,6 +333,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetAll] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -367,6 +374,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Save] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -405,6 +413,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Delete] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -444,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Search] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -479,6 +489,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyRecentFoldersForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -515,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [AddFolderToFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -551,6 +563,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [RemoveFolderFromFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -587,6 +600,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [FolderInFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -622,6 +636,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -656,6 +671,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyFavoritesForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -691,6 +707,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyFavoriteEntities] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -726,6 +743,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [RecentIsEmpty] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -761,6 +779,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [FavoritesIsEmpty] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
+                CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
