@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 // This runs on success and on failure alike. The elapsed time is rounded to two
                 // decimals; for example, 1.236 seconds is logged as "1.24s".
                 log.LogDebug(null , "[CLIENT] [GetGroupEffectivePermission] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 // Done runs inside finally so that every profiling entry opened by a call that
                 // reached the try block is closed, even when the call throws.
@@ -94,6 +95,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
             } finally {
                 // The duration is logged in finally, so failed calls are timed too.
                 log.LogDebug(null , "[CLIENT] [GetAllUsersWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -124,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsersIDsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -154,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsersWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -184,6 +188,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsersIDsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -214,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsers] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -243,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsersIDs] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -273,6 +280,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroupsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -302,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroupsIDsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -331,6 +340,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroups] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -360,6 +370,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroupsIDs] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -389,6 +400,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsers] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -418,6 +430,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsersIDs] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -448,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAccountPermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -478,6 +492,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAccountEffectivePermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -508,6 +523,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetGroupPermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -538,6 +554,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetGroupEffectivePermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -572,6 +589,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsersWithAccessByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
+                CloseClient(service);
                 
                 // The profiling entry is closed in finally, matching the CreateApiCall at the top
                 // of the method.
