@@ -81,6 +81,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// This closes the profiler event opened with CreateApiCall above. Omitting it
 				// would leave the event open whenever a call throws.
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -126,6 +127,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SaveFolderWithData] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -171,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [AddFile] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -214,6 +217,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetTemplateContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -256,6 +260,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SetSnippetContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -299,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SetTemplateContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -342,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetFileContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -385,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetFile] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -427,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetContentData] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -469,6 +478,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetContentTitle] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -511,6 +521,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SetContentTitle] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -553,6 +564,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetEditContext] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -596,6 +608,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [PageEditCompleted] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -638,6 +651,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetSiteTreeForPage] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -681,6 +695,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetSitePathFromPageID] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -724,6 +739,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetPageIDFromSitePath] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -766,6 +782,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetCssContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}
@@ -812,6 +829,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [CreatePage] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
+				CloseService(client);
 			}
 			#endregion
 		}

@@ -89,6 +89,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -187,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -235,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -330,6 +335,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -378,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -426,6 +433,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -473,6 +481,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -523,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -570,6 +580,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -618,6 +629,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
@@ -665,6 +677,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
+				CloseService(channel);
 			}
 		}
 
