@@ -88,6 +88,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Each label must be closed exactly once, and the finally block makes that hold
                 // for calls that fail as well.
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -140,6 +141,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // is written whether the call returned or threw.
                 this.log.LogDebug(null, ("[CLIENT] [GetElementRegistrationEntitiesForFolder] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -189,6 +191,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetTypeEntities] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -236,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [HasSubFoldersInTree] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetActionByUniqueName] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -331,6 +336,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetMyRecentFolders] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -382,6 +388,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [Create] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -429,6 +436,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [FetchData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -478,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [DeleteFolderWithData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -527,6 +536,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SaveFolderWithData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -575,6 +585,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [AddFile] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -622,6 +633,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetTemplateContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -669,6 +681,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SetSnippetContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -716,6 +729,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SetTemplateContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -766,6 +780,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetFileContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -813,6 +828,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetFile] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -860,6 +876,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetContentData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -907,6 +924,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetContentTitle] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
         
@@ -956,6 +974,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SetContentTitle] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
+                CloseClient(serviceInstance);
             }
         }
     }
