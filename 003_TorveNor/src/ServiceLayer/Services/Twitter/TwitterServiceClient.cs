@@ -85,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
                 // and the failure path.
                 log.LogDebug(null, "[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
+                CloseClient(proxy);
             }
         }
 
@@ -122,6 +123,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
+                CloseClient(proxy);
             }
         }
 
@@ -158,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
+                CloseClient(proxy);
             }
         }
 
@@ -194,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [StartAuthorizationRequest] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
+                CloseClient(proxy);
             }
         }
 
@@ -234,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [CompleteAuthorizationSetup] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
+                CloseClient(proxy);
             }
         }
 
@@ -271,6 +276,23 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [Tweet] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
+                CloseClient(proxy);
+            }
+        }
+
+        private static void CloseClient(object client) {
+            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
+            if (channel == null) {
+                return;
+            }
+            try {
+                if (channel.State == System.ServiceModel.CommunicationState.Faulted) {
+                    channel.Abort();
+                } else {
+                    channel.Close();
+                }
+            } catch (System.Exception) {
+                channel.Abort();
             }
         }
     }
