@@ -128,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
                 // Done runs last in the finally block, after the end entry is logged. The profiler
                 // sees the call as finished whether it returned or threw.
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
         }
 
@@ -176,6 +177,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
         }
 
@@ -220,6 +222,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
         }
 
@@ -264,6 +267,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [CreateIndex] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -307,6 +311,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [CreateIndexWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -349,6 +354,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -391,6 +397,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [Search] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -434,6 +441,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchReturnOnCountByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -474,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchReturnOnCount] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -516,6 +525,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchQueryRelevanceOnScoreByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -558,6 +568,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchRelevanceOnScoreByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -598,6 +609,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchRelevanceOnScore] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -641,6 +653,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [AddDocument] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -684,6 +697,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [AddDocumentWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -726,6 +740,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [UpdateDocument] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -769,6 +784,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [UpdateDocumentWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -812,6 +828,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [Clean] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -854,6 +871,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [CleanWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
 
@@ -899,8 +917,25 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
                 // failed wildcard search leaves no profiling token open.
                 log.LogDebug(null, "[CLIENT] [SearchReturnOnCountByIndexNameAndWildCard] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
+                CloseClient(serviceProxy);
             }
 		}
+
+        private static void CloseClient(object client) {
+            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
+            if (channel == null) {
+                return;
+            }
+            try {
+                if (channel.State == System.ServiceModel.CommunicationState.Faulted) {
+                    channel.Abort();
+                } else {
+                    channel.Close();
+                }
+            } catch (System.Exception) {
+                channel.Abort();
+            }
+        }
     }
 }
 #pragma warning restore 1591
