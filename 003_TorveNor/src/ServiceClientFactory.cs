@@ -52,6 +52,28 @@ namespace TorveNor
         }
 
         /// <summary>
+        /// Closes a proxy that a service client built for one call, or aborts it when it is faulted
+        /// or cannot close cleanly, so that no channel stays open after the call.
+        /// </summary>
+        public static void CloseClient(object client)
+        {
+            ICommunicationObject channel = client as ICommunicationObject;
+            if (channel == null)
+                return;
+            try
+            {
+                if (channel.State == CommunicationState.Faulted)
+                    channel.Abort();
+                else
+                    channel.Close();
+            }
+            catch (Exception)
+            {
+                channel.Abort();
+            }
+        }
+
+        /// <summary>
         /// BindingType.HTTP: SOAP 1.1 over plain HTTP.
         /// </summary>
         private static Binding CreateBinding(BindingType bindingType)

@@ -82,7 +82,7 @@ namespace TorveNor.Data.MongoDataAccess {
                 // one Done, even when the service throws; moving it out of finally would leave the
                 // call counted as open after an error.
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
         }
@@ -121,7 +121,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [GetPasswordUserContext] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
         }
@@ -159,7 +159,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [GetGuestUserContext] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
         }
@@ -200,7 +200,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [MoveEntityToMongo] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
         }
@@ -240,7 +240,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [MoveArchivedDataToMongo] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
         }
@@ -280,7 +280,7 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [SaveArchivedDataFromMongo] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
         }
@@ -318,27 +318,9 @@ namespace TorveNor.Data.MongoDataAccess {
             finally {
                 log.LogDebug(null, ("[CLIENT] [GetAllMongoEntityData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s")));
                 ClientsProfiler.Done(apiCall);
-                CloseService(_service);
+                TorveNor.ServiceClientFactory.CloseClient(_service);
             }
 
-        }
-
-        private static void CloseService(IMongoHelperService service) {
-            System.ServiceModel.ICommunicationObject channel = service as System.ServiceModel.ICommunicationObject;
-            if((channel == null)) {
-                return;
-            }
-            try {
-                if((channel.State == System.ServiceModel.CommunicationState.Faulted)) {
-                    channel.Abort();
-                }
-                else {
-                    channel.Close();
-                }
-            }
-            catch(System.Exception) {
-                channel.Abort();
-            }
         }
 
         private string url;

@@ -94,7 +94,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
                 // Math.Round defaults to rounding half to even. For example, 1.23456 s logs as
                 // "1.23s" and 0.125 s logs as "0.12s".
                 log.LogDebug(null, @"[CLIENT] [GetSessionUserContext] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				// In the finally, so every entry that reached the try is closed, whether the call
 				// returned or threw.
 				ClientsProfiler.Done(__id);
@@ -146,7 +146,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [GetPasswordUserContext] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -195,7 +195,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [GetGuestUserContext] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -249,7 +249,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [CreateIndex] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -299,7 +299,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [CreateIndexWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -348,7 +348,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -397,7 +397,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [Search] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -446,7 +446,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchReturnOnCountByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -495,7 +495,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchReturnOnCount] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -545,7 +545,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchQueryRelevanceOnScoreByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -594,7 +594,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchRelevanceOnScoreByIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -642,7 +642,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchRelevanceOnScore] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -695,7 +695,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [AddDocument] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -745,7 +745,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [AddDocumentWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -795,7 +795,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [UpdateDocument] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -845,7 +845,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [UpdateDocumentWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -895,7 +895,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [Clean] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -945,7 +945,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [CleanWithIndexName] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -995,7 +995,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
             finally
             {
                 log.LogDebug(null, @"[CLIENT] [SearchReturnOnCountByIndexNameAndWildCard] [END] : " + System.Math.Round((System.DateTime.Now - __start).TotalSeconds, 2) + @"s");
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(__id);
             }
         }
@@ -1006,29 +1006,5 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch
         /// literals, so renaming a method does not update its log or profiler labels.
         /// </summary>
         private Log log = new Log("FullTextSearchServiceClient");
-
-        private static void CloseClient(object client)
-        {
-            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
-            if (channel == null)
-            {
-                return;
-            }
-            try
-            {
-                if (channel.State == System.ServiceModel.CommunicationState.Faulted)
-                {
-                    channel.Abort();
-                }
-                else
-                {
-                    channel.Close();
-                }
-            }
-            catch (System.Exception)
-            {
-                channel.Abort();
-            }
-        }
     }
 }

@@ -23,29 +23,6 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
                 binding = value;
             }
         }
-        private static void CloseClient(object client)
-        {
-            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
-            if (channel == null)
-            {
-                return;
-            }
-            try
-            {
-                if (channel.State == System.ServiceModel.CommunicationState.Faulted)
-                {
-                    channel.Abort();
-                }
-                else
-                {
-                    channel.Close();
-                }
-            }
-            catch (System.Exception)
-            {
-                channel.Abort();
-            }
-        }
         public virtual void CachedEntitiesChanged(PeerCacheData[] changedEntities)
         {
             string profileKey = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.PeerCache.IPeerCacheService", "CachedEntitiesChanged");
@@ -86,7 +63,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [CachedEntitiesChanged] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         public virtual void ClearCache(string cacheName)
@@ -129,7 +106,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [ClearCache] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         public virtual void ServerEvent(global::TorveNor.ServiceLayer.Services.PeerCache.ServerEventType eventType)
@@ -172,7 +149,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [ServerEvent] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         public virtual void PublishEvent(global::TorveNor.ServiceLayer.Services.PeerCache.EventInfo[] events)
@@ -215,7 +192,7 @@ namespace TorveNor.ServiceLayer.Services.PeerCache
             {
                 log.LogDebug(null, "[CLIENT] [PublishEvent] [END] : " + Math.Round((DateTime.Now - start).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(profileKey);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
     }

@@ -128,7 +128,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
                 // Done runs last in the finally block, after the end entry is logged. The profiler
                 // sees the call as finished whether it returned or threw.
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
         }
 
@@ -177,7 +177,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
         }
 
@@ -222,7 +222,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
         }
 
@@ -267,7 +267,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [CreateIndex] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -311,7 +311,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [CreateIndexWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -354,7 +354,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -397,7 +397,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [Search] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -441,7 +441,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchReturnOnCountByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -482,7 +482,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchReturnOnCount] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -525,7 +525,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchQueryRelevanceOnScoreByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -568,7 +568,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchRelevanceOnScoreByIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -609,7 +609,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [SearchRelevanceOnScore] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -653,7 +653,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [AddDocument] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -697,7 +697,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [AddDocumentWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -740,7 +740,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [UpdateDocument] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -784,7 +784,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [UpdateDocumentWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -828,7 +828,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [Clean] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -871,7 +871,7 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
             finally {
                 log.LogDebug(null, "[CLIENT] [CleanWithIndexName] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
 
@@ -917,25 +917,9 @@ namespace TorveNor.ServiceLayer.Services.FullTextSearch {
                 // failed wildcard search leaves no profiling token open.
                 log.LogDebug(null, "[CLIENT] [SearchReturnOnCountByIndexNameAndWildCard] [END] : " + Math.Round((System.DateTime.Now - startTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profilingToken);
-                CloseClient(serviceProxy);
+                TorveNor.ServiceClientFactory.CloseClient(serviceProxy);
             }
 		}
-
-        private static void CloseClient(object client) {
-            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
-            if (channel == null) {
-                return;
-            }
-            try {
-                if (channel.State == System.ServiceModel.CommunicationState.Faulted) {
-                    channel.Abort();
-                } else {
-                    channel.Close();
-                }
-            } catch (System.Exception) {
-                channel.Abort();
-            }
-        }
     }
 }
 #pragma warning restore 1591

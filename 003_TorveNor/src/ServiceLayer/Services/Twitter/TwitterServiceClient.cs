@@ -85,7 +85,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
                 // and the failure path.
                 log.LogDebug(null, "[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
-                CloseClient(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
             }
         }
 
@@ -123,7 +123,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
-                CloseClient(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
             }
         }
 
@@ -160,7 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
-                CloseClient(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
             }
         }
 
@@ -197,7 +197,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [StartAuthorizationRequest] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
-                CloseClient(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
             }
         }
 
@@ -238,7 +238,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [CompleteAuthorizationSetup] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
-                CloseClient(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
             }
         }
 
@@ -276,23 +276,7 @@ namespace TorveNor.ServiceLayer.Services.Twitter {
             finally {
                 log.LogDebug(null, "[CLIENT] [Tweet] [END] : " + Math.Round((DateTime.Now - callingApiDate).TotalSeconds, 2) + "s");
                 ClientsProfiler.Done(token);
-                CloseClient(proxy);
-            }
-        }
-
-        private static void CloseClient(object client) {
-            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
-            if (channel == null) {
-                return;
-            }
-            try {
-                if (channel.State == System.ServiceModel.CommunicationState.Faulted) {
-                    channel.Abort();
-                } else {
-                    channel.Close();
-                }
-            } catch (System.Exception) {
-                channel.Abort();
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
             }
         }
     }

@@ -14,28 +14,6 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 {   
     public partial class ContentServiceClient
     {
-        private static void CloseService(IContentService service)
-        {
-            ICommunicationObject channel = service as ICommunicationObject;
-            if (channel == null)
-                return;
-            try
-            {
-                if (channel.State == CommunicationState.Faulted)
-                    channel.Abort();
-                else
-                    channel.Close();
-            }
-            catch (CommunicationException)
-            {
-                channel.Abort();
-            }
-            catch (TimeoutException)
-            {
-                channel.Abort();
-            }
-        }
-
         /// <summary>
         /// Asks the service whether the favorites for the given user context are empty. The answer
         /// comes from the server on every call; nothing is cached here.
@@ -97,7 +75,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     // Always paired with the CreateApiCall above, even when the call throws, so
                     // the profiler never keeps an open entry for a finished call.
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -140,7 +118,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [MoveToFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -179,7 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [EnablePermissionInheritance] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
 
@@ -218,7 +196,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [DisablePermissionInheritance] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -260,7 +238,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetDefaultFolderViewDataForAccount] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -299,7 +277,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetMyDefaultFolderViewData] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -337,7 +315,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetDefaultFolderIDForAccount] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -373,7 +351,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetMyDefaultFolderID] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -411,7 +389,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetHomeFolderIDForAccount] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -447,7 +425,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [GetMyHomeFolderID] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -485,7 +463,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetMyDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -524,7 +502,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetAccountDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -563,7 +541,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetGroupDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -600,7 +578,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [SetPortalDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -637,7 +615,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [ClearMyDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -673,7 +651,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [ClearGroupDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     
@@ -711,7 +689,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                     log.LogDebug("[CLIENT] [ClearAccountDefaultFolder] [END] : " +
                         Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
                     ClientsProfiler.Done(profileId);
-                    CloseService(service);
+                    TorveNor.ServiceClientFactory.CloseClient(service);
                 }
         }
     }

@@ -43,7 +43,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [EnsureFolderName] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [MoveAsRootFolder] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetFolderState] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderEntitySummaries] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [AddRootNodeFolder] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [AddRootNodeFolderObject] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetRootNodeByFolderId] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetAllEnabledRootNodeFolders] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSubFolderInfo] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SearchEntitiesWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -377,7 +377,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetEntitiesWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -407,7 +407,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetRootFoldersWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -437,7 +437,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSubFoldersWithFilters] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [FilterEntity] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -497,7 +497,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderSummary] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderStateSummary] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(profAction);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 

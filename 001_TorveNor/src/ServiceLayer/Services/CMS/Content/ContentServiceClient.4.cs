@@ -91,7 +91,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     					// logged as 1.23s.
     					log.LogDebug(null, $"[CLIENT] [GetFolderSummaryByVisibility] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -117,7 +117,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetFolderStateSummaryByVisibility] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -143,7 +143,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetAllMyFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -170,7 +170,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetAllFoldersByAccountId] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -197,7 +197,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetRootFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -223,7 +223,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetMyRootFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -250,7 +250,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetMyRootFoldersForTree] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -276,7 +276,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetSubFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -302,7 +302,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [SearchSubFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -329,7 +329,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [SearchForSameFolderBehaviorType] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -356,7 +356,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetSubFoldersForTree] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -383,7 +383,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetParentFolders] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -409,7 +409,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetAllEntities] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -436,7 +436,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetDescriptionForAnyEntity] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -462,7 +462,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetActionsForAnyEntity] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -489,7 +489,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetGroupActionsForEntities] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     #pragma warning restore 1591
@@ -515,7 +515,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
     				} finally {
     					log.LogDebug(null, $"[CLIENT] [GetGlobalActions] [END] : {Math.Round((DateUtilities.Now() - beginTime).TotalSeconds, 2)}s");
     					TorveNor.ClientsProfiler.Done(profilerClientBeginID);
-    					CloseService(proxy);
+    					TorveNor.ServiceClientFactory.CloseClient(proxy);
     				}
     			}
     }//end ContentServiceClient

@@ -72,7 +72,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
           // This runs in finally, so every CallingApi is matched by a Done, even when the call
           // throws.
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -114,7 +114,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [AddSubFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -156,7 +156,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderByParentIDAndName] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -196,7 +196,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [ExistsFolderByParentIDAndName] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -235,7 +235,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetRootFolderByName] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -275,7 +275,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderByPath] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -314,7 +314,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderForTreeByPath] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -353,7 +353,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderForTreeById] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -393,7 +393,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFolderByPathIfHaveAccess] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -433,7 +433,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [VerifyFolderPathExistsAndHaveAccess] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -473,7 +473,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [VerifyIHavePermissionToFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -513,7 +513,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [GetFoldersByPath] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -553,7 +553,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [CreateRootFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -595,7 +595,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [CreateSubFolder] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -635,7 +635,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [AddAccountPermission] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -674,7 +674,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [AddGroupPermission] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
 
@@ -716,7 +716,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
         {
           log.LogDebug((object)null, "[CLIENT] [RevokeAccountPermission] [END] : " + (object) Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
           ClientsProfiler.Done(apiCall);
-          CloseService(client);
+          TorveNor.ServiceClientFactory.CloseClient(client);
         }
       }
   }

@@ -45,7 +45,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsers] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -81,7 +81,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsersIDs] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -119,7 +119,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAccountPermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -157,7 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAccountEffectivePermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -195,7 +195,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetGroupPermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -233,7 +233,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetGroupEffectivePermissionByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -271,7 +271,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsersWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -309,7 +309,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllUsersIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -347,7 +347,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -385,7 +385,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -421,7 +421,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -457,7 +457,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEffectiveUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -495,7 +495,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -533,7 +533,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -569,7 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }
@@ -605,7 +605,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             finally
             {
                 log.LogDebug(null, "[CLIENT] [GetAllGroupsIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - callStart).TotalSeconds, 2) + "s");
-                CloseService(proxy);
+                TorveNor.ServiceClientFactory.CloseClient(proxy);
 				ClientsProfiler.Done(profilerMethodName);
             }
         }

@@ -49,7 +49,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetAllUsersByPath] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetAllUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -89,7 +89,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetAllUsersIDsByPath] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetAllUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -129,7 +129,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [SearchEntities] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [SearchEntities] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -169,7 +169,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [SearchPlatformEntity] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [SearchPlatformEntity] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -209,7 +209,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetSystemFolderID] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetSystemFolderID] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -249,7 +249,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetFolderViewData] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetFolderViewData] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -289,7 +289,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetEntityByID] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetEntityByID] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -329,7 +329,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetEntitiesEnsuringPermission] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetEntitiesEnsuringPermission] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -369,7 +369,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetEntitiesForFolder] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetEntitiesForFolder] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -409,7 +409,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetElementRegistrationEntitiesForFolder] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetElementRegistrationEntitiesForFolder] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -449,7 +449,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetTypeEntities] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetTypeEntities] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -489,7 +489,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [HasSubFoldersInTree] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [HasSubFoldersInTree] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -529,7 +529,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetActionByUniqueName] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetActionByUniqueName] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -569,7 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [GetMyRecentFolders] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [GetMyRecentFolders] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -609,7 +609,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [Create] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [Create] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 
@@ -649,7 +649,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             catch (Exception ex) { log.LogError(null,ex, "[CLIENT] [FetchData] error calling"); throw; }
             finally { log.LogDebug(null,"[CLIENT] [FetchData] [END] : " + Math.Round((DateUtilities.Now() - timeBefore).TotalSeconds, 2) + "s");
-         TorveNor.ClientsProfiler.Done(apiCallUniqueName); CloseService(serviceClient); }
+         TorveNor.ClientsProfiler.Done(apiCallUniqueName); TorveNor.ServiceClientFactory.CloseClient(serviceClient); }
         }
 
 

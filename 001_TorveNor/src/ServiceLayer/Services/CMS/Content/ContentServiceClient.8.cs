@@ -81,7 +81,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// This closes the profiler event opened with CreateApiCall above. Omitting it
 				// would leave the event open whenever a call throws.
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -127,7 +127,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SaveFolderWithData] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -173,7 +173,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [AddFile] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -217,7 +217,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetTemplateContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -260,7 +260,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SetSnippetContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -304,7 +304,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SetTemplateContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -348,7 +348,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetFileContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -392,7 +392,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetFile] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -435,7 +435,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetContentData] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -478,7 +478,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetContentTitle] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -521,7 +521,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [SetContentTitle] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -564,7 +564,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetEditContext] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -608,7 +608,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [PageEditCompleted] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -651,7 +651,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetSiteTreeForPage] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -695,7 +695,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetSitePathFromPageID] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -739,7 +739,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetPageIDFromSitePath] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -782,7 +782,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [GetCssContent] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}
@@ -829,7 +829,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				DateTime callEnd = DateUtilities.Now();
 				log.LogDebug(null, "[CLIENT] [CreatePage] [END] : " + Math.Round((callEnd - callStart).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(eventName);
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 			#endregion
 		}

@@ -89,7 +89,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -433,7 +433,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -481,7 +481,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -532,7 +532,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -580,7 +580,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -629,7 +629,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 
@@ -677,7 +677,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 
 				// Done profiling the call
 				ClientsProfiler.Done(profilerHandle);
-				CloseService(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 

@@ -92,7 +92,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                       // END line. The elapsed time is rounded to two decimals, for example 1.23456
                       // s is logged as "1.23s".
                       log.LogDebug(null, "[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         // Done is paired with the CallingApi on line 46 and runs even when End
                         // rethrows, so the profiler entry is always closed once the call has
                         // started.
@@ -122,7 +122,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -148,7 +148,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -175,7 +175,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Exists] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -202,7 +202,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetByFolderID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -229,7 +229,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetByID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -256,7 +256,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetAll] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -288,7 +288,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Save] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -318,7 +318,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Delete] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -345,7 +345,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [Search] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -372,7 +372,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyRecentFoldersForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -402,7 +402,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [AddFolderToFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -430,7 +430,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [RemoveFolderFromFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -457,7 +457,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [FolderInFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -484,7 +484,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -511,7 +511,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyFavoritesForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -540,7 +540,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [GetMyFavoriteEntities] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }
@@ -567,7 +567,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                   }
                     finally {
                       log.LogDebug(null, "[CLIENT] [RecentIsEmpty] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                      CloseService(client);
+                      TorveNor.ServiceClientFactory.CloseClient(client);
                         TorveNor.ClientsProfiler.Done(_profilerAlias);
                     }
               }

@@ -86,7 +86,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// an END line. The elapsed time is rounded to two decimals, so 1.234 seconds is
 				// logged as "1.23s".
 				log.LogDebug(null, "[CLIENT] [SetNameAndDescription] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				// Done closes the entry opened by CreateApiCall. Keeping it in finally means a
 				// failed call is never left open in the profiler.
 				ClientsProfiler.Done(profilerId);
@@ -132,7 +132,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [SearchForActionsForAnyEntity] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -173,7 +173,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetDescriptionAndActionsForAnyEntity] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -213,7 +213,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetFolderUrl] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -254,7 +254,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetHistoryFolderId] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -295,7 +295,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [HasHistoryFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -336,7 +336,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CreateHistoryFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -377,7 +377,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CreateDefaultHistoryFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -419,7 +419,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CreateHistoryFolderWithId] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -460,7 +460,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetFoldersByBehaviorType] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -501,7 +501,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetCreateRootFolderActions] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -541,7 +541,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetCreateSubFolderActions] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -582,7 +582,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [CommitAdditionalFolderData] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -622,7 +622,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [GetTaggedEntities] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -664,7 +664,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [SearchTaggedEntities] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -705,7 +705,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [DeleteFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}
@@ -747,7 +747,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally
 			{
 				log.LogDebug(null, "[CLIENT] [DeleteFolderMoveChildFoldersToNewFolder] [END] : " + System.Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-				CloseService(client);
+				TorveNor.ServiceClientFactory.CloseClient(client);
 				ClientsProfiler.Done(profilerId);
 			}
 		}

@@ -89,7 +89,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
             {
                 log.Debug("[CLIENT] [GetSessionUserContext] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s", new object[0]);
                 TorveNor.ClientsProfiler.Done(opName);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
 
@@ -135,7 +135,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
             {
                 log.Debug("[CLIENT] [GetPasswordUserContext] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s", new object[0]);
                 TorveNor.ClientsProfiler.Done(opName);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
 
@@ -181,7 +181,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
             {
                 log.Debug("[CLIENT] [GetGuestUserContext] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s", new object[0]);
                 TorveNor.ClientsProfiler.Done(opName);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
 
@@ -228,31 +228,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
             {
                 log.Debug("[CLIENT] [SendMessage] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s", new object[0]);
                 TorveNor.ClientsProfiler.Done(opName);
-                CloseClient(client);
-            }
-        }
-
-        private static void CloseClient(object client)
-        {
-            System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
-            if (channel == null)
-            {
-                return;
-            }
-            try
-            {
-                if (channel.State == System.ServiceModel.CommunicationState.Faulted)
-                {
-                    channel.Abort();
-                }
-                else
-                {
-                    channel.Close();
-                }
-            }
-            catch (System.Exception)
-            {
-                channel.Abort();
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
     }

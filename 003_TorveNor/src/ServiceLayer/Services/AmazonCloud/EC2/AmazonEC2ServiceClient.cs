@@ -96,31 +96,9 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
                  // "1.23s".
                  log.Debug("[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
-
-        private static void CloseClient(IAmazonEC2Service client)
-        {
-             System.ServiceModel.ICommunicationObject __channel = client as System.ServiceModel.ICommunicationObject;
-             if (__channel == null)
-             {
-                 return;
-             }
-             if (__channel.State == System.ServiceModel.CommunicationState.Faulted)
-             {
-                 __channel.Abort();
-                 return;
-             }
-             try
-             {
-                 __channel.Close();
-             }
-             catch (System.Exception)
-             {
-                 __channel.Abort();
-             }
-        }
 
         public virtual TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(System.String @userId, System.String @password)
         {
@@ -149,7 +127,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
 
@@ -179,7 +157,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
 
@@ -210,7 +188,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [StartInstance] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
 
@@ -242,7 +220,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [StartInstances] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
 
@@ -273,7 +251,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [ListInstances] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
 
@@ -304,7 +282,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [GetInstanceDetails] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }   
 
@@ -335,7 +313,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [TerminateInstance] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }
 
@@ -366,7 +344,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2{
              {
                  log.Debug("[CLIENT] [TagInstances] [END] : " + Math.Round((DateUtilities.Now() - __start).TotalSeconds, 2) + "s");
                  ClientsProfiler.Done(__id);
-                 CloseClient(__client);
+                 TorveNor.ServiceClientFactory.CloseClient(__client);
              }
         }
     }

@@ -59,24 +59,6 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 		}
 
 
-		private static void CloseChannel(object channel)
-		{
-			ICommunicationObject comm = channel as ICommunicationObject;
-			if (comm == null)
-				return;
-			try
-			{
-				if (comm.State == CommunicationState.Faulted)
-					comm.Abort();
-				else
-					comm.Close();
-			}
-			catch (Exception)
-			{
-				comm.Abort();
-			}
-		}
-
 		public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUserContext(
 			string userId, string password)
 		{
@@ -129,7 +111,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 				// Done runs in finally so every profiled call is closed even when the service
 				// throws.
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		public virtual TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext GetPasswordUserContext(
@@ -171,7 +153,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		public virtual TorveNor.ServiceLayer.Utilities.GuestUserContext GetGuestUserContext()
@@ -212,7 +194,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -258,7 +240,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [ListObjects] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -303,7 +285,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [ListObjectswithTextPrefix] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -349,7 +331,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [CreateFolder] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -395,7 +377,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetFileFromS3AndStoreAt] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -441,7 +423,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [GetFileContents] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -486,7 +468,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [DeleteFileFromS3] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -532,7 +514,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [PutFileInS3] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 		/// <summary>
@@ -578,7 +560,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 			{
 				log.Debug("[CLIENT] [PutFileInS3FromFileLocation] [END] : " + Math.Round((DateUtilities.Now() - testStartTime).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(result);
-				CloseChannel(channel);
+				TorveNor.ServiceClientFactory.CloseClient(channel);
 			}
 		}
 

@@ -36,24 +36,9 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
 				// always closed.
 				log.LogDebug(null, "[CLIENT] [GetCMSPageHeaderDataByFolderID] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(procedure);
-				CloseClient(ins);
+				TorveNor.ServiceClientFactory.CloseClient(ins);
 			}
         }
-		/// <summary>
-		/// Closes the proxy built for a single call, aborting it when it is faulted or cannot close cleanly.
-		/// Every method of this client builds its own proxy and closes it here once the call is done.
-		/// </summary>
-		private static void CloseClient(IContentService client)
-		{
-			System.ServiceModel.ICommunicationObject channel = client as System.ServiceModel.ICommunicationObject;
-			if (channel == null) { return; }
-			try
-			{
-				if (channel.State == System.ServiceModel.CommunicationState.Faulted) { channel.Abort(); } else { channel.Close(); }
-			}
-			catch (System.ServiceModel.CommunicationException) { channel.Abort(); }
-			catch (System.TimeoutException) { channel.Abort(); }
-		}
  		private TorveNor.Log log = new TorveNor.Log("ContentServiceClient");
     }
 }

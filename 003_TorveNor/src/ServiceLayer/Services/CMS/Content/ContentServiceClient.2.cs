@@ -74,7 +74,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// This closes the profiler entry opened above. It runs after the END log line, and
 				// on exception paths it runs after the error has been logged.
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [EnablePermissionInheritance] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -157,7 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [DisablePermissionInheritance] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetDefaultFolderViewDataForAccount] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetMyDefaultFolderViewData] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetDefaultFolderIDForAccount] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetMyDefaultFolderID] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -361,7 +361,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetHomeFolderIDForAccount] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [GetMyHomeFolderID] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetMyDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -481,7 +481,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetAccountDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -521,7 +521,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetGroupDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -561,7 +561,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetPortalDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -602,7 +602,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [ClearMyDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -641,7 +641,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [ClearGroupDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [ClearAccountDefaultFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -722,7 +722,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			} finally { 
 				log.LogDebug(null, "[CLIENT] [SetNameAndDescription] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - start).TotalSeconds, 2) + "s");
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 
@@ -766,7 +766,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// The profiler entry is closed even when the search throws, after the error has
 				// been logged.
 				TorveNor.ClientsProfiler.Done(id);
-				CloseClient(service);
+				TorveNor.ServiceClientFactory.CloseClient(service);
 			}
 		}
 

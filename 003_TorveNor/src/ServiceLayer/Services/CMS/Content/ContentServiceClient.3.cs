@@ -58,7 +58,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Done runs in the finally block so that each profiler entry created above is
                 // closed exactly once, even when the call throws.
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetFolderUrl] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -123,7 +123,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetHistoryFolderId] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -155,7 +155,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [HasHistoryFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -187,7 +187,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CreateHistoryFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -219,7 +219,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CreateDefaultHistoryFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -252,7 +252,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CreateHistoryFolderWithId] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -284,7 +284,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetFoldersByBehaviorType] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -316,7 +316,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetCreateRootFolderActions] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -347,7 +347,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [GetCreateSubFolderActions] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -381,7 +381,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [CommitAdditionalFolderData] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
         /// <summary>
@@ -412,7 +412,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetTaggedEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -443,7 +443,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [SearchTaggedEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
 		/// <summary>
@@ -475,7 +475,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [DeleteFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -507,7 +507,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [DeleteFolderMoveChildFoldersToNewFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -539,7 +539,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [EnsureFolderName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -571,7 +571,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [MoveAsRootFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 		/// <summary>
@@ -603,7 +603,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
                 log.LogDebug(null, "[CLIENT] [SetFolderState] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientCallStart).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(profileId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
 			}
 		}
 	}

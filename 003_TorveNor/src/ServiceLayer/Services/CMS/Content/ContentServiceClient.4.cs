@@ -60,7 +60,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Done is paired with the CreateApiCall at the top of the method. Because it sits
                 // in the finally block, a failed or thrown call is still closed in the profiler.
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -90,7 +90,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [AddRootNodeFolder] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -120,7 +120,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [AddRootNodeFolderObject] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -150,7 +150,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetRootNodeByFolderId] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -180,7 +180,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetAllEnabledRootNodeFolders] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -210,7 +210,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetSubFolderInfo] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -240,7 +240,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -271,7 +271,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [SearchEntitiesWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -301,7 +301,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetEntitiesWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -331,7 +331,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetRootFoldersWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -360,7 +360,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetSubFoldersWithFilters] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -390,7 +390,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [FilterEntity] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -420,7 +420,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderSummary] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -449,7 +449,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderStateSummary] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -479,7 +479,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderSummaryByVisibility] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -509,7 +509,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetFolderStateSummaryByVisibility] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -539,7 +539,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetAllMyFolders] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -569,7 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug(null, "[CLIENT] [GetAllFoldersByAccountId] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - timeStart).TotalSeconds,2) + "s");
                 TorveNor.ClientsProfiler.Done(clientsProfilerCallId);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
     }

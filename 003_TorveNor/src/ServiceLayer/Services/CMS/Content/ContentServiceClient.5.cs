@@ -81,7 +81,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // the call returns or throws. Moving it into the try would leave failed calls open
                 // in the profiler.
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -126,7 +126,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetMyRootFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -171,7 +171,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetMyRootFoldersForTree] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -216,7 +216,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetSubFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -261,7 +261,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [SearchSubFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -306,7 +306,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [SearchForSameFolderBehaviorType] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -351,7 +351,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetSubFoldersForTree] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -396,7 +396,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetParentFolders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -441,7 +441,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetAllEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -486,7 +486,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetDescriptionForAnyEntity] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -531,7 +531,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetActionsForAnyEntity] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -576,7 +576,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetGroupActionsForEntities] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -620,7 +620,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetGlobalActions] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -665,7 +665,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetGlobalActionHeaders] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -712,7 +712,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [AddSubFolder] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -757,7 +757,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetFolderByParentIDAndName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -802,7 +802,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [ExistsFolderByParentIDAndName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
         /// <summary>
@@ -847,7 +847,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, "[CLIENT] [GetRootFolderByName] [END] : " + System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - clientTime).TotalSeconds, 2) + "s");
                 TorveNor.ClientsProfiler.Done(apiCall);
-                CloseClient(client);
+                TorveNor.ServiceClientFactory.CloseClient(client);
             }
         }
     }

@@ -57,7 +57,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// Done runs on success and on failure alike. Every CreateApiCall is therefore
 				// matched by exactly one Done, even when the call throws.
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFolderForTreeByPath] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFolderForTreeById] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFolderByPathIfHaveAccess] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [VerifyFolderPathExistsAndHaveAccess] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -196,7 +196,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [VerifyIHavePermissionToFolder] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetFoldersByPath] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [CreateRootFolder] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [CreateSubFolder] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [AddAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [AddGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [RevokeAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [RevokeGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [SetAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [SetGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetAccountPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetAccountEffectivePermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			finally {
 				log.LogDebug (null, "[CLIENT] [GetGroupPermission] [END] : " + Math.Round((DateUtilities.Now () - start).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done (callingMethod);
-				CloseClient (channel);
+				TorveNor.ServiceClientFactory.CloseClient (channel);
 			}
 		}
 

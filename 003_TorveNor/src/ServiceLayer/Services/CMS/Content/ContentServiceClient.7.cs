@@ -76,7 +76,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Done runs on success and on failure, so every CreateApiCall gets a matching Done
                 // and the profiler's open-call count does not drift.
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -114,7 +114,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -152,7 +152,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -190,7 +190,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -227,7 +227,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllEffectiveUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -264,7 +264,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -301,7 +301,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsIDsWithAccessByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -338,7 +338,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -375,7 +375,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllGroupsIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -412,7 +412,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllUsersByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -449,7 +449,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetAllUsersIDsByPath] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -492,7 +492,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [SearchEntities] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -532,7 +532,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [SearchPlatformEntity] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -569,7 +569,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetSystemFolderID] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -607,7 +607,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetFolderViewData] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -645,7 +645,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetEntityByID] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 
@@ -686,7 +686,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 log.LogDebug( "[CLIENT] [GetEntitiesEnsuringPermission] [END] : " + Math.Round((DateUtilities.Now() - startTime).TotalSeconds, 2) + "s" );
                 ClientsProfiler.Done(apiName);
-                CloseClient(channel);
+                TorveNor.ServiceClientFactory.CloseClient(channel);
             }
         }
 

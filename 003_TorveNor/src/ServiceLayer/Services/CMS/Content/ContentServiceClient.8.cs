@@ -71,7 +71,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 				// This closes the profiler entry opened by CreateApiCall. Because it sits in
 				// finally, a failed call still ends its timing.
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -103,7 +103,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [PageEditCompleted] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -133,7 +133,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSiteTreeForPage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -163,7 +163,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSitePathFromPageID] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -194,7 +194,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetPageIDFromSitePath] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -224,7 +224,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetCssContent] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -257,7 +257,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [CreatePage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -287,7 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetAllTemplates] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -319,7 +319,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [MovePage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -349,7 +349,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [RenamePage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -380,7 +380,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetPageOrder] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -413,7 +413,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [CopyPage] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -443,7 +443,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetPageVisibility] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -474,7 +474,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetPageTemplate] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -506,7 +506,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [AddSnippet] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -536,7 +536,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [UpdateSnippet] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -566,7 +566,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSnippetByName] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -596,7 +596,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [GetSnippet] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		/// <summary>
@@ -627,7 +627,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
 			{
 				log.LogDebug(null, "[CLIENT] [SetSitePublishPath] [END] : " + Math.Round((DateUtilities.Now() - timeCallStarted).TotalSeconds, 2) + "s");
 				ClientsProfiler.Done(apiTag);
-				CloseClient(rawProxy);
+				TorveNor.ServiceClientFactory.CloseClient(rawProxy);
 			}
 		}
 		#endregion

@@ -107,7 +107,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // This runs on success and on failure alike. The elapsed time is rounded to two
                 // decimals, so 1.23456 seconds is logged as "1.23s".
                 log.LogDebug(null, "[CLIENT] [GetSessionUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 // Done is in the finally block so every call that reached CallingApi is closed in
                 // the profiler, even when the service call throws.
                 ClientsProfiler.Done(apiID);
@@ -145,7 +145,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetPasswordUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -180,7 +180,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetGuestUserContext] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -218,7 +218,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Exists] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -256,7 +256,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetByFolderID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -295,7 +295,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetByID] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -333,7 +333,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetAll] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -374,7 +374,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Save] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -413,7 +413,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Delete] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -453,7 +453,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [Search] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -489,7 +489,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyRecentFoldersForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -526,7 +526,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [AddFolderToFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -563,7 +563,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [RemoveFolderFromFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -600,7 +600,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [FolderInFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -636,7 +636,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyFavorites] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -671,7 +671,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyFavoritesForTree] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -707,7 +707,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [GetMyFavoriteEntities] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -743,7 +743,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [RecentIsEmpty] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }
@@ -779,7 +779,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             }
             finally {
                 log.LogDebug(null, "[CLIENT] [FavoritesIsEmpty] [END] : " + Math.Round((DateUtilities.Now() - start).TotalSeconds, 2) + "s");
-                CloseClient(serviceClient);
+                TorveNor.ServiceClientFactory.CloseClient(serviceClient);
                 ClientsProfiler.Done(apiID);
             }
         }

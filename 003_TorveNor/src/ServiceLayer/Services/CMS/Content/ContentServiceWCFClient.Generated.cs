@@ -58,7 +58,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 // This runs on success and on failure alike. The elapsed time is rounded to two
                 // decimals; for example, 1.236 seconds is logged as "1.24s".
                 log.LogDebug(null , "[CLIENT] [GetGroupEffectivePermission] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 // Done runs inside finally so that every profiling entry opened by a call that
                 // reached the try block is closed, even when the call throws.
@@ -95,7 +95,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
             } finally {
                 // The duration is logged in finally, so failed calls are timed too.
                 log.LogDebug(null , "[CLIENT] [GetAllUsersWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -126,7 +126,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsersIDsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -157,7 +157,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsersWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -188,7 +188,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsersIDsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -219,7 +219,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsers] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -249,7 +249,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllEffectiveUsersIDs] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -280,7 +280,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroupsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -310,7 +310,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroupsIDsWithAccess] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -340,7 +340,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroups] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -370,7 +370,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllGroupsIDs] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -400,7 +400,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsers] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -430,7 +430,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsersIDs] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -461,7 +461,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAccountPermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -492,7 +492,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAccountEffectivePermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -523,7 +523,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetGroupPermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -554,7 +554,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetGroupEffectivePermissionByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 TorveNor.ClientsProfiler.Done(profilingId);
             }
@@ -589,7 +589,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content {
                 throw;
             } finally {
                 log.LogDebug(null , "[CLIENT] [GetAllUsersWithAccessByPath] [END] : " + Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s");
-                CloseClient(service);
+                TorveNor.ServiceClientFactory.CloseClient(service);
                 
                 // The profiling entry is closed in finally, matching the CreateApiCall at the top
                 // of the method.

@@ -88,7 +88,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // Each label must be closed exactly once, and the finally block makes that hold
                 // for calls that fail as well.
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -141,7 +141,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
                 // is written whether the call returned or threw.
                 this.log.LogDebug(null, ("[CLIENT] [GetElementRegistrationEntitiesForFolder] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -191,7 +191,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetTypeEntities] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -239,7 +239,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [HasSubFoldersInTree] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -287,7 +287,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetActionByUniqueName] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -336,7 +336,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetMyRecentFolders] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -388,7 +388,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [Create] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -436,7 +436,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [FetchData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -486,7 +486,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [DeleteFolderWithData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -536,7 +536,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SaveFolderWithData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -585,7 +585,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [AddFile] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -633,7 +633,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetTemplateContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -681,7 +681,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SetSnippetContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -729,7 +729,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SetTemplateContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -780,7 +780,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetFileContent] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -828,7 +828,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetFile] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -876,7 +876,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetContentData] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -924,7 +924,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [GetContentTitle] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
         
@@ -974,7 +974,7 @@ namespace TorveNor.ServiceLayer.Services.CMS.Content
             {
                 this.log.LogDebug(null, ("[CLIENT] [SetContentTitle] [END] : " + (System.Math.Round((TorveNor.Utilities.DateUtilities.Now() - startTime).TotalSeconds, 2) + "s")));
                 TorveNor.ClientsProfiler.Done(profilerLabel);
-                CloseClient(serviceInstance);
+                TorveNor.ServiceClientFactory.CloseClient(serviceInstance);
             }
         }
     }
