@@ -1,9 +1,12 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Threading;
 using TorveNor.ServiceLayer.Services.ClientEvents;
+using TorveNor.ServiceLayer.Services.ConfigurationStorage;
 using TorveNor.ServiceLayer.Services.ServerManagement;
 using TorveNor.ServiceLayer.Services.ServiceManagement;
 using TorveNor.ServiceLayer.Utilities;
@@ -86,6 +89,18 @@ namespace TorveNor.Tests
             dropping.Stop();
 
             Assert.Equal(SL.Utilities.CallRetryController.Instance.MaxTries, attempts);
+        }
+
+        [Fact]
+        public void AnActionSubtypeTravelsWhereItsBaseTypeIsDeclared()
+        {
+            var serializer = new DataContractSerializer(typeof(RegistrationElementAction));
+            var stream = new MemoryStream();
+
+            serializer.WriteObject(stream, new PreviewCellsMergeAction { ElementId = "cells" });
+            stream.Position = 0;
+
+            Assert.Equal("cells", Assert.IsType<PreviewCellsMergeAction>(serializer.ReadObject(stream)).ElementId);
         }
     }
 }

@@ -42,6 +42,8 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 	[KnownType(typeof(global::TorveNor.ServiceLayer.Services.ConfigurationStorage.DebugMatrixRuleAction))]
 	[KnownType(typeof(global::TorveNor.ServiceLayer.Services.ConfigurationStorage.EditTextMergeAction))]
 	[KnownType(typeof(global::TorveNor.ServiceLayer.Services.ConfigurationStorage.PreviewTextMergeAction))]
+	[KnownType(typeof(global::TorveNor.ServiceLayer.Services.ConfigurationStorage.PreviewCellsMergeAction))]
+	[KnownType(typeof(global::TorveNor.ServiceLayer.Services.ConfigurationStorage.RunRuleAction))]
 	[KnownType(typeof(global::TorveNor.Design.EntityActions.UserRunFlowWithDataAction))]
 	[KnownType(typeof(global::TorveNor.Design.EntityActions.RunUserFlowWithDataAction))]
 	[global::System.Diagnostics.DebuggerStepThrough]
