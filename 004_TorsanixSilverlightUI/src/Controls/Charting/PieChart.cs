@@ -387,7 +387,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 				}
 				else
 				{
-					result.Add(new AggregatedDataItem(item.Label, item.Value, item.Navigable));
+					result.Add(item);
 				}
 			}
 
