@@ -26,7 +26,11 @@ namespace Torsanix.Silverlight.UI.Controls.Rule
             // The text fields are read here on the UI thread, before the worker starts. The worker
             // touches no controls until it posts back.
             string srchtxt = txtRuleText.Text == null ? string.Empty : txtRuleText.Text;
-            float relvnce = float.Parse(txtRelevance.Text);
+            float relvnce;
+            if (!float.TryParse(txtRelevance.Text, out relvnce))
+            {
+                return;
+            }
 
             // The service calls run off the UI thread. GetByID is called once per returned ID, in
             // result order.
