@@ -230,7 +230,7 @@ namespace Torsanix.Silverlight.UI.Controls
         /// </summary>
         private decimal GetRealValue(string text)
         {
-            if (string.IsNullOrEmpty(text))
+            if (string.IsNullOrEmpty(text) || text == this.Culture.NumberFormat.NegativeSign)
                 this.decimalValue = 0;
             else
                 this.decimalValue = decimal.Parse(text, this.Culture.NumberFormat);
