@@ -32,8 +32,8 @@ namespace Torsanix.Silverlight.UI.Export
         T exporterParam;
 
         /// <summary>
-        /// Built on a worker thread after the dialog opens; it stays null until that thread assigns
-        /// it, so a dialog button pressed earlier gives the exporter a null context.
+        /// Built on a worker thread after the dialog opens and assigned on the UI thread once the
+        /// server returns its id; until then it stays null and the dialog buttons do nothing.
         /// </summary>
         PrintContextEx printContext;
 
@@ -120,7 +120,7 @@ namespace Torsanix.Silverlight.UI.Export
             // while the context is built.
             SilverDispatcher.StartThread(() =>
                 {
-                    printContext = new PrintContextEx();
+                    var printContext = new PrintContextEx();
                     printContext.FolderId = folderId;
 
                     if (isPage)
@@ -147,9 +147,13 @@ namespace Torsanix.Silverlight.UI.Export
                     // empty.
                     if (!String.IsNullOrEmpty(printContext.ContextId))
                     {
-                        // This assignment runs on the worker thread, and the ContextId setter
+                        // These assignments run on the UI thread, where the ContextId setter
                         // builds the editor context.
-                        dlg.ContextId = printContext.ContextId;
+                        SilverDispatcher.Send(() =>
+                        {
+                            this.printContext = printContext;
+                            dlg.ContextId = printContext.ContextId;
+                        });
                     }
                 });
         }
@@ -159,6 +163,7 @@ namespace Torsanix.Silverlight.UI.Export
         /// </summary>
         void OnDialogDownload()
         {
+            if (printContext == null) return;
             var exporter = new PrintExporterEx<T>(printContext);
             exporter.ForDownload = true;
             exporter.Start(exporterParam);
@@ -166,6 +171,7 @@ namespace Torsanix.Silverlight.UI.Export
 
         void OnDialogSendEmail()
         {
+            if (printContext == null) return;
             var exporter = new PrintExporterEx<T>(printContext);
             exporter.ForEmail = true;
             exporter.Start(exporterParam);
@@ -173,6 +179,7 @@ namespace Torsanix.Silverlight.UI.Export
 
         void OnDialogPrint()
         {
+            if (printContext == null) return;
             var exporter = new PrintExporterEx<T>(printContext);
             exporter.ForPrint = true;
             exporter.Start(exporterParam);
