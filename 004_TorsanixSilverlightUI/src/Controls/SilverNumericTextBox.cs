@@ -226,7 +226,7 @@ namespace Torsanix.Silverlight.UI.Controls
 
         /// <summary>
         /// Also overwrites decimalValue, so reading Value or any cleanup pass brings the stored
-        /// value in line with Text; empty text counts as 0.
+        /// value in line with Text; empty text, or a lone negative sign, counts as 0.
         /// </summary>
         private decimal GetRealValue(string text)
         {
