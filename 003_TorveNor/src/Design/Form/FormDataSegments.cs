@@ -56,7 +56,7 @@ namespace TorveNor.Design.Form
         /// All is the OR of the four edges (0x0F); a new edge needs its own unused bit and must be
         /// added here too.
         /// </summary>
-        All = 0x01 | 0x02 | 0x04 | 0x08
+        All = Left | Top | Right | Bottom
     }
     public enum ResizeType
     {
