@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 
 namespace TorveNor.Design.Report.InlineFields
 {
-    // Moved out of TimesBetween.cs: KnownInlineFields.cs holds the built copies of these classes.
+    // KnownInlineFields.cs holds the built copies of these classes.
     [DataContract]
     public class GetSecondsBetween : AbstractTimeBetween
     {
