@@ -25,9 +25,9 @@ namespace Torsanix.Silverlight.UI.Controls.Rule
             List<ElementRegistration> resultList = new List<ElementRegistration>();
             // The text fields are read here on the UI thread, before the worker starts. The worker
             // touches no controls until it posts back.
-            string srchtxt = txtRuleText.Text == null ? string.Empty : txtRuleText.Text;
-            float relvnce;
-            if (!float.TryParse(txtRelevance.Text, out relvnce))
+            string searchText = txtRuleText.Text == null ? string.Empty : txtRuleText.Text;
+            float relevance;
+            if (!float.TryParse(txtRelevance.Text, out relevance))
             {
                 return;
             }
@@ -36,10 +36,10 @@ namespace Torsanix.Silverlight.UI.Controls.Rule
             // result order.
             SilverDispatcher.StartThread(new Action(() =>
                 {
-                    string[] results = SilverServices.FullTextSearchService.SearchQueryRelevanceOnScoreByIndexName(SilverServices.Context, "rule", srchtxt, relvnce);
-                    foreach (var rslt in results)
+                    string[] results = SilverServices.FullTextSearchService.SearchQueryRelevanceOnScoreByIndexName(SilverServices.Context, "rule", searchText, relevance);
+                    foreach (var resultId in results)
                     {
-                        resultList.Add(SilverServices.ConfigSerivce.GetByID(SilverServices.Context, rslt));
+                        resultList.Add(SilverServices.ConfigSerivce.GetByID(SilverServices.Context, resultId));
                     }
 
                     // ItemsSource is set back on the UI thread through Send. Each item shows its
