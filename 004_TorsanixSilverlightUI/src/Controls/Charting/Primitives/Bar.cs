@@ -162,11 +162,11 @@ namespace Torsanix.Silverlight.UI.Controls.Charting.Primitives
 
 		public static void OnValueUpdate(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
-			var pb = d as Bar;
+			var bar = d as Bar;
 
-			if (pb != null)
+			if (bar != null)
 			{
-				pb.UpdateIndicator();
+				bar.UpdateIndicator();
 			}
 		}
 
@@ -288,8 +288,7 @@ namespace Torsanix.Silverlight.UI.Controls.Charting.Primitives
 			if (indicator == null || container == null)
 				return;
 
-			double barValue = this.Owner != null ? this.ActualValue : this.Value;
-			RenderBar(barValue);
+			RenderBar(this.Owner != null ? this.ActualValue : this.Value);
 		}
 
 		protected bool IsHovered
