@@ -182,11 +182,11 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 			Sectors.Clear();
 			sectorValues.Clear();
 
-			List<AggregatedDataItem> buildInternalDataSource = BuildInternalDataSource();
+			List<AggregatedDataItem> dataItems = BuildInternalDataSource();
 
 			// The total uses absolute values, so negative items still take up a share. For
 			// example, values 3 and -1 give a total of 4 and ratios 0.75 and 0.25.
-			double total = buildInternalDataSource.Select(item => Math.Abs(Convert.ToDouble(item.Value, CultureInfo.InvariantCulture)))
+			double total = dataItems.Select(item => Math.Abs(Convert.ToDouble(item.Value, CultureInfo.InvariantCulture)))
 				.Sum();
 			double offsetRatio = 0.0;
 
