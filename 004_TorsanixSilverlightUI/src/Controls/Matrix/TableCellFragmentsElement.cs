@@ -24,9 +24,9 @@ namespace Torsanix.Silverlight.UI.Controls.Matrix
 
         private static void OnFragmentsPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var fragments = d as TableCellFragmentsElement;
-            if(fragments != null)
-                fragments.RenderText();
+            var element = d as TableCellFragmentsElement;
+            if(element != null)
+                element.RenderText();
         }
 
         public override void OnApplyTemplate()
