@@ -117,16 +117,14 @@ namespace Torsanix.Silverlight.UI.Controls
                     decimal current = this.GetRealValue(this.Text);
                     // Arrow keys step from the parsed text, not from decimalValue; the new Text
                     // goes back through cleanup, so limits apply to the stepped value too.
-                    decimal _next = current - this.IncrementBy;
-                    this.Text = string.Format(this.Culture, this.BuildMask(), _next);
+                    this.Text = string.Format(this.Culture, this.BuildMask(), current - this.IncrementBy);
 
                     e.Handled = true;
                 }
                 else if (e.Key == Key.Up)
                 {
                     decimal current = this.GetRealValue(this.Text);
-                    decimal _next = current + this.IncrementBy;
-                    this.Text = string.Format(this.Culture, this.BuildMask(), _next);
+                    this.Text = string.Format(this.Culture, this.BuildMask(), current + this.IncrementBy);
 
                     e.Handled = true;
                 }
@@ -197,17 +195,17 @@ namespace Torsanix.Silverlight.UI.Controls
                     cleanText.Append(this.Text);
                 }
 
-                decimal rv = this.GetRealValue(cleanText.ToString());
+                decimal realValue = this.GetRealValue(cleanText.ToString());
                 if (this.UseMinMax)
                 {
                     // Clamping converts double to decimal; a limit outside the decimal range makes
                     // that cast throw.
                     if (this.Minimum.HasValue)
-                        rv = Math.Max((decimal)this.Minimum.Value, rv);
+                        realValue = Math.Max((decimal)this.Minimum.Value, realValue);
                     if (this.Maximum.HasValue)
-                        rv = Math.Min((decimal)this.Maximum.Value, rv);
+                        realValue = Math.Min((decimal)this.Maximum.Value, realValue);
                 }
-                this.Text = string.Format(this.Culture, this.BuildMask(), rv);
+                this.Text = string.Format(this.Culture, this.BuildMask(), realValue);
                 // Reformatting can shorten the text, so the caret is kept within its length.
                 this.SelectionStart = Math.Min(pos, this.Text.Length);
             }
@@ -246,15 +244,13 @@ namespace Torsanix.Silverlight.UI.Controls
         {
             // One zero per NumberDecimalDigits of the culture: with 2 digits the mask is
             // "{0:0.00}", so 1234.5 edits as "1234.50" with no group separators.
-            string mask = "{0:0" + (this.Culture.NumberFormat.NumberDecimalDigits > 0 ? "." + new string('0', this.Culture.NumberFormat.NumberDecimalDigits) : "") + "}";
-            return mask;
+            return "{0:0" + (this.Culture.NumberFormat.NumberDecimalDigits > 0 ? "." + new string('0', this.Culture.NumberFormat.NumberDecimalDigits) : "") + "}";
         }
 
         private string BuildDisplayMask()
         {
             // "N" adds group separators, which the edit mask leaves out.
-            string mask = "{0:N}";
-            return mask;
+            return "{0:N}";
         }
     }
 }
