@@ -13,7 +13,7 @@ namespace Torsanix.Silverlight.UI.Core {
     /// calls must pair in last-in, first-out order.
     /// </summary>
     public class PerformanceMonitor {
-        private static Dispatcher fastDispatcher;
+        private static Dispatcher uiDispatcher;
         private static List<PerformanceData> monitorData;
         private static Stack<PerformanceData> stack;
 
@@ -21,7 +21,7 @@ namespace Torsanix.Silverlight.UI.Core {
             stack = new Stack<PerformanceData>();
             // A throwaway element gives the UI thread's dispatcher, so results from other threads
             // can be marshalled back onto it.
-            fastDispatcher = new Rectangle().Dispatcher;
+            uiDispatcher = new Rectangle().Dispatcher;
             monitorData = new List<PerformanceData>();
         }
 
@@ -46,10 +46,10 @@ namespace Torsanix.Silverlight.UI.Core {
             Debug.WriteLine("{0},{1},{2}", data.ActivityName, data.Elapsed - data.Start, data.ToString());
             // The list is only appended on the dispatcher thread; other threads queue the add, so
             // their entry shows up later.
-            if (fastDispatcher.CheckAccess())
+            if (uiDispatcher.CheckAccess())
                 monitorData.Add(data);
             else
-                fastDispatcher.BeginInvoke(() => monitorData.Add(data));
+                uiDispatcher.BeginInvoke(() => monitorData.Add(data));
         }
 
         public static void LogPerformanceData() {
@@ -75,7 +75,7 @@ namespace Torsanix.Silverlight.UI.Core {
         /// ms becomes 15,000,000 ticks.
         /// </summary>
         private static long GetCurrentTicks() {
-            return Environment.TickCount *  10000L;
+            return Environment.TickCount *  TimeSpan.TicksPerMillisecond;
         }
     }
 
