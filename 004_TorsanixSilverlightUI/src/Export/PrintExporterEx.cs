@@ -72,8 +72,7 @@ namespace Torsanix.Silverlight.UI.Export
             BackgroundWorker worker = new BackgroundWorker(false);
             // The title names e-mail only when ForEmail is set; download and print both show the
             // print title.
-            string title = !this.ForEmail ? "Preparing Print View" : "Preparing Email View";
-            worker.SetWindowTitle(title);
+            worker.SetWindowTitle(!this.ForEmail ? "Preparing Print View" : "Preparing Email View");
             worker.Show();
 
             // The polling below blocks, so it runs on a separate thread while the progress window
@@ -152,7 +151,7 @@ namespace Torsanix.Silverlight.UI.Export
                             {
                                 SilverDispatcher.Send(() =>
                                 {
-                                    runtimeData = GetRuntimData();
+                                    runtimeData = GetRuntimeData();
                                     mre.Set();
                                 });
 
@@ -241,8 +240,7 @@ namespace Torsanix.Silverlight.UI.Export
             {
                 // The user has gone, so the server is asked to send a completion notice with a
                 // download link.
-                Uri uri = GetReportPrintUri(jobResult, "download");
-                SendNotification(uri);
+                SendNotification(GetReportPrintUri(jobResult, "download"));
             }
             else
             {
@@ -309,9 +307,7 @@ namespace Torsanix.Silverlight.UI.Export
             var extensionType = jobResult.FileExtension.Replace(".", string.Empty);
             // The values are put into the query string without encoding.
             reportDesignerPath = string.Format("{0}?reportfolderId={1}&type={2}&mode={3}", reportDesignerPath, jobResult.FolderId, extensionType, mode);
-            var url = new Uri(reportDesignerPath);
-
-            return url;
+            return new Uri(reportDesignerPath);
         }
 
         private void SendNotification(Uri uri)
@@ -323,7 +319,7 @@ namespace Torsanix.Silverlight.UI.Export
             });
         }
 
-        private Dictionary<string, DataPair[]> GetRuntimData()
+        private Dictionary<string, DataPair[]> GetRuntimeData()
         {
             // Components without an id, or with null or empty data, are left out; a later
             // component that repeats an id overwrites the earlier one.
@@ -333,32 +329,32 @@ namespace Torsanix.Silverlight.UI.Export
             if (pageRoot != null)
             {
                 //We use a depth-first search over the page tree.
-                var queue = new Stack<ISilverFormComponent>();
-                queue.Push(pageRoot);
+                var stack = new Stack<ISilverFormComponent>();
+                stack.Push(pageRoot);
 
-                while (queue.Count > 0)
+                while (stack.Count > 0)
                 {
-                    var header = queue.Pop();
-                    //Take out the runtime data from the header.
-                    if (header is IPrintExportEx)
+                    var component = stack.Pop();
+                    //Take out the runtime data from the component.
+                    if (component is IPrintExportEx)
                     {
-                        var componentId = (header as IPrintExportEx).ComponentId;
+                        var componentId = (component as IPrintExportEx).ComponentId;
                         if (!string.IsNullOrWhiteSpace(componentId))
                         {
-                            var runtimeData = (header as IPrintExportEx).RuntimeData;
+                            var runtimeData = (component as IPrintExportEx).RuntimeData;
                             if (runtimeData != null && runtimeData.Length > 0)
                                 pageRuntimeData[componentId] = runtimeData;
                         }
                     }
 
-                    //Go deeper if the header is a container.
-                    if (header is ISilverFormContainer)
+                    //Go deeper if the component is a container.
+                    if (component is ISilverFormContainer)
                     {
-                        var container = header as ISilverFormContainer;
+                        var container = component as ISilverFormContainer;
                         // A container whose Children is null is treated as having no children.
                         foreach (var child in container.Children ?? new ISilverFormComponent[0])
                         {
-                            queue.Push(child);
+                            stack.Push(child);
                         }
                     }
                 }
