@@ -57,10 +57,10 @@ namespace Torsanix.Silverlight.UI.Forms
 				// the designer.
 				ConfigurationStorageServiceClient client = new ConfigurationStorageServiceClient();
 
-				var ele = client.GetByID(SilverServices.Context, ruleId);
+				var element = client.GetByID(SilverServices.Context, ruleId);
 				DataDescription[] data = null;
-				if (ele != null)
-					data = ele.InputData;
+				if (element != null)
+					data = element.InputData;
 				// Existing inputs are matched to the rule's inputs by name, so mappings the user
 				// already set survive a refresh. Inputs the rule no longer declares are dropped.
 				var oldInputs = this.Inputs ?? new FormCustomRuleInput[0];
@@ -70,15 +70,15 @@ namespace Torsanix.Silverlight.UI.Forms
 				{
 					// InputName shows InputDescription.ToString(), so this match holds only while
 					// that text equals the description's Name.
-					var oi = oldInputs.FirstOrDefault(oi_r => oi_r.InputName == dd.Name);
-					if (oi == null)
+					var input = oldInputs.FirstOrDefault(oldInput => oldInput.InputName == dd.Name);
+					if (input == null)
 					{
-						oi = new FormCustomRuleInput()
+						input = new FormCustomRuleInput()
 						{
 							InputDescription = dd,
 						};
 					}
-					return oi;
+					return input;
 				}).ToArray();
 			}
 		}

@@ -97,8 +97,8 @@ namespace Torsanix.Silverlight.UI.Forms
                 // dropped.
                 FlowInputs = (inputData ?? new DataDescription[0]).Select(dd =>
                 {
-                    FormCustomRuleInput oldOi = oldInputs.FirstOrDefault(oi => oi.InputName == dd.Name);
-                    return oldOi ?? new FormCustomRuleInput
+                    FormCustomRuleInput oldInput = oldInputs.FirstOrDefault(input => input.InputName == dd.Name);
+                    return oldInput ?? new FormCustomRuleInput
                     {
                         InputDescription = dd
                     };
@@ -108,8 +108,8 @@ namespace Torsanix.Silverlight.UI.Forms
                 {
                     // Output settings such as Ignore and FormDataName survive a refresh when the
                     // output name still matches.
-                    FormDataFlowOutput oldOo = oldOutputs.FirstOrDefault(oo => oo.OutputName == dd.Name);
-                    return oldOo ?? new FormDataFlowOutput(dd);
+                    FormDataFlowOutput oldOutput = oldOutputs.FirstOrDefault(output => output.OutputName == dd.Name);
+                    return oldOutput ?? new FormDataFlowOutput(dd);
                 }).ToArray();
             }
         }

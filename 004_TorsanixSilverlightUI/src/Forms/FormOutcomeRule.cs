@@ -74,8 +74,8 @@ namespace Torsanix.Silverlight.UI.Forms
                 // inputs that are gone from the rule are dropped.
                 Inputs = (inputData ?? new DataDescription[0]).Select(dd =>
                 {
-                    FormCustomRuleInput oldOi = oldInputs.FirstOrDefault(oi => oi.InputName == dd.Name);
-                    return oldOi ?? new FormCustomRuleInput
+                    FormCustomRuleInput oldInput = oldInputs.FirstOrDefault(input => input.InputName == dd.Name);
+                    return oldInput ?? new FormCustomRuleInput
                     {
                         InputDescription = dd
                     };
