@@ -134,12 +134,12 @@ namespace Torsanix.Silverlight.UI.Tree.Models
                 }
 
                 // Configurations become leaf nodes keyed by ComponentRegistrationId.
-                ElementRegistration[] staticData = service.FindConfigurationsInFolder(SilverServices.Context, folderId, new ElementType[] { elementType });
-                if (staticData != null && staticData.Length > 0)
+                ElementRegistration[] registrations = service.FindConfigurationsInFolder(SilverServices.Context, folderId, new ElementType[] { elementType });
+                if (registrations != null && registrations.Length > 0)
                 {
-                    foreach (ElementRegistration currentData in staticData)
+                    foreach (ElementRegistration registration in registrations)
                     {
-                        nodes.Add(new ElementRegistrationNodeModel(currentData.Name, currentData.ComponentRegistrationId));
+                        nodes.Add(new ElementRegistrationNodeModel(registration.Name, registration.ComponentRegistrationId));
                     }
                 }
                 this.nodes = nodes.ToArray();
