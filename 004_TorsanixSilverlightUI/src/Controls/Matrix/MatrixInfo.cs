@@ -30,26 +30,24 @@ namespace Torsanix.Silverlight.UI.Controls.Matrix
 
         public ColumnHeaderInfo BuildColumn(string caption, DataDimension dimension)
         {
-            ColumnHeaderInfo column = new ColumnHeaderInfo
-                                          {
-                                              Owner = this,
-                                              Dimension = dimension,
-                                              Id = dimension.GetHashCode(),
-                                              Caption = caption
-                                          };
-            return column;
-        }
-
-        public RowHeaderInfo BuildRow(string caption, DataDimension dimension)
-        {
-            RowHeaderInfo row = new RowHeaderInfo
+            return new ColumnHeaderInfo
             {
                 Owner = this,
                 Dimension = dimension,
                 Id = dimension.GetHashCode(),
                 Caption = caption
             };
-            return row;
+        }
+
+        public RowHeaderInfo BuildRow(string caption, DataDimension dimension)
+        {
+            return new RowHeaderInfo
+            {
+                Owner = this,
+                Dimension = dimension,
+                Id = dimension.GetHashCode(),
+                Caption = caption
+            };
         }
 
         /// <summary>
@@ -178,9 +176,8 @@ namespace Torsanix.Silverlight.UI.Controls.Matrix
 
             List<HeaderInfo> returnList = new List<HeaderInfo>();
             Queue<HeaderInfo> returnQueue = new Queue<HeaderInfo>();
-            foreach (var item in headers)
+            foreach (var header in headers)
             {
-                var header = item;
                 maxLevel = Math.Max(maxLevel, header.Level);
                 returnQueue.Enqueue(header);
             }
@@ -224,9 +221,8 @@ namespace Torsanix.Silverlight.UI.Controls.Matrix
         {
             List<HeaderInfo> returnList = new List<HeaderInfo>();
             Queue<HeaderInfo> returnQueue = new Queue<HeaderInfo>();
-            foreach (var item in headers)
+            foreach (var header in headers)
             {
-                var header = item;                
                 returnQueue.Enqueue(header);
             }
 
