@@ -63,9 +63,8 @@ namespace ZenreLia
             StreamReader sr = new StreamReader(resource);
             try
             {
-                string policyFileContents = sr.ReadToEnd();
                 // ASCII encoding turns any non-ASCII character in the file into '?'.
-                return Encoding.ASCII.GetBytes(policyFileContents);
+                return Encoding.ASCII.GetBytes(sr.ReadToEnd());
             }
             finally
             {

@@ -18,8 +18,7 @@ namespace Torsanix.Silverlight.UI.Controls {
             if(double.IsNaN(size) || double.IsInfinity(size))
                 size = 25;
 
-            Size constraint = new Size(size, size);
-            return constraint;
+            return new Size(size, size);
         }
     }
 }

@@ -388,8 +388,7 @@ namespace Torsanix.Silverlight.UI.Forms
 
         public override string ToString()
         {
-            string shortName = this.GetDefaultName();
-            return string.Format("{0} <{1}>", string.IsNullOrEmpty(this.ComponentName)?"n/a": this.ComponentName, shortName);
+            return string.Format("{0} <{1}>", string.IsNullOrEmpty(this.ComponentName)?"n/a": this.ComponentName, this.GetDefaultName());
         }
 
         #region IDISPOSE IMPLEMENTATION
