@@ -22,15 +22,14 @@ namespace Torsanix.Silverlight.UI.Controls
             StackPanel panel = new StackPanel();
             foreach (ContextMenuItem item in items ?? new ContextMenuItem[0])
             {
-                ContextMenuItem menuItem = item;
                 Button button = new Button();
-                button.Content = menuItem.Header;
+                button.Content = item.Header;
                 button.HorizontalContentAlignment = HorizontalAlignment.Left;
                 ThemeManager.SetStyleKey(button, "ContextMenuItem");
                 button.Click += (s, e) =>
                 {
                     HideMenu();
-                    menuItem.Click();
+                    item.Click();
                 };
                 panel.Children.Add(button);
             }

@@ -156,7 +156,7 @@ namespace Torsanix.Silverlight.UI.Export
                         {
                             // Any other value is treated as a flow id; the flow receives the
                             // report context id as ReportViewerContextID.
-                            LocalServicesHelper.DesignerService.RunFlowWithData(printContext.ReportDistributionTypeID, new DataPair { Name = "ReportViewerContextID", OutputValue = (Object)printContext.ReportContextId });
+                            LocalServicesHelper.DesignerService.RunFlowWithData(printContext.ReportDistributionTypeID, new DataPair { Name = "ReportViewerContextID", OutputValue = printContext.ReportContextId });
                             Close();
                         }
                 });
