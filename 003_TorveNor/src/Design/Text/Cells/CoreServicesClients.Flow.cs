@@ -3,7 +3,7 @@ namespace TorveNor.Design.Flow.Service.Edit
     /// <summary>
     /// This is passed by the user to change variables after the initial creation of the flow step.
     ///This is usefull because changing the variables from the session, using a connect start step,
-    ///will be stale because the session will be out of data with the correct data path. (DES-352)
+    ///will be stale because the session will be out of data with the correct data path.
     ///<param name="AnchorDataPath">required</param>
     ///<param name="Variables">required</param>
     /// </summary>
