@@ -43,6 +43,7 @@ namespace TorveNor {
 
                     WCFCallInfo call = new WCFCallInfo();
                     call.ServiceUrl = url;
+                    call.Binding = binding;
                     call.MethodName = "UploadConvertedProject";
                     call.ReturnType = typeof(ConversionResult);
                     
@@ -82,6 +83,7 @@ namespace TorveNor {
 
                     WCFCallInfo call = new WCFCallInfo();
                     call.ServiceUrl = url;
+                    call.Binding = binding;
                     call.MethodName = "GenerateReportForFlow";
                     call.ReturnType = typeof(string);
                     
@@ -121,6 +123,7 @@ namespace TorveNor {
 
                     WCFCallInfo call = new WCFCallInfo();
                     call.ServiceUrl = url;
+                    call.Binding = binding;
                     call.MethodName = "GenerateReportForRule";
                     call.ReturnType = typeof(string);
                     
@@ -160,6 +163,7 @@ namespace TorveNor {
 
                     WCFCallInfo call = new WCFCallInfo();
                     call.ServiceUrl = url;
+                    call.Binding = binding;
                     call.MethodName = "GenerateReportForProject";
                     call.ReturnType = typeof(FileData);
                     
@@ -199,6 +203,7 @@ namespace TorveNor {
 
                     WCFCallInfo call = new WCFCallInfo();
                     call.ServiceUrl = url;
+                    call.Binding = binding;
                     call.MethodName = "GenerateReportForModule";
                     call.ReturnType = typeof(FileData);
                     

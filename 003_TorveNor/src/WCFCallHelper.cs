@@ -7,7 +7,7 @@ using System.Xml;
 namespace TorveNor
 {
     /// <summary>
-    /// Sends a service call described by a WCFCallInfo over the binding set up in
+    /// Sends a service call described by a WCFCallInfo over its binding, or else the one set up in
     /// ServiceClientFactory, as the request message that the service's typed proxy sends for the
     /// operation: the operation's element in the contract namespace, each parameter under its name,
     /// serialized as its declared type. The reply's result comes back as WCFCallInfo.ReturnType; a
@@ -20,7 +20,7 @@ namespace TorveNor
 
         public static object MakeWCFCall(WCFCallInfo callInfo)
         {
-            Binding binding = ServiceClientFactory.Binding;
+            Binding binding = callInfo.Binding ?? ServiceClientFactory.Binding;
             if (binding == null)
                 throw new InvalidOperationException("ServiceClientFactory has not been set up");
 

@@ -4,7 +4,8 @@ namespace TorveNor
 {
     /// <summary>
     /// One service call for WCFCallHelper: the service's address, the operation's name, its
-    /// parameters in signature order and the type of its result (null for a void operation).
+    /// parameters in signature order, the type of its result (null for a void operation) and the
+    /// binding to send it over (null for ServiceClientFactory.Binding).
     /// </summary>
     public class WCFCallInfo
     {
@@ -13,5 +14,6 @@ namespace TorveNor
         public Type ReturnType { get; set; }
         public WCFCallParameterInfo[] ParameterInfos { get; set; }
         public bool CompressReply { get; set; }
+        public System.ServiceModel.Channels.Binding Binding { get; set; }
     }
 }

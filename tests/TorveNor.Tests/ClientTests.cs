@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Threading;
 using TorveNor.ServiceLayer.Services.ClientEvents;
 using TorveNor.ServiceLayer.Services.ConfigurationStorage;
@@ -49,6 +50,29 @@ namespace TorveNor.Tests
 
             Assert.Equal(ServerType.Unmanaged, servers.GetCurrentServerType(userContext));
             Assert.ThrowsAny<CommunicationException>(() => new ServersServiceClient().GetCurrentServerType(userContext));
+        }
+
+        [Fact]
+        public void AClientsOwnBindingWinsOverTheFactorysBinding()
+        {
+            var binding = new CountingBinding();
+            var servers = new ServersServiceClient { Binding = binding };
+
+            servers.SetCurrentServerType(userContext, ServerType.Hosted);
+
+            Assert.Equal(ServerType.Hosted, servers.GetCurrentServerType(userContext));
+            Assert.Equal(2, binding.ChannelFactoriesBuilt);
+        }
+
+        private class CountingBinding : BasicHttpBinding
+        {
+            public int ChannelFactoriesBuilt;
+
+            public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingParameterCollection parameters)
+            {
+                ChannelFactoriesBuilt++;
+                return base.BuildChannelFactory<TChannel>(parameters);
+            }
         }
 
         [Fact]

@@ -48,6 +48,7 @@ namespace TorveNor.Data.Messaging{
                 ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMessage";
                 callInfo.ReturnType = typeof(MessageQueueMessage);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callInfoParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -96,6 +97,7 @@ namespace TorveNor.Data.Messaging{
                 ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RenewLessageLease";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callInfoParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -141,6 +143,7 @@ namespace TorveNor.Data.Messaging{
                 ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ReleaseMessageLease";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callInfoParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -186,6 +189,7 @@ namespace TorveNor.Data.Messaging{
                 ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CompleteMessageLease";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callInfoParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -231,6 +235,7 @@ namespace TorveNor.Data.Messaging{
                 ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddMessage";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callInfoParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);

@@ -117,6 +117,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // The operation is named by a plain string, so a renamed or misspelt operation is
                 // not caught at compile time and only shows up when the call is made. The same
                 // string appears in the profiler name and in the log text of this method.
@@ -195,6 +196,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "PopMessagesByQuery";
                 // ReturnType tells the helper what the reply should be. The cast on the return
                 // line relies on the reply being a MessageQueueMessage[] or null.
@@ -265,6 +267,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "PopMessages";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -324,6 +327,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "PopMessagesAfterDateTime";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -388,6 +392,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "PopMessagesAfterSequence";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -452,6 +457,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "PopWaitForMessages";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -517,6 +523,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesByQuery";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -577,6 +584,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessages";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -635,6 +643,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesAfterDateTime";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -695,6 +704,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesAfterSequence";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -756,6 +766,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessages";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -816,6 +827,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesAfterDateTime";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -878,6 +890,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesAfterSequence";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -941,6 +954,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseMessagesByQuery";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1001,6 +1015,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseMessages";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1059,6 +1074,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseMessagesAfterDateTime";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1119,6 +1135,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseMessagesAfterSequence";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1179,6 +1196,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseWaitForMessages";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1240,6 +1258,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseWaitForMessagesAfterDateTime";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1303,6 +1322,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LeaseWaitForMessagesAfterSequence";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1366,6 +1386,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RenewMessageLease";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo contextWCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1426,6 +1447,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "ReleaseMessageLease";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo contextWCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1486,6 +1508,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CompleteMessageLease";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo contextWCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1545,6 +1568,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "IsMessageLeased";
                 // ReturnType is bool here, so the reply is unboxed on the return line instead of
                 // being cast as a reference.
@@ -1609,6 +1633,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesByQueryWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1674,6 +1699,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1734,6 +1760,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesAfterDateTimeWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1796,6 +1823,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMessagesAfterSequenceWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1859,6 +1887,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1924,6 +1953,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesInMultipleWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -1988,6 +2018,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesAfterDateTimeWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -2052,6 +2083,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesInMultipleAfterDateTimeWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -2118,6 +2150,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesAfterSequenceWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -2183,6 +2216,7 @@ namespace TorveNor.Data.Messaging
                 ClientsProfiler.CallingApi(apiHandler);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetWaitForMessagesInMultipleAfterSequenceWithFetchType";
                 wcfCallInfo.ReturnType = typeof(MessageQueueMessage[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new List<global::TorveNor.Net.WCFCallParameterInfo>();

@@ -24,6 +24,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This name is sent verbatim as the remote operation name. It must stay identical
 				// to the operation on IEntityActionsFolderService, which is also the name given to
 				// the profiler, or the call will not resolve on the server.
@@ -79,6 +80,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"CreateEntityAfterDeleteFlow";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parametersInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -116,6 +118,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"CreateEntityValidationSimpleRule";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parametersInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -152,6 +155,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"CreateEntityValidationAdvanceRule";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parametersInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -188,6 +192,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"CreateGenerateDescriptionFlow";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parametersInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -229,6 +234,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"CreateGenerateDescriptionTextMerge";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parametersInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -267,6 +273,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(profiling);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"CreateFolderStateTransitionFlow";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parametersInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -31,6 +31,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesForFolder";
                 // ReturnType tells the call helper what to give back. The result is then cast to
                 // the same type, so the two must stay in step or the cast fails.
@@ -92,6 +93,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 var __methodInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -147,6 +149,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Create";
                 // The result is a string, so a null reply from the service casts to null here
                 // rather than throwing.
@@ -202,6 +205,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FetchData";
                 callInfo.ReturnType = typeof(TorveNor.Design.EntityActions.EntityActionsFolderExtention);
                 var __methodInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -246,6 +250,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderWithData";
                 // ReturnType is left unset because this method returns void. The helper's result
                 // is ignored below.
@@ -293,6 +298,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // No ReturnType is set for this void call. It matches the delete method, not the
                 // methods that return a value.
                 callInfo.MethodName = "SaveFolderWithData";
@@ -342,6 +348,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityActionFlow";
                 callInfo.ReturnType = typeof(string);
                 var __methodInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -392,6 +399,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name string picks the remote operation. The create-flow methods
                 // differ only in this string and their log labels, so a copy-paste slip here would
                 // silently call the wrong operation.
@@ -444,6 +452,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateValidationEntityActionFlow";
                 callInfo.ReturnType = typeof(string);
                 var __methodInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -493,6 +502,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityBeforeSaveFlow";
                 callInfo.ReturnType = typeof(string);
                 var __methodInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -542,6 +552,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This must match the contract operation name exactly. The log labels in this
                 // method use the same text, so change them together.
                 callInfo.MethodName = "CreateEntityAfterSaveFlow";

@@ -43,6 +43,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(callId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = serviceURL;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "SaveFolderWithData";
 				// Parameters are sent by name and declared type in this order; each name must
 				// match the service contract's parameter name.
@@ -92,6 +93,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(callId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = serviceURL;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "CreateFlowExecutionExtentionActionFlow";
 				// ReturnType tells the helper to read a result; without it the cast below would
 				// receive no value from the service.

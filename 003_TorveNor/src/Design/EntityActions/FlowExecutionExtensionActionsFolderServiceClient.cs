@@ -37,6 +37,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupEffectivePermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -102,6 +103,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersWithAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -157,6 +159,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersIDsWithAccess";
 				callInfo.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -208,6 +211,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersWithAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -259,6 +263,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
 				callInfo.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -309,6 +314,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsers";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -358,6 +364,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDs";
 				callInfo.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -406,6 +413,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsWithAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -457,6 +465,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsIDsWithAccess";
 				callInfo.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -506,6 +515,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroups";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -553,6 +563,7 @@ namespace TorveNor.Design.EntityActions {
 				TorveNor.ClientsProfiler.CallingApi(_ApiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsIDs";
 				callInfo.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

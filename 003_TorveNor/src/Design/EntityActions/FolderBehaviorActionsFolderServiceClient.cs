@@ -36,6 +36,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This must match the operation name on the service contract exactly. Any mismatch
                 // surfaces only at call time.
                 callInfo.MethodName = "GetGroupEffectivePermission";
@@ -103,6 +104,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersWithAccess";
                 // This must stay Account[] to match the cast on the return line.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -157,6 +159,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersIDsWithAccess";
                 // This must stay string[] to match the cast below. Changing one without the other
                 // fails at runtime, not at compile time.
@@ -206,6 +209,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This is the effective-permission operation. Do not confuse it with
                 // GetAllUsersWithAccess, which differs only by the word Effective.
                 callInfo.MethodName = "GetAllEffectiveUsersWithAccess";
@@ -255,6 +259,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -301,6 +306,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This operation name has no permission parameter on the contract. Adding one here
                 // would not match the contract.
                 callInfo.MethodName = "GetAllEffectiveUsers";
@@ -349,6 +355,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDs";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -393,6 +400,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsWithAccess";
                 // This must stay Group[] to match the cast below.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
@@ -441,6 +449,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsIDsWithAccess";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -488,6 +497,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroups";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -534,6 +544,7 @@ namespace TorveNor.Design.EntityActions {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsIDs";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

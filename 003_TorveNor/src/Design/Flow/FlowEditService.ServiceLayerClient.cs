@@ -40,6 +40,7 @@ namespace TorveNor.Design.Flow
                 // The same fallback URL rule is used by every method in this class, so all of them
                 // reach the same endpoint unless Url is set.
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "GetToolboxInformationForStep";
                 // ReturnType tells the call helper what type to produce. It must match the cast on
                 // the return line, or the cast throws InvalidCastException, which is then logged
@@ -100,6 +101,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "SearchToolboxForStep";
                 wcfcallinfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
@@ -144,6 +146,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "GetToolboxStepsForDataDescription";
                 wcfcallinfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
@@ -186,6 +189,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "SearchToolboxStepsForDataDescription";
                 wcfcallinfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
@@ -228,6 +232,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "SearchToolboxStepsInformation";
                 wcfcallinfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
@@ -272,6 +277,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "GetToolboxFavoriteSteps";
                 wcfcallinfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
@@ -310,6 +316,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "GetToolboxRecentSteps";
                 // This must stay in step with the EntityHeaderData cast on the return line.
                 wcfcallinfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
@@ -349,6 +356,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "SetWrapperStepTarget";
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo infouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -393,6 +401,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "UpdateWrapperSteps";
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo infouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -433,6 +442,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "GroupSteps";
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo infouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -475,6 +485,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "GroupStepsWithEvents";
                 // This must match the FlowEditServiceEventsReturn cast on the return line.
                 wcfcallinfo.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
@@ -516,6 +527,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo wcfcallinfo = new WCFCallInfo();
                 wcfcallinfo.ServiceUrl = xurl;
+                wcfcallinfo.Binding = xbinding;
                 wcfcallinfo.MethodName = "UnGroupSteps";
                 List<WCFCallParameterInfo> wcfparameterinfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo infouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

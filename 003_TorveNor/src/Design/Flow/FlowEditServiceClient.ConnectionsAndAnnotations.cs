@@ -46,6 +46,7 @@ namespace TorveNor.Design.Flow
                     // IFlowEditService exactly, because they are sent by name and position rather
                     // than checked against the contract at compile time.
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetStepConnectionData",
                     ReturnType = typeof(StepConnectionData[]),
                     
@@ -105,6 +106,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "SetStepConnectionDisplayData",
                     
                     ParameterInfos = new global::TorveNor.Net.WCFCallParameterInfo[]
@@ -161,6 +163,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "AddStepConnection",
                     
                     ParameterInfos = new global::TorveNor.Net.WCFCallParameterInfo[]
@@ -218,6 +221,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "AddStepConnectionWithAdditionalInfo",
                     
                     ParameterInfos = new global::TorveNor.Net.WCFCallParameterInfo[]
@@ -276,6 +280,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "RemoveStepConnection",
                     
                     ParameterInfos = new global::TorveNor.Net.WCFCallParameterInfo[]
@@ -328,6 +333,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetAllFlowEntities",
                     ReturnType = typeof(global::TorveNor.ServiceLayer.Services.ContextData.DataPair[]),
                     
@@ -378,6 +384,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetAnnotations",
                     ReturnType = typeof(global::TorveNor.Design.Flow.Annotations.FlowAnnotation[]),
                     
@@ -430,6 +437,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "UpdateAnnotations",
                     
                     ParameterInfos = new global::TorveNor.Net.WCFCallParameterInfo[]
@@ -483,6 +491,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetEditContextForAnnotation",
                     ReturnType = typeof(string),
                     
@@ -534,6 +543,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetEditContextForFlow",
                     ReturnType = typeof(string),
                     
@@ -585,6 +595,7 @@ namespace TorveNor.Design.Flow
                 var callInfo = new global::TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetEditContextForStep",
                     ReturnType = typeof(string),
                     

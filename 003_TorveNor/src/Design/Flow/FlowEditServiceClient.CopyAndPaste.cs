@@ -55,6 +55,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo wCallInfo = new WCFCallInfo();
                 wCallInfo.ServiceUrl = usingUrl;
+                wCallInfo.Binding = usingBinding;
                 wCallInfo.MethodName = "UnGroupStepsWithEvents";
                 wCallInfo.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
                 List<WCFCallParameterInfo> wCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -118,6 +119,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo wCallInfo = new WCFCallInfo();
                 wCallInfo.ServiceUrl = usingUrl;
+                wCallInfo.Binding = usingBinding;
                 wCallInfo.MethodName = "CanPasteFlowStep";
                 wCallInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> wCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -167,6 +169,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo wCallInfo = new WCFCallInfo();
                 wCallInfo.ServiceUrl = usingUrl;
+                wCallInfo.Binding = usingBinding;
                 wCallInfo.MethodName = "CopyFlowStep";
                 // No ReturnType is set because the operation returns nothing. Any value the helper
                 // hands back is ignored.
@@ -221,6 +224,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo wCallInfo = new WCFCallInfo();
                 wCallInfo.ServiceUrl = usingUrl;
+                wCallInfo.Binding = usingBinding;
                 wCallInfo.MethodName = "CutFlowStep";
                 // Like CopyFlowStep, this is a void operation, so ReturnType stays unset and the
                 // helper's result is discarded.
@@ -273,6 +277,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo wCallInfo = new WCFCallInfo();
                 wCallInfo.ServiceUrl = usingUrl;
+                wCallInfo.Binding = usingBinding;
                 wCallInfo.MethodName = "PasteFlowStep";
                 wCallInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> wCallParameterInfos = new List<WCFCallParameterInfo>();

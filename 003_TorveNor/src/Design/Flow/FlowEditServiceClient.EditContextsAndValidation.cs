@@ -47,6 +47,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 // This name must match the operation name on the service contract exactly. It is a
                 // plain string, so renaming the C# method does not update it.
                 wcfCall.MethodName = "GetInputMappingContextForStep";
@@ -125,6 +126,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetOutputMappingContextForStep";
                 wcfCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -181,6 +183,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetEditContextForEntities";
                 wcfCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -236,6 +239,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetEditContextForConnection";
                 wcfCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -291,6 +295,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetCustomInputMappingContextId";
                 wcfCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -348,6 +353,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetCustomDataDescriptionsForStep";
                 wcfCall.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -409,6 +415,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetValidationIssues";
                 wcfCall.ReturnType = typeof(TorveNor.ValidationIssue[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -462,6 +469,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetValidationIssuesForStep";
                 wcfCall.ReturnType = typeof(TorveNor.ValidationIssue[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -518,6 +526,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "IgnoreValidationIssue";
                 wcfCall.ReturnType = typeof(FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -574,6 +583,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "UnignoreValidationIssue";
                 wcfCall.ReturnType = typeof(FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -629,6 +639,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetToolboxCategories";
                 wcfCall.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -685,6 +696,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetToolboxStepsInformation";
                 wcfCall.ReturnType = typeof(FlowStepToolboxInformation[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -48,6 +48,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "AddStep";
 				// The helper uses ReturnType to know what to deserialize the reply into. It must
 				// match the cast on the return line and the service contract, or the cast fails.
@@ -137,6 +138,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "DuplicateStep";
 				wcfCallInfo.ReturnType			= typeof( TorveNor.Design.Flow.NewFlowEntityInfo );
 
@@ -202,6 +204,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "AddStepWithAdditionalInfo";
 				wcfCallInfo.ReturnType			= typeof( TorveNor.Design.Flow.NewFlowEntityInfo );
 
@@ -270,6 +273,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				// No ReturnType is set because ReplaceStep returns nothing. Any result the helper
 				// produces is discarded.
 				wcfCallInfo.MethodName			= "ReplaceStep";
@@ -329,6 +333,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				// As in ReplaceStep, ReturnType stays unset and the call's result is ignored.
 				wcfCallInfo.MethodName			= "ReplaceStepWithAdditionalInfo";
 
@@ -388,6 +393,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				// RemoveStep is void, so only the service URL, method name and parameters are
 				// filled in.
 				wcfCallInfo.MethodName			= "RemoveStep";
@@ -439,6 +445,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "PlaceStepOnConnection";
 				wcfCallInfo.ReturnType			= typeof( TorveNor.Design.Flow.NewFlowEntityInfo );
 
@@ -512,6 +519,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "ImageDropped";
 				wcfCallInfo.ReturnType			= typeof( TorveNor.Design.Flow.NewFlowEntityInfo );
 
@@ -573,6 +581,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "GetDefaultEditorDataForStep";
 				// The reply is an array of DataPair. A null reply is returned to the caller as
 				// null, not as an empty array.
@@ -627,6 +636,7 @@ namespace TorveNor.Design.Flow
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName			= "GetDefaultHtmlEditorDataForStep";
 				// The reply type matches GetDefaultEditorDataForStep, so both results can be
 				// handled the same way by callers.

@@ -38,6 +38,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // The method name sent here must match the operation name on the remote service
                 // exactly. The profiler and the log tags use the same literal, so a rename has to
                 // change all of them together.
@@ -107,6 +108,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetQuickAddDataTreeNodes";
                 info.ReturnType = typeof(TorveNor.Design.Flow.QuickAddTreeNode[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -158,6 +160,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "SearchQuickAddTree";
                 info.ReturnType = typeof(TorveNor.Design.Flow.QuickAddTreeNode[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // No ReturnType is set, because the operation returns nothing. Any result from
                 // MakeWCFCall is ignored.
                 info.MethodName = "StartSampling";
@@ -249,6 +253,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "StopSampling";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -288,6 +293,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "AddStepWithEvents";
                 info.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -346,6 +352,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "RemoveFlowEntitiesWithEvents";
                 info.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -390,6 +397,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "DuplicateStepWithEvents";
                 info.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -437,6 +445,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "PlaceStepOnConnectionWithEvents";
                 info.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -493,6 +502,7 @@ namespace TorveNor.Design.Flow
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "ReplaceStepWithEvents";
                 info.ReturnType = typeof(TorveNor.Design.Flow.FlowEditServiceEventsReturn);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -47,6 +47,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				// The method name is sent as a plain string, so it must match the remote operation
 				// name exactly. Renaming this C# method alone does not change what is called.
 				callInfo.MethodName = "CutStepWithEvents";
@@ -122,6 +123,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "PasteStepWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -177,6 +179,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "AddStepConnectionWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -246,6 +249,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "UpdateDisplayDatasWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -300,6 +304,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "UpdateStepPositionWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -354,6 +359,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "UpdateStepTextWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -411,6 +417,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "UpdateAnnotationsWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -467,6 +474,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "SetAnchorDataWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -523,6 +531,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "SetWrapperStepTargetWithEvents";
 				callInfo.ReturnType = typeof(FlowEditServiceEventsReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -580,6 +589,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "GetRollForwardPointsForSession";
 				// The string array result is cast directly. A null result from the service reaches
 				// the caller as null.
@@ -635,6 +645,7 @@ namespace TorveNor.Design.Flow
 				TorveNor.ClientsProfiler.CallingApi(profilerApiCallToken);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = defaultUrl;
+				callInfo.Binding = defaultBinding;
 				callInfo.MethodName = "GetRollBackPointsForSession";
 				// The same cast rule applies here: null passes through, and any other type throws
 				// and is logged.

@@ -95,6 +95,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			// MethodName is a plain string that selects the operation. Renaming this C# method
 			// leaves the operation name unchanged. Editing the string alone sends the request to a
 			// different operation.
@@ -173,6 +174,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			// No ReturnType is set before this call, in line with the void signature. If a return
 			// type is ever added, ReturnType must be set as well, as the returning methods do.
 			callInfo.MethodName = "Close";
@@ -221,6 +223,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "Save";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -267,6 +270,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SaveWithPreview";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -316,6 +320,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SaveWithPreviewAndComment";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -366,6 +371,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetDesignerSurface";
 			callInfo.ReturnType = typeof(System.Byte[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -413,6 +419,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetDesignerTree";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormElementInfo[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -460,6 +467,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetFormDesignInfo";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormDesignInfo);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -507,6 +515,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetEditObjectContext";
 			callInfo.ReturnType = typeof(System.String);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -556,6 +565,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "AddFormInputData";
 			callInfo.ReturnType = typeof(System.String);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -603,6 +613,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetQuickEditObjectContext";
 			callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -654,6 +665,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SetComponentQuickEditValue";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -706,6 +718,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "ReplaceComponent";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -757,6 +770,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetComponentEditors";
 			callInfo.ReturnType = typeof(TorveNor.Design.Properties.EditorInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -807,6 +821,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "AddGridRow";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -856,6 +871,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "AddGridColumn";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -904,6 +920,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "UpdateUserDefinedComponentFormId";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -956,6 +973,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "AddComponent";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsAndDataReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1005,6 +1023,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "CreateLabelForComponent";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1058,6 +1077,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "MoveComponent";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1107,6 +1127,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "MoveComponents";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1156,6 +1177,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "UpdateComponent";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1205,6 +1227,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "UpdateComponents";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1254,6 +1277,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "RemoveComponents";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1303,6 +1327,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetToolboxCategories";
 			callInfo.ReturnType = typeof(System.String[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1351,6 +1376,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetToolboxInformation";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1399,6 +1425,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetToolboxRecent";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1446,6 +1473,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SearchToolboxInformation";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1495,6 +1523,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetToolboxFavoriteSteps";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1542,6 +1571,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetToolboxDataInformation";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1591,6 +1621,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SearchToolboxDataInformation";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1639,6 +1670,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetRollBackPointsForSession";
 			callInfo.ReturnType = typeof(System.String[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1686,6 +1718,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "RollBack";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1734,6 +1767,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetRollForwardPointsForSession";
 			callInfo.ReturnType = typeof(System.String[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1781,6 +1815,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "RollForward";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1829,6 +1864,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "CanPaste";
 			callInfo.ReturnType = typeof(System.Boolean);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1879,6 +1915,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "Copy";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1926,6 +1963,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "Cut";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1975,6 +2013,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "Paste";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsAndDataReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -2024,6 +2063,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SetComponentTabOrder";
 			callInfo.ReturnType = typeof(TorveNor.Design.Form.EventsAndDataReturn);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -2075,6 +2115,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "SetDefinedColumnEditorValue";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -2123,6 +2164,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "UpdateDesignTimeTabId";
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -2172,6 +2214,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetRootFormDataDescriptions";
 			callInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -2219,6 +2262,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetDataDescriptionsByFullName";
 			callInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -2267,6 +2311,7 @@ public class FormDesignerServiceClient
 			ClientsProfiler.CallingApi(callKey);
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = serviceUrl;
+			callInfo.Binding = serviceBinding;
 			callInfo.MethodName = "GetBeforeSaveNotes";
 			callInfo.ReturnType = typeof(System.String);
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -49,6 +49,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The operation name and the parameter names below are matched against the service
 				// contract by string. Renaming a method or parameter here without changing the
 				// contract breaks the call at run time, not at compile time.
@@ -93,6 +94,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof ( TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -126,6 +128,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof ( TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -156,6 +159,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxCategories";
 				// String[] must match the cast on the return line. An empty or null array from the
 				// service is returned as is.
@@ -197,6 +201,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxInformation";
 				callInfo.ReturnType = typeof ( FormToolboxInformation[] );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -232,6 +237,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchToolboxInformation";
 				callInfo.ReturnType = typeof ( FormToolboxInformation[] );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -271,6 +277,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxFavoriteSteps";
 				callInfo.ReturnType = typeof ( FormToolboxInformation[] );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -303,6 +310,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxRecentSteps";
 				callInfo.ReturnType = typeof ( FormToolboxInformation[] );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -339,6 +347,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetEditObjectContext";
 				callInfo.ReturnType = typeof ( String );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -372,6 +381,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi (apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetEditedObject";
 				callInfo.ReturnType = typeof ( TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -80,6 +80,7 @@ namespace TorveNor.Design.Form
 				// the call info. The method name string must match the service operation exactly.
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetSessionUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -125,6 +126,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -160,6 +162,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -192,6 +195,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "StartFlowWithForm";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -227,6 +231,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "StartFlowWithFormAndData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -263,6 +268,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetFormData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -300,6 +306,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "ProcessForm";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -340,6 +347,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetCurrentInstructions";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -375,6 +383,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				// No ReturnType is set for void operations. Any value the helper returns is
 				// discarded below.
 				wcfCallInfo.MethodName = "SaveInProcessFormSession";
@@ -412,6 +421,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "SaveAndAssignInProcessFormSession";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -454,6 +464,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "AssignForm";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -493,6 +504,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunRuleOrFlow";
 				wcfCallInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -535,6 +547,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunComplexRuleOrFlow";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -576,6 +589,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunComplexRulesOrFlows";
 				wcfCallInfo.ReturnType = typeof(RuleOrFlowReturn[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -615,6 +629,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetInstructionFromAssignment";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.BaseFormInSessionInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -649,6 +664,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetAnyInstructionFromAssignment";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -683,6 +699,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "FormClosed";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -718,6 +735,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "LockAssignedForm";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -753,6 +771,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "KeepFormAlive";
 				wcfCallInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -787,6 +806,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetSubDialogData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowCompletedInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -821,6 +841,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetViewOnlyFormInstruction";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.ViewOnlyFormInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -855,6 +876,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetNextFormInSessionInstruction";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.NextFormInSessionInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -893,6 +915,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetNextFormInInstructionForRunFlowWithFormInstruction";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.NextFormInSessionInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -927,6 +950,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "UpdateFormSessionData";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -962,6 +986,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetFormSessionSurface";
 				wcfCallInfo.ReturnType = typeof(byte[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -996,6 +1021,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetFormSessionBackgroundSurface";
 				wcfCallInfo.ReturnType = typeof(byte[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1033,6 +1059,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "SelectPath";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1074,6 +1101,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunRulesOrFlows";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1114,6 +1142,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunRulesForSurfaces";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1152,6 +1181,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetContextForAddEditDataGridRow";
 				wcfCallInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1192,6 +1222,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "ProcessSubFlowData";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1230,6 +1261,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetFileStream";
 				wcfCallInfo.ReturnType = typeof(System.IO.Stream);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1270,6 +1302,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "StartSubDataFlow";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1307,6 +1340,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetFileForCSVEditor";
 				wcfCallInfo.ReturnType = typeof(System.IO.Stream);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1342,6 +1376,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "UpdateCSVEditorRows";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1379,6 +1414,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetCSVEditorRowsFromFile";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.DataTypes.CSVEditorRow[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1417,6 +1453,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RegisterFormSession";
 				wcfCallInfo.ReturnType = typeof(FormSessionInfoData);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1452,6 +1489,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "UpdateDataDependentControlsData";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1490,6 +1528,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "DownloadFilesAsZip";
 				wcfCallInfo.ReturnType = typeof(System.IO.Stream);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1528,6 +1567,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "AddImagesForImageGallery";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1566,6 +1606,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RemoveImageForImageGallery";
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1603,6 +1644,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunStartupValidations";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1639,6 +1681,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "ExecuteForm";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.StandAloneFormInstruction);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1673,6 +1716,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "FormLoadComplete";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -1708,6 +1752,7 @@ namespace TorveNor.Design.Form
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "SyncContolsWithSameDataName";
 				wcfCallInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();

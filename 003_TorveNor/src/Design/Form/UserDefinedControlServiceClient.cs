@@ -31,6 +31,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -57,6 +58,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -83,6 +85,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -107,6 +110,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddDataToDataRepeater";
 				callInfo.ReturnType = typeof(EventsAndDataReturn);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -134,6 +138,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetChildInfos";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.ComponentData.CompositeControls.RuntimeChildrenProviderChildInfoWrapper);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -161,6 +166,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDataRepeaterRowInfo";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.ComponentData.CompositeControls.RuntimeChildrenProviderChildInfoWrapper);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -189,6 +195,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDataRepeaterRowsData";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -216,6 +223,7 @@ namespace TorveNor.Design.Form {
 				ClientsProfiler.CallingApi(clientsProfilerCallInfoId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RemoveDataForDataRepeater";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				parameterInfos.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));

@@ -80,6 +80,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 // This must equal the operation name on IInputDataService exactly. A rename on the
                 // service side breaks only this string, and the compiler will not catch it.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -146,6 +147,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetPasswordUserContext";
                 // Must agree with the cast on the return line. A mismatch fails only at run time,
                 // inside the try block.
@@ -195,6 +197,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -240,6 +243,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetInputData";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -291,6 +295,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "SaveInputData";
                 // ReturnType is left unset because the operation is void. The helper's result is
                 // ignored below.
@@ -341,6 +346,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddFlowInputData";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -394,6 +400,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddRuleInputData";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -445,6 +452,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "EditInputData";
                 // Void operation, so ReturnType stays unset. Any result from the helper is
                 // ignored.
@@ -497,6 +505,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "SaveEditedInputData";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -545,6 +554,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddEditedFlowInputData";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -599,6 +609,7 @@ namespace TorveNor.Design.InputData {
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddEditedRuleInputData";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parmInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

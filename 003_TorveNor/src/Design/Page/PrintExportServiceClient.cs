@@ -88,6 +88,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The method name and parameter names must match the remote operation exactly,
 				// because the call is described by strings rather than through a typed proxy.
 				callInfo.MethodName = "GetSessionUserContext";
@@ -158,6 +159,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -212,6 +214,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -264,6 +267,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "StartExportJob";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -321,6 +325,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "StartExportJobEx";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -379,6 +384,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "BuildRuntimePrintContext";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -433,6 +439,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "IsJobCompleted";
 				callInfo.ReturnType = typeof(bool);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -489,6 +496,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetJobResult";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -544,6 +552,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetJobResultEx";
 				callInfo.ReturnType = typeof(PrintExportJobResult);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -602,6 +611,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetExportedFileSize";
 				callInfo.ReturnType = typeof(long);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -658,6 +668,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set, because the operation returns void. Any result from
 				// MakeWCFCall is ignored.
 				callInfo.MethodName = "SendExportedFileInEmail";
@@ -716,6 +727,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SendPrintContextOutputFileInEmail";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo contextCallInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -776,6 +788,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SendPrintNotification";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo contextCallInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -836,6 +849,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SendPrintCompletedNotification";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo contextCallInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -892,6 +906,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SendExportCompletedNotification";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo contextCallInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -946,6 +961,7 @@ namespace TorveNor.Design.Page{
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPrintContextEx";
 				callInfo.ReturnType = typeof(TorveNor.Design.Page.PrintContextEx);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

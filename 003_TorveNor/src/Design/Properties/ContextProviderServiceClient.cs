@@ -79,6 +79,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				// The method name travels as a plain string, so it must match the service
 				// operation name exactly. Renaming the C# method does not rename the operation.
 				callInfo.MethodName = "GetSessionUserContext";
@@ -139,6 +140,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -181,6 +183,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -220,6 +223,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateContext";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -263,6 +267,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "RegisterEditor";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -306,6 +311,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "UnregisterEditor";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -351,6 +357,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "KeepContextAlive";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -394,6 +401,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetContextID";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -437,6 +445,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetSnapshot";
 				callInfo.ReturnType = typeof(ContextProviderNode);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -480,6 +489,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetPartialSnapshot";
 				callInfo.ReturnType = typeof(ContextProviderNode);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -525,6 +535,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "SetValue";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -574,6 +585,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "SetListValue";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -628,6 +640,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetListValue";
 				callInfo.ReturnType = typeof(object);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -678,6 +691,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "AddValue";
 				callInfo.ReturnType = typeof(int);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -729,6 +743,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "InsertValue";
 				callInfo.ReturnType = typeof(int);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -782,6 +797,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "RemoveValue";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -830,6 +846,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "MoveValueUp";
 				callInfo.ReturnType = typeof(int);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -879,6 +896,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "MoveValueDown";
 				callInfo.ReturnType = typeof(int);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -929,6 +947,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetInvalidReasons";
 				callInfo.ReturnType = typeof(ValidationIssue[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -972,6 +991,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetInvalidReasonsForPath";
 				callInfo.ReturnType = typeof(ValidationIssue[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1018,6 +1038,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "EditComplete";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1063,6 +1084,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "Submit";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1105,6 +1127,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateContextForProperty";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1150,6 +1173,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateContextForPropertyWithIndex";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1199,6 +1223,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "AddValueAndCreateContext";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1248,6 +1273,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetObjectEditors";
 				callInfo.ReturnType = typeof(ObjectEditorInformation);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1290,6 +1316,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "Cancel";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1333,6 +1360,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CommitChanges";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1376,6 +1404,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CanCancel";
 				callInfo.ReturnType = typeof(bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1421,6 +1450,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "SetPropertyValueFromContext";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1476,6 +1506,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "SetPropertyValueByEditingContext";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1530,6 +1561,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateContextForType";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1573,6 +1605,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateContextForEntityClone";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1616,6 +1649,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateContextForEntity";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1659,6 +1693,7 @@ namespace TorveNor.Design.Properties
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "ContextHasObjectInProperty";
 				callInfo.ReturnType = typeof(bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -67,6 +67,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 // The remote operation is named by this string, not by the C# method. Renaming the
                 // method leaves the wire name unchanged, so the two must be kept in step by hand.
                 wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -112,6 +113,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(PasswordCredentialsUserContext);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -143,6 +145,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(GuestUserContext);
                 // An empty list is still built and converted. ParameterInfos therefore receives a
@@ -172,6 +175,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "OpenTextMergeForEditing";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -203,6 +207,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 // No ReturnType is assigned for void operations. Only operations with a result set
                 // it.
                 wcfCallInfo.MethodName = "CancelTextMergeEdit";
@@ -239,6 +244,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SessionExists";
                 wcfCallInfo.ReturnType = typeof(bool);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -271,6 +277,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SaveTextMerge";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParameter = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -304,6 +311,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SaveTextMergeWithComment";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParameter = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -339,6 +347,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SaveTextMergeWithPreview";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParameter = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -377,6 +386,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetEditContextForTextMerge";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -410,6 +420,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetEditContextForFieldExtension";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -442,6 +453,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetTextFromTextMerge";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -473,6 +485,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetInputDataDescriptions";
                 wcfCallInfo.ReturnType = typeof(DataDescription[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -504,6 +517,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetInputSubDataDescriptions";
                 wcfCallInfo.ReturnType = typeof(DataDescription[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -537,6 +551,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetInputDataDescriptionByPath";
                 wcfCallInfo.ReturnType = typeof(DataDescription);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -570,6 +585,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetCalculatedFields";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -598,6 +614,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "AddCalculatedField";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -631,6 +648,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "AddKnownDataFieldExtension";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -664,6 +682,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "RemoveFieldExtension";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParameter = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -697,6 +716,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetDynamicTreeCategories";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -730,6 +750,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetDynamicTreeDataNodes";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -763,6 +784,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "RegisterContextProviderForInputs";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -794,6 +816,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "RegisterContextProviderForInputsWithData";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -827,6 +850,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetTextMergeInputs";
                 wcfCallInfo.ReturnType = typeof(DataDescription[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -858,6 +882,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "DoTextMergeWithEditingData";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -890,6 +915,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "DoHtmlMergeWithEditingData";
                 wcfCallInfo.ReturnType = typeof(string);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -922,6 +948,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "DoPDFMergeWithEditingData";
                 wcfCallInfo.ReturnType = typeof(byte[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -955,6 +982,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "DoDOCMergeWithEditingData";
                 wcfCallInfo.ReturnType = typeof(byte[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -988,6 +1016,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "DoCellsMergeWithEditingData";
                 wcfCallInfo.ReturnType = typeof(CellsMergeResult);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -1023,6 +1052,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SetCellsMergeTableTemplate";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1056,6 +1086,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "GetTableTemplateFromCellsMerge";
                 wcfCallInfo.ReturnType = typeof(TableTemplate);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -1087,6 +1118,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SaveCellsMerge";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParameter = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -1120,6 +1152,7 @@ namespace TorveNor.Design.Text{
                 ClientsProfiler.CallingApi(APICall);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = UrlEndpoint;
+                wcfCallInfo.Binding = boundBinding;
                 wcfCallInfo.MethodName = "SaveCellsMergeWithPreview";
                 var parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParameter = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);

@@ -110,6 +110,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 // The method name is sent as a string and must match the service operation name
                 // exactly. Renaming this C# method does not change what is called on the service.
                 info.MethodName = "GetSessionUserContext";
@@ -199,6 +200,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 // The operation name string must match the service. The reply is cast to
                 // PasswordCredentialsUserContext, as declared on the next line.
                 info.MethodName = "GetPasswordUserContext";
@@ -254,6 +256,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "GetGuestUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // The list stays empty, so ParameterInfos becomes a zero-length array rather than
@@ -323,6 +326,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "DoHTMLMerge";
                 info.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -400,6 +404,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 // Only the operation name separates this call from DoHTMLMerge. The parameters and
                 // return type are the same.
                 info.MethodName = "DoTextMerge";
@@ -473,6 +478,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "DoPDFMerge";
                 // ReturnType and the cast must both stay byte[]. Changing one without the other
                 // fails at run time, not at compile time.
@@ -548,6 +554,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 // The operation name "DoDOCMerge" is the only difference from the PDF call.
                 info.MethodName = "DoDOCMerge";
                 info.ReturnType = typeof(byte[]);
@@ -620,6 +627,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "DoCellsMerge";
                 info.ReturnType = typeof(TorveNor.Design.Text.Cells.CellsMergeResult);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -690,6 +698,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "GetTextMergePreviewOptions";
                 // TextMergePreviewOptions is resolved from this namespace, with no qualifier.
                 info.ReturnType = typeof(TextMergePreviewOptions);
@@ -762,6 +771,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "GetCellsMergeHTMLOutputUrl";
                 info.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -838,6 +848,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "GetDynamicTreeDataNodes";
                 info.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -914,6 +925,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 // The operation name is the only difference from the node lookup above.
                 info.MethodName = "GetDynamicTreeCategories";
                 info.ReturnType = typeof(string[]);
@@ -983,6 +995,7 @@ namespace TorveNor.Design.Text {
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = address;
+                info.Binding = currentBinding;
                 info.MethodName = "FetchHtmlFromUrl";
                 info.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -56,6 +56,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 // The method name is a plain string, not checked by the compiler. It must match
                 // the operation name on IAgentService exactly, or the call reaches no operation.
                 info.MethodName = "PostStatus";
@@ -131,6 +132,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "SendWakeup";
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -184,6 +186,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "RegisterClientEventWakeupForUser";
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -238,6 +241,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "DeRegisterClientEventWakeupForUser";
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -293,6 +297,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "RegisterClientEventWakeupForEvents";
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -349,6 +354,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "DeRegisterClientEventWakeupForEvents";
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -402,6 +408,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "GetEventsForAgent";
                 // ReturnType tells WCFCallHelper what type of result to expect. The cast below
                 // must name the same type.
@@ -462,6 +469,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "RegisterAgentForEvent";
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -517,6 +525,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "RequestAgentDownload";
                 info.ReturnType = typeof(FileData);
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -571,6 +580,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "GetAgentInstructionsById";
                 info.ReturnType = typeof(AgentInstructions);
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -624,6 +634,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "GetAgentInstructionsData";
                 // typeof(object) accepts any result, so this method never throws
                 // InvalidCastException on its reply.
@@ -681,6 +692,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = localServiceUrl;
+                info.Binding = usingBinding;
                 info.MethodName = "GetAgentInstructionsError";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();

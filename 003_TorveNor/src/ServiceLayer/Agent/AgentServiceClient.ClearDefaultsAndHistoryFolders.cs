@@ -40,6 +40,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 // The method name is sent as a string and must match the service operation name
                 // exactly; a rename on either side only fails at run time.
                 args.MethodName = "ClearMyDefaultFolder";
@@ -95,6 +96,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "ClearGroupDefaultFolder";
 				var parameters = new List<WCFCallParameterInfo>(); 
                 var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -138,6 +140,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "ClearAccountDefaultFolder";
 				var parameters = new List<WCFCallParameterInfo>(); 
                 var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -180,6 +183,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "SetNameAndDescription";
 				var parameters = new List<WCFCallParameterInfo>(); 
                 var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -226,6 +230,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "SearchForActionsForAnyEntity";
                 // ReturnType tells the call helper how to type the response; it must match the
                 // cast on the return line.
@@ -283,6 +288,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "GetDescriptionAndActionsForAnyEntity";
                 // Must stay in step with the cast to EntityDescriptionAndActions below.
                 args.ReturnType = typeof(EntityDescriptionAndActions);
@@ -330,6 +336,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "GetFolderUrl";
                 args.ReturnType = typeof(String);
 				var parameters = new List<WCFCallParameterInfo>(); 
@@ -373,6 +380,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "GetHistoryFolderId";
                 args.ReturnType = typeof(String);
 				var parameters = new List<WCFCallParameterInfo>(); 
@@ -417,6 +425,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "HasHistoryFolder";
                 args.ReturnType = typeof(Boolean);
 				var parameters = new List<WCFCallParameterInfo>(); 
@@ -464,6 +473,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "CreateHistoryFolder";
                 args.ReturnType = typeof(String);
 				var parameters = new List<WCFCallParameterInfo>(); 
@@ -511,6 +521,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "CreateDefaultHistoryFolder";
                 args.ReturnType = typeof(String);
 				var parameters = new List<WCFCallParameterInfo>(); 
@@ -557,6 +568,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				var args = new WCFCallInfo ( );  
                 args.ServiceUrl = url;
+                args.Binding = binding;
                 args.MethodName = "CreateHistoryFolderWithId";
                 args.ReturnType = typeof(String);
 				var parameters = new List<WCFCallParameterInfo>(); 

@@ -40,6 +40,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetDescriptionForAnyEntity";
 				__WCFCallInfo.ReturnType = typeof(System.String);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -95,6 +96,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetImageForAnyEntity";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Image.ImageInfo);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -138,6 +140,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetActionsForAnyEntity";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -181,6 +184,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetActionByClientActionId";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -226,6 +230,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetGroupActionsForEntities";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -266,6 +271,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetGlobalActions";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -304,6 +310,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetGlobalActionHeaders";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -343,6 +350,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "AddSubFolder";
 				// No ReturnType is set because this operation returns nothing, and the result of
 				// MakeWCFCall is ignored.
@@ -386,6 +394,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetFolderByParentIDAndName";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -427,6 +436,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "ExistsFolderByParentIDAndName";
 				__WCFCallInfo.ReturnType = typeof(System.Boolean);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -470,6 +480,7 @@ namespace  TorveNor.ServiceLayer.Agent {
 				ClientsProfiler.CallingApi(__op);
 				var __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				__WCFCallInfo.ServiceUrl = __url;
+				__WCFCallInfo.Binding = __binding;
 				__WCFCallInfo.MethodName = "GetRootFolderByName";
 				__WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var __WCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 // This string, not the C# method name, names the operation on the call. The
                 // profiler id and the log tags repeat it, so a rename has to touch all of them.
                 callInfo.MethodName = "GetRootFoldersWithFilters";
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetSubFoldersWithFilters";
                 callInfo.ReturnType = typeof(FolderForTree[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -187,6 +189,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "FilterEntity";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -246,6 +249,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetActionBySpecifiedGroupAction";
                 callInfo.ReturnType = typeof(GroupAction);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -306,6 +310,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetFolderStates";
                 callInfo.ReturnType = typeof(FolderState[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -360,6 +365,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "ShowFolderInSession";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -416,6 +422,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetLookAndFeel";
                 callInfo.ReturnType = typeof(FolderLookAndFeelContext);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -470,6 +477,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetFolderForTreeByIdForMobile";
                 // This is written fully qualified, but it is the same FolderForTree type the tree
                 // calls above return in arrays.
@@ -525,6 +533,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetFolderSummary";
                 callInfo.ReturnType = typeof(FolderSummary[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -582,6 +591,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetFolderStateSummary";
                 callInfo.ReturnType = typeof(FolderStateSummary[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -636,6 +646,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetFolderSummaryByVisibility";
                 callInfo.ReturnType = typeof(FolderSummary[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();

@@ -40,6 +40,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // The operation name sent to the service is this string, not the C# method name,
                 // so it must match the remote operation exactly.
                 wcfCallInfo.MethodName = "GetFolderByPath";
@@ -96,6 +97,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFolderForTreeByPath";
                 wcfCallInfo.ReturnType = typeof(FolderForTree);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -135,6 +137,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFolderForTreeById";
                 wcfCallInfo.ReturnType = typeof(FolderForTree);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -172,6 +175,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFolderByPathIfHaveAccess";
                 wcfCallInfo.ReturnType = typeof(Folder);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -209,6 +213,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
                 wcfCallInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -250,6 +255,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "VerifyIHavePermissionToFolder";
                 wcfCallInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -292,6 +298,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFoldersByPath";
                 wcfCallInfo.ReturnType = typeof(SubFolderData[]);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -329,6 +336,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CreateRootFolder";
                 wcfCallInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -372,6 +380,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CreateSubFolder";
                 wcfCallInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
@@ -417,6 +426,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddAccountPermission";
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo wcfCallParameterInfo_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -462,6 +472,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddGroupPermission";
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo wcfCallParameterInfo_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -505,6 +516,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RevokeAccountPermission";
                 List<WCFCallParameterInfo> lstwcfCallParameterInfo = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo wcfCallParameterInfo_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -39,6 +39,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetAllGroupsIDsByPath";
 					callInfo.ReturnType = typeof(System.String[]);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -75,6 +76,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetAllUsersByPath";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -111,6 +113,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetAllUsersIDsByPath";
 					callInfo.ReturnType = typeof(System.String[]);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -147,6 +150,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "SearchEntities";
 					callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -207,6 +211,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "SearchPlatformEntity";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -271,6 +276,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetSystemFolderID";
 					callInfo.ReturnType = typeof(System.String);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetFolderViewData";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -345,6 +352,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetEntityByID";
 					callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -381,6 +389,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetEntitiesEnsuringPermission";
 					callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 					var paramList = new List<WCFCallParameterInfo>();
@@ -417,6 +426,7 @@ namespace TorveNor.ServiceLayer.Agent
 				{
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = serviceUrl;
+					callInfo.Binding = serviceBinding;
 					callInfo.MethodName = "GetEntitiesForFolder";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 					var paramList = new List<WCFCallParameterInfo>();

@@ -27,6 +27,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(apiCall_c1f506ab);
                 TorveNor.Net.WCFCallInfo wcf = new TorveNor.Net.WCFCallInfo ();
                 wcf.ServiceUrl = scopedUrl;
+                wcf.Binding = scopedBinding;
                 wcf.MethodName = "GetAllAgents";
                 wcf.ReturnType = typeof(Folder[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -55,6 +55,7 @@ namespace TorveNor.ServiceLayer.Agent
 			// list are everything WCFCallHelper receives about which operation to run.
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			// nameof ties the remote operation name to this method's own name. Renaming the method
 			// changes the operation that is requested.
 			callInfo.MethodName = nameof( MoveToFolder );
@@ -123,6 +124,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( EnablePermissionInheritance );
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
 			Net.WCFCallParameterInfo userContextCallParameterInfo = new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -174,6 +176,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( DisablePermissionInheritance );
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
 			Net.WCFCallParameterInfo userContextCallParameterInfo = new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( GetDefaultFolderViewDataForAccount );
 			// ReturnType tells the helper which type to expect back. It must match the cast on the
 			// return line below.
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( GetMyDefaultFolderViewData );
 			// This must match the cast on the return line below.
 			callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
@@ -334,6 +339,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( GetDefaultFolderIDForAccount );
 			// This must match the string cast on the return line below.
 			callInfo.ReturnType = typeof(System.String);
@@ -384,6 +390,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( GetMyDefaultFolderID );
 			callInfo.ReturnType = typeof(System.String);
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
@@ -432,6 +439,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( GetHomeFolderIDForAccount );
 			callInfo.ReturnType = typeof(System.String);
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
@@ -480,6 +488,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( GetMyHomeFolderID );
 			callInfo.ReturnType = typeof(System.String);
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
@@ -528,6 +537,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( SetMyDefaultFolder );
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
 			Net.WCFCallParameterInfo userContextCallParameterInfo = new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -579,6 +589,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( SetAccountDefaultFolder );
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
 			Net.WCFCallParameterInfo userContextCallParameterInfo = new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -633,6 +644,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( SetGroupDefaultFolder );
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
 			Net.WCFCallParameterInfo userContextCallParameterInfo = new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -686,6 +698,7 @@ namespace TorveNor.ServiceLayer.Agent
             ClientsProfiler.CallingApi(clientKey);
 			Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 			callInfo.ServiceUrl = clientUrl;
+			callInfo.Binding = clientBinding;
 			callInfo.MethodName = nameof( SetPortalDefaultFolder );
 			System.Collections.Generic.List<Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<Net.WCFCallParameterInfo>();
 			Net.WCFCallParameterInfo userContextCallParameterInfo = new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

@@ -29,6 +29,7 @@ namespace TorveNor.ServiceLayer.Agent
 				// suffix is appended only when falling back to the factory base, so that base must
 				// end in whatever separator the address needs.
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				// The operation is picked by this string, not by the C# method name. Renaming the
 				// method does not change what is called; renaming the string does.
 				callInfo.MethodName = "InstructAgentWithDelayedWakeup";
@@ -85,6 +86,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "InstructAgentWithoutWakeup";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -122,6 +124,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "InstructAgentToRunFlow";
 				var parameters = new List<WCFCallParameterInfo>();
 				var contextParam = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -159,6 +162,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetInstructions";
 				// ReturnType is set only on operations that produce a value. The cast below then
 				// assumes MakeWCFCall returns an object of this type or null. Any other type
@@ -201,6 +205,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "PostAgentStatus";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -232,6 +237,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetAgentDefinitionForClient";
 				callInfo.ReturnType = typeof(string);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -270,6 +276,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "UploadDocument";
 				callInfo.ReturnType = typeof(string);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -307,6 +314,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "PostResult";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -346,6 +354,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "PostTimeout";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -383,6 +392,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "PostError";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -418,6 +428,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "PostStart";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -451,6 +462,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "PostEnd";
 				var parameters = new List<WCFCallParameterInfo>();
 				var userContextParam = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

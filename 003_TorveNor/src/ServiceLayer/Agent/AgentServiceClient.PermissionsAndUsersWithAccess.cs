@@ -61,6 +61,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RevokeGroupPermission";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), userContext);
@@ -111,6 +112,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetAccountPermission";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), userContext);
@@ -154,6 +156,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetGroupPermission";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), userContext);
@@ -193,6 +196,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountPermission";
                 // ReturnType tells the call helper what type to read the response as; it must
                 // agree with the cast on the return line or the cast will throw.
@@ -241,6 +245,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountEffectivePermission";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -282,6 +287,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyAccountEffectivePermission";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -319,6 +325,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupPermission";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -356,6 +363,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupEffectivePermission";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -397,6 +405,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersWithAccess";
                 // An array type is expected here, and the cast below must use the same array type.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -442,6 +451,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersIDsWithAccess";
                 callInfo.ReturnType = typeof(System.String[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -484,6 +494,7 @@ namespace TorveNor.ServiceLayer.Agent
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersWithAccess";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 // This string is the remote operation name and must match the service contract
                 // exactly. Renaming the C# method does not change it.
                 callInfo.MethodName = "HasSubFoldersInTree";
@@ -117,6 +118,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetActionByUniqueName";
                 // The reply is deserialized as BaseActionType. The cast on the return line is a
                 // reference cast, so a null reply comes back as null rather than throwing.
@@ -179,6 +181,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyRecentFolders";
                 // The array type here must match the cast below. A null reply yields a null array,
                 // not an empty one.
@@ -238,6 +241,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyRecentFoldersForTree";
                 // Must stay FolderForTree[] to match the cast and the remote operation. Using
                 // Folder[] here would break deserialization or the cast.
@@ -294,6 +298,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 // No ReturnType is set because this operation returns nothing. Any reply value is
                 // ignored below.
                 callInfo.MethodName = "AddFolderToFavorites";
@@ -354,6 +359,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 // Void operation: ReturnType is left unset, matching the discarded result below.
                 callInfo.MethodName = "RemoveFolderFromFavorites";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -411,6 +417,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "FolderInFavorites";
                 callInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -469,6 +476,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyFavorites";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -525,6 +533,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyFavoritesForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -578,6 +587,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetFoldersForTreeForMobile";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -634,6 +644,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyFavoriteEntities";
                 // Per the summary, entries describing folders carry a null EntityID, so callers
                 // must not assume it is set.
@@ -698,6 +709,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "RecentIsEmpty";
                 callInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -753,6 +765,7 @@ namespace TorveNor.ServiceLayer.Agent
                 TorveNor.ClientsProfiler.CallingApi(profileContext);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "FavoritesIsEmpty";
                 callInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

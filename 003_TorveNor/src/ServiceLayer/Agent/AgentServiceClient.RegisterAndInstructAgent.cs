@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -121,6 +122,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "Create";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -182,6 +184,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "FetchData";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Agent.AgentData);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -233,6 +236,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "DeleteFolderWithData";
 				// ReturnType is left unset because the operation returns nothing, and the helper's
 				// result is discarded. Callers learn of failure only through an exception.
@@ -286,6 +290,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "SaveFolderWithData";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo contextParamInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -344,6 +349,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "RegisterAgent";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -403,6 +409,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "Handshake";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -462,6 +469,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "ReportIdentity";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo agentIDParamInfo = new TorveNor.Net.WCFCallParameterInfo("agentID", typeof(string), agentID);
@@ -522,6 +530,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "Ping";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -577,6 +586,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "RespondToPing";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userParamInfo = new TorveNor.Net.WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -638,6 +648,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "InstructAgent";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -697,6 +708,7 @@ namespace TorveNor.ServiceLayer.Agent
 				TorveNor.ClientsProfiler.CallingApi(clientsProfilerApiPoint);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = useUrl;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "InstructAgentSync";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

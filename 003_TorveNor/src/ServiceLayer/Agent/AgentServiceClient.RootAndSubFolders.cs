@@ -63,6 +63,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderStateSummaryByVisibility";
                 // The declared return type travels with the call info, and the cast below has to
                 // name the same array type. If one of them changes without the other, the cast
@@ -133,6 +134,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllMyFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -181,6 +183,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllFoldersByAccountId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name is a plain string, so renaming this method does not change
                 // which remote operation is called. Only changing this literal does that.
                 callInfo.MethodName = "GetRootFolders";
@@ -277,6 +281,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRootFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -322,6 +327,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRootFoldersForTree";
                 // This type has to stay FolderForTree[] to match the cast below. If it is copied
                 // from a Folder[] method, the call fails at run time.
@@ -369,6 +375,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -420,6 +427,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -476,6 +484,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchForSameFolderBehaviorType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -529,6 +538,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFoldersForTree";
                 // This has to stay FolderForTree[] to match the cast in the return statement.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -578,6 +588,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetParentFolders";
                 // The declared type and the cast both use ParentFolderData[]. This is the only
                 // method in this group returning that type, so take care when copying code around
@@ -629,6 +640,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(__apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEntities";
                 // EntityHeaderData[] has to match the cast below, or the call fails at run time
                 // after the remote call has already completed.

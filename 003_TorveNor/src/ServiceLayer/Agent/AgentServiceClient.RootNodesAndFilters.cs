@@ -54,6 +54,7 @@ public partial class AgentServiceClient
             // list of named, typed arguments.
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "MoveAsRootFolder";
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
             // Each argument carries its declared type as well as its value, so a null value still
@@ -115,6 +116,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "SetFolderState";
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
             var callParameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -166,6 +168,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetFolderStateByProcessId";
             // ReturnType tells the helper what type to deserialize the reply into. It must agree
             // with the cast on the return line.
@@ -218,6 +221,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetFolderEntitySummaries";
             // This array type must match the cast below. If the helper returns an object of
             // another type, the cast throws InvalidCastException, which the catch logs and
@@ -270,6 +274,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "AddRootNodeFolder";
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
             var callParameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -323,6 +328,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "AddRootNodeFolderObject";
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
             var callParameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -372,6 +378,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetRootNodeByFolderId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -420,6 +427,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetAllEnabledRootNodeFolders";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -467,6 +475,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetSubFolderInfo";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -515,6 +524,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetFolderPath";
             callInfo.ReturnType = typeof(System.String);
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -564,6 +574,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "SearchEntitiesWithFilters";
             callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -623,6 +634,7 @@ public partial class AgentServiceClient
             ClientsProfiler.CallingApi(apiCall);
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = theUrl;
+            callInfo.Binding = theBinding;
             callInfo.MethodName = "GetEntitiesWithFilters";
             callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             List<TorveNor.Net.WCFCallParameterInfo> theCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

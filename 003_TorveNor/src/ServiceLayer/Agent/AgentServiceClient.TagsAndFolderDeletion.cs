@@ -62,6 +62,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name is matched by string, so a typo or a rename on the service side
                 // fails only at run time, not at compile time.
                 callInfo.MethodName = "GetFoldersByBehaviorType";
@@ -138,6 +139,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCreateRootFolderActions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -194,6 +196,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderBehaviorEntityDescription";
                 callInfo.ReturnType = typeof(System.String);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -250,6 +253,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCreateSubFolderActions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -308,6 +312,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CommitAdditionalFolderData";
                 // ReturnType is deliberately left unset here, as in every void call in this class.
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -370,6 +375,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetTaggedEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -425,6 +431,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchTaggedEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -480,6 +487,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolder";
                 var parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -539,6 +547,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderWithContent";
                 var parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -593,6 +602,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderContent";
                 var parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -647,6 +657,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
                 var parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -706,6 +717,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "EnsureFolderName";
                 // The Boolean return type must match the unboxing cast below.
                 callInfo.ReturnType = typeof(System.Boolean);

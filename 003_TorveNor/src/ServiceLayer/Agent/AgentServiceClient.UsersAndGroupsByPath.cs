@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupPermissionByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -97,6 +98,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -139,6 +141,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -183,6 +186,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -223,6 +227,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -262,6 +267,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -302,6 +308,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -339,6 +346,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -379,6 +387,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -418,6 +427,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 var parameters = new List<WCFCallParameterInfo>();
@@ -458,6 +468,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiCallId);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 var parameters = new List<WCFCallParameterInfo>();

@@ -35,6 +35,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// MethodName is the operation name on IAgentService and must match it exactly. It
 				// is kept separate from the C# method name, so renaming this method does not
 				// rename the remote operation.
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsers";
 				// The element type must be Account[] so that it matches the cast below.
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -148,6 +150,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDs";
 				callInfo.ReturnType = typeof(System.String[]);
 
@@ -193,6 +196,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsWithAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 
@@ -242,6 +246,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsIDsWithAccess";
 				callInfo.ReturnType = typeof(System.String[]);
 
@@ -289,6 +294,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroups";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 
@@ -334,6 +340,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsIDs";
 				callInfo.ReturnType = typeof(System.String[]);
 
@@ -380,6 +387,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsers";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 
@@ -425,6 +433,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersIDs";
 				callInfo.ReturnType = typeof(System.String[]);
 
@@ -471,6 +480,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllFolderPermissions";
 				callInfo.ReturnType = typeof(DataPair[]);
 
@@ -517,6 +527,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountPermissionByPath";
 				// FolderPermission is an enum, so the reply is a boxed value.
 				callInfo.ReturnType = typeof(FolderPermission);
@@ -571,6 +582,7 @@ namespace TorveNor.ServiceLayer.Agent
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountEffectivePermissionByPath";
 				callInfo.ReturnType = typeof(FolderPermission);
 

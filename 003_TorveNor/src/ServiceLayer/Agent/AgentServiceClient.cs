@@ -73,6 +73,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetSessionUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -135,6 +136,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -184,6 +186,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -232,6 +235,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "Exists";
 				info.ReturnType = typeof(bool);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -286,6 +290,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetByFolderID";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -336,6 +341,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetByIDs";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -387,6 +393,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetByID";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -436,6 +443,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetAll";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -483,6 +491,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "Save";
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
 				Net.WCFCallParameterInfo  userContext_param = new Net.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -534,6 +543,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "Delete";
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
 				Net.WCFCallParameterInfo  userContext_param = new Net.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -583,6 +593,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "Search";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -635,6 +646,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "SaveList";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var callParameterList = new List<Net.WCFCallParameterInfo>();
@@ -685,6 +697,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				Net.WCFCallInfo info = new Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = serviceBinding;
 				info.MethodName = "GetTypeEntities";
 				// The ReturnType is object[] because the element type depends on the typeName
 				// given at run time.

@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Containers {
                     ClientsProfiler.CallingApi(__sentryId);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "ServiceAlive";
                     List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
                     WCFCallParameterInfo p0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);

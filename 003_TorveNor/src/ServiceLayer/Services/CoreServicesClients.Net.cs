@@ -87,6 +87,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
                     TorveNor.ClientsProfiler.CallingApi(apiInfo);
                     TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             		callInfo.ServiceUrl = theUrl;
+            		callInfo.Binding = theBinding;
             		callInfo.MethodName = "GetSessionUserContext";
             		callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                     System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList0 = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -141,6 +142,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
                     TorveNor.ClientsProfiler.CallingApi(apiInfo);
                     TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             		callInfo.ServiceUrl = theUrl;
+            		callInfo.Binding = theBinding;
             		callInfo.MethodName = "GetPasswordUserContext";
             		callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                     System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList1 = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -194,6 +196,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
                     TorveNor.ClientsProfiler.CallingApi(apiInfo);
                     TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             		callInfo.ServiceUrl = theUrl;
+            		callInfo.Binding = theBinding;
             		callInfo.MethodName = "GetGuestUserContext";
             		callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                     System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList2 = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -254,6 +257,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
                     TorveNor.ClientsProfiler.CallingApi(apiInfo);
                     TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             		callInfo.ServiceUrl = theUrl;
+            		callInfo.Binding = theBinding;
             		callInfo.MethodName = "ExcelToCsv";
             		callInfo.ReturnType = typeof(string);
                     System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList16 = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -320,6 +324,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
                     TorveNor.ClientsProfiler.CallingApi(apiInfo);
                     TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             		callInfo.ServiceUrl = theUrl;
+            		callInfo.Binding = theBinding;
             		callInfo.MethodName = "CSVToExcel";
             		callInfo.ReturnType = typeof(byte[]);
                     System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList17 = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -69,6 +69,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				// This string selects the remote operation and must match the service contract's
 				// operation name exactly. Renaming the C# method alone has no effect on which
 				// operation is called.
@@ -117,6 +118,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -152,6 +154,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -184,6 +187,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "SearchEntitiesWithFilters";
 				info.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 
@@ -227,6 +231,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetEntityWithFilters";
 				info.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 
@@ -266,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetEntitiesWithFilters";
 				info.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 
@@ -306,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetRootFoldersWithFilters";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -343,6 +350,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetSubFoldersWithFilters";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -383,6 +391,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "FilterEntity";
 				info.ReturnType = typeof(bool);
 
@@ -423,6 +432,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "IsNeedToPickBlindly";
 				info.ReturnType = typeof(bool);
 
@@ -461,6 +471,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetBlindPickEntityHeader";
 				info.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 
@@ -500,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetEntityPickerSettingsForType";
 				info.ReturnType = typeof(TorveNor.Design.Properties.Attributes.EntityPickerSettings);
 
@@ -535,6 +547,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetTorsanixTypePickerSettings";
 				info.ReturnType = typeof(TorsanixTypePickerSettings);
 
@@ -571,6 +584,7 @@ namespace TorveNor.ServiceLayer.Services {
 				ClientsProfiler.CallingApi(call);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetElementRegistrationPickerSettings";
 				info.ReturnType = typeof(ElementRegistrationPickerSettings);
 

@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType is set only by methods that return a value. The void methods leave it
                 // unset.
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
@@ -153,6 +155,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
@@ -189,6 +192,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddMyRecentPickedEntity";
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContext_param = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -227,6 +231,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRecentPickedEntity";
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContext_param = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -266,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRecentPickedEntityForList";
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContext_param = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRecentPickedEntities";
                 // The declared return type is an array, so the cast below must match
                 // EntityHeaderData[] exactly.
@@ -349,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRecentPickedEntitiesLimited";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
@@ -394,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRecentPickedEntitiesForAccount";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
@@ -435,6 +444,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRecentPickedEntitiesForList";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
@@ -476,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRecentPickedEntitiesLimitedForList";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();
@@ -520,6 +531,7 @@ namespace TorveNor.ServiceLayer.Services {
                 TorveNor.ClientsProfiler.CallingApi(profilerId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRecentPickedEntitiesForAccountForList";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> lstParams = new List<WCFCallParameterInfo>();

@@ -80,6 +80,7 @@ namespace TorveNor.ServiceLayer.Utilities {
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetById";
                 callInfo.ReturnType = typeof(NamedSession);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -142,6 +143,7 @@ namespace TorveNor.ServiceLayer.Utilities {
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetAllNamedSession";
                 // The declared return type is an array, matching the cast in the return statement
                 // below.
@@ -192,6 +194,7 @@ namespace TorveNor.ServiceLayer.Utilities {
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetSessionIdByValue";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -244,6 +247,7 @@ namespace TorveNor.ServiceLayer.Utilities {
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetSessionIdByNamedSessionId";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -295,6 +299,7 @@ namespace TorveNor.ServiceLayer.Utilities {
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "DeleteNamedSession";
                 // No ReturnType is set because the contract method returns void, and the result of
                 // MakeWCFCall is discarded.

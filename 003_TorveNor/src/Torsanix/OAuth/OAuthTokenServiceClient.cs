@@ -70,6 +70,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "StartTokenRequestAndGetAuthLink";
                 // ReturnType tells the helper how to read the reply. Only the methods that return
                 // a value set it; the void methods leave it unset.
@@ -131,6 +132,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "CreateClientCredentialsToken";
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paramInfo_providerId =  new WCFCallParameterInfo("providerId", typeof(string), providerId);
@@ -188,6 +190,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "CreatePasswordGrantToken";
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paramInfo_providerId =  new WCFCallParameterInfo("providerId", typeof(string), providerId);
@@ -243,6 +246,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "ProcessTokenResponse";
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 // The text is forwarded as given, null included. Any checking of it happens
@@ -283,6 +287,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "ProcessManuallyEnteredResponse";
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paramInfo_providerId =  new WCFCallParameterInfo("providerId", typeof(string), providerId);
@@ -330,6 +335,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "GetAllProviders";
                 callInfo.ReturnType = typeof(OAuthProvider[]);
                 // An empty list becomes a zero-length ParameterInfos array, not null, so the
@@ -369,6 +375,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "GetAllTokens";
                 // The declared return type must match the cast below, or the call fails with
                 // InvalidCastException after the remote work has already finished.
@@ -406,6 +413,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "RefreshAccessToken";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -449,6 +457,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "ResetClientCredentialsToken";
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 // tokenId is sent first to match the reset signature. In the create methods,
@@ -500,6 +509,7 @@ namespace Torsanix.OAuth
                 TorveNor.ClientsProfiler.CallingApi(__clientProfilerCommand);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = __localUrl;
+                callInfo.Binding = __localBinding;
                 callInfo.MethodName = "ResetPasswordGrantToken";
                 System.Collections.Generic.List<WCFCallParameterInfo> paramList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paramInfo_tokenId =  new WCFCallParameterInfo("tokenId", typeof(string), tokenId);

@@ -84,6 +84,7 @@ namespace TorveNor.Utilities.FrameworkUnitTests
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "AddToken";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -141,6 +142,7 @@ log.Error(err, "[CLIENT] [AddToken] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetCurrentContextId";
         // ReturnType must match the cast below. If the service returns a different type, the cast
         // throws InvalidCastException, which is logged and rethrown like any other failure.
@@ -182,6 +184,7 @@ log.Error(err, "[CLIENT] [GetCurrentContextId] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetUnitTestCategories";
         callInfo.ReturnType = typeof(string[]);
         
@@ -222,6 +225,7 @@ log.Error(err, "[CLIENT] [GetUnitTestCategories] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunAllTestsForCategories";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -268,6 +272,7 @@ log.Error(err, "[CLIENT] [RunAllTestsForCategories] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunTestsWithStatusDBForCategories";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -329,6 +334,7 @@ log.Error(err, "[CLIENT] [RunTestsWithStatusDBForCategories] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunBackEndTestsWithStatusDBForCategories";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -382,6 +388,7 @@ log.Error(err, "[CLIENT] [RunBackEndTestsWithStatusDBForCategories] error callin
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunUITestsWithStatusDBForCategories";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -434,6 +441,7 @@ log.Error(err, "[CLIENT] [RunUITestsWithStatusDBForCategories] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunAllTests";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -475,6 +483,7 @@ log.Error(err, "[CLIENT] [RunAllTests] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunTestsWithStatusDB";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -530,6 +539,7 @@ log.Error(err, "[CLIENT] [RunTestsWithStatusDB] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunBackEndTestsWithStatusDB";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -579,6 +589,7 @@ log.Error(err, "[CLIENT] [RunBackEndTestsWithStatusDB] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "RunUITestsWithStatusDB";
         
         List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -629,6 +640,7 @@ log.Error(err, "[CLIENT] [RunUITestsWithStatusDB] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "AreUnitTestsRunning";
         callInfo.ReturnType = typeof(TorveNor.Utilities.FrameworkUnitTests.RunningTestsInfo);
         
@@ -668,6 +680,7 @@ log.Error(err, "[CLIENT] [AreUnitTestsRunning] error calling");
 		TorveNor.ClientsProfiler.CallingApi(arguments);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = url;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetAllTestResults";
         // The array type must match the service's declared return type for the cast to succeed.
         callInfo.ReturnType = typeof(TorveNor.Utilities.FrameworkUnitTests.FrameworkUnitTestResult[]);

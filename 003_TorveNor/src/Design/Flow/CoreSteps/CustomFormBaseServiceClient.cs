@@ -77,6 +77,7 @@ namespace TorveNor.Design.Flow.CoreSteps {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "GetStepData";
                     // The return type travels with the call, and the result is cast to this same
                     // type below. If one is changed without the other, the cast fails at runtime
@@ -136,6 +137,7 @@ namespace TorveNor.Design.Flow.CoreSteps {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "CancelFlow";
                                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -178,6 +180,7 @@ namespace TorveNor.Design.Flow.CoreSteps {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "CompleteStep";
                     wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

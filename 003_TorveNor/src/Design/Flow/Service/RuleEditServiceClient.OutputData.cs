@@ -52,6 +52,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name string must equal the remote operation name exactly. It is not
                 // checked against the C# method name.
                 callInfo.MethodName = "StopSampling";
@@ -115,6 +116,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetOutputFalseItem";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo paramInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -165,6 +167,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetOutputTrueItem";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo paramInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -215,6 +218,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnsetOutputFalseItem";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo paramInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -262,6 +266,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnsetOutputTrueItem";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo paramInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -310,6 +315,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEditContextForSpecificOutcomeType";
                 // ReturnType tells the call helper to read a string result. Without it, the cast
                 // below would have no typed value to work on.
@@ -365,6 +371,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetContextToAddOutputData";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -415,6 +422,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddInputToOutputData";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo paramInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -463,6 +471,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteOutputDataItem";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo paramInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -511,6 +520,7 @@ namespace TorveNor.Design.Flow.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientApiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "EditOutputDataItem";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

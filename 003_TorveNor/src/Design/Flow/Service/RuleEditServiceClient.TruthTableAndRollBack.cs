@@ -40,6 +40,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 // The method name is sent as a plain string and must match the operation name on
                 // IRuleEditService exactly; renaming this C# method does not rename the remote
                 // operation.
@@ -106,6 +107,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SetTruthTableNotState";
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo callParameterInfo2 = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), (object) userContext);
@@ -158,6 +160,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SetTruthTableEditableValue";
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo callParameterInfo2 = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), (object) userContext);
@@ -207,6 +210,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "OpenAndGetStepDisplayData";
                 // ReturnType tells the helper how to read the reply. It must match the cast on the
                 // return line, or the cast throws InvalidCastException.
@@ -257,6 +261,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAnchoredVariables";
                 wcfCallInfo.ReturnType = typeof (AnchoredVariables);
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
@@ -306,6 +311,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSubAnchoredVariables";
                 wcfCallInfo.ReturnType = typeof (AnchoredVariables);
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
@@ -355,6 +361,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "HasInputData";
                 // The reply is declared as bool so the helper yields a boxed bool for the cast
                 // below.
@@ -406,6 +413,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetRollForwardPointsForSession";
                 wcfCallInfo.ReturnType = typeof (string[]);
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
@@ -453,6 +461,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetRollBackPointsForSession";
                 wcfCallInfo.ReturnType = typeof (string[]);
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
@@ -499,6 +508,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RollBack";
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo callParameterInfo2 = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), (object) userContext);
@@ -547,6 +557,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RollForward";
                 List<WCFCallParameterInfo> parameterList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo callParameterInfo2 = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), (object) userContext);
@@ -596,6 +607,7 @@ namespace TorveNor.Design.Flow.Service
                     serviceUrl = Url;
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "StartSampling";
                 // Setting ReturnType to RuleProgressDataHolder is what allows the cast on the
                 // return line. A null reply is returned to the caller as null.

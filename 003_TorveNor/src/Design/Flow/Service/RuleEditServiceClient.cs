@@ -78,6 +78,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetSessionUserContext";
                     // The helper is told the expected type. The cast on the return line must name
                     // the same type, or an InvalidCastException is raised, logged and rethrown by
@@ -138,6 +139,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetPasswordUserContext";
                     callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 					
@@ -187,6 +189,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetGuestUserContext";
                     callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 					
@@ -231,6 +234,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "OpenRuleForEditing";
                     callInfo.ReturnType = typeof(RuleEditSession);
 					
@@ -283,6 +287,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "SaveRule";
 					
                     var parameterInfosList5 = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -331,6 +336,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "SaveRuleWithPreview";
 					
                     var parameterInfosList6 = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -384,6 +390,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "SaveRuleWithPreviewAndComment";
 					
                     var parameterInfosList7 = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -440,6 +447,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "CancelRuleEdit";
 					
                     var parameterInfosList8 = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -487,6 +495,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetDataDescriptions";
                     callInfo.ReturnType = typeof(DataDescription []);
 					
@@ -535,6 +544,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetSubDataDescriptions";
                     callInfo.ReturnType = typeof(DataDescription []);
 					
@@ -586,6 +596,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetDataDescriptionsAndAnchor";
                     callInfo.ReturnType = typeof(DataDescriptionsAndAnchor);
 					
@@ -637,6 +648,7 @@ namespace TorveNor.Design.Flow.Service
                     ClientsProfiler.CallingApi(apiTransactionCountKey);
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = u;
+                    callInfo.Binding = b;
                     callInfo.MethodName = "GetSubDataDescriptionsAndAnchor";
                     callInfo.ReturnType = typeof(DataDescriptionsAndAnchor);
 					

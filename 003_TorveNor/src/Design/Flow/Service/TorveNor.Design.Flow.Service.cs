@@ -50,6 +50,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetValidationIssues";
 				// The cast on the return line must name the same type as ReturnType. If one
 				// changes without the other, the cast fails at run time.
@@ -116,6 +117,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetValidationIssuesForStep";
 				callInfo.ReturnType = typeof(TorveNor.ValidationIssue[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -173,6 +175,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxCategories";
 				callInfo.ReturnType = typeof(string[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -234,6 +237,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxStepsInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -292,6 +296,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFlatToolboxStepsInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -348,6 +353,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchToolboxStepsInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Flow.FlowStepToolboxInformation[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -414,6 +420,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CanPasteRuleStep";
 				callInfo.ReturnType = typeof(bool);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -472,6 +479,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set for this call, and the value returned by MakeWCFCall is
 				// discarded below.
 				callInfo.MethodName = "CopyRuleStep";
@@ -533,6 +541,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "PasteRuleStep";
 				callInfo.ReturnType = typeof(bool);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -593,6 +602,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRuleStepEditors";
 				callInfo.ReturnType = typeof(TorveNor.Design.Properties.ObjectEditorInformation);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -650,6 +660,7 @@ namespace TorveNor.Design.Flow.Service
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				var callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "FindDuplicatesRules";
 				callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Edit.SimilarRule[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

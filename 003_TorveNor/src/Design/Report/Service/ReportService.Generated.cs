@@ -56,6 +56,7 @@ namespace TorveNor.Design.Report.Service
 				// this C# method does not rename the call.
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "EditIntersectionTableTemplateCellData";
 
                 wcfCall.ReturnType = typeof(string);
@@ -144,6 +145,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "InsertSlot";
 				
 				
@@ -215,6 +217,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "InsertIntersectionSlot";
 				
 				
@@ -288,6 +291,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "MoveCellTemplate";
 				
 				
@@ -367,6 +371,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "MoveIntersectionTemplate";
 				
 				
@@ -446,6 +451,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "ChangeCellDataTemplateIndex";
 				
 				
@@ -524,6 +530,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "ChangeIntersectionCellDataTemplateIndex";
 				
 				
@@ -604,6 +611,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "MoveCelDataTemplate";
 				
 				
@@ -685,6 +693,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "MoveIntersectionCelDataTemplate";
 				
 				
@@ -767,6 +776,7 @@ namespace TorveNor.Design.Report.Service
 
 				var wcfCall = new TorveNor.Net.WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "DeleteCellDataTemplate";
 				
 				

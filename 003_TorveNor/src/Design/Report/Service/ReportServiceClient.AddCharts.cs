@@ -47,6 +47,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddBarsChart";
         // Declares the expected reply type; the cast below assumes the reply really is a string.
         callInfo.ReturnType = typeof(string);
@@ -112,6 +113,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddSimpleBarsChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -159,6 +161,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddMixedBarsChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddStackedBarsChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -253,6 +257,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddWinLossBarsChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -300,6 +305,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddBulletChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -347,6 +353,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddColumnsChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -394,6 +401,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddDotsChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -441,6 +449,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddLinesChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -488,6 +497,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddPiesChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -535,6 +545,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddGaugesChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -583,6 +594,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddCounterChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -631,6 +643,7 @@ namespace TorveNor.Design.Report.Service
         TorveNor.ClientsProfiler.CallingApi(startStatName);
         TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
         callInfo.ServiceUrl = param_address;
+        callInfo.Binding = param_binding;
         callInfo.MethodName = "AddCountersChart";
         callInfo.ReturnType = typeof(string);
         List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -52,6 +52,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetPrimarySorting";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				// Each WCFCallParameterInfo carries the wire name, the declared type and the
@@ -107,6 +108,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupedColumns";
 				// ReturnType tells the helper what to deserialize the reply as; it must match the
 				// cast in the return statement, or the cast throws InvalidCastException.
@@ -159,6 +161,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetCalculatedFieldsForReport";
 				callInfo.ReturnType = typeof(InlineField[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddCalculatedColumnByTypeToReport";
 				callInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -256,6 +260,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "UpdateInlineMergeFieldData";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -305,6 +310,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetInlineMergeFieldData";
 				callInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -352,6 +358,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddChart";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -408,6 +415,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RemoveChart";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameter0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -455,6 +463,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CanUseCharts";
 				callInfo.ReturnType = typeof(Boolean);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -504,6 +513,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetChartInfo";
 				callInfo.ReturnType = typeof(ChartInfo[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -551,6 +561,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddAreasChart";
 				callInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -598,6 +609,7 @@ namespace TorveNor.Design.Report.Service {
 				ClientsProfiler.CallingApi(profileKey);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddBubblesChart";
 				callInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

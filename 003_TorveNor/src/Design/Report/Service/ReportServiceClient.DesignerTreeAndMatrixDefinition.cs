@@ -59,6 +59,7 @@ namespace TorveNor.Design.Report.Service
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            // The method name is passed as a string literal. Renaming this C# method does not
 	            // change which remote operation is called.
 	            callInfo.MethodName = "AddRingChart";			      
@@ -135,6 +136,7 @@ parameterList.Add(param1);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            // No ReturnType is set because the operation returns void. The helper's result is
 	            // ignored.
 	            callInfo.MethodName = "UpdateClientData";			      
@@ -204,6 +206,7 @@ parameterList.Add(param2);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "UpdateReportViews";			      
 	
 
@@ -268,6 +271,7 @@ parameterList.Add(param2);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "GetReportSQLText";			      
                 callInfo.ReturnType = typeof(System.String);
 
@@ -330,6 +334,7 @@ parameterList.Add(param1);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "MakeFilterRuntimeEditable";			      
 	
 
@@ -397,6 +402,7 @@ parameterList.Add(param3);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "GetFilterRuntimeEditable";			      
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -464,6 +470,7 @@ parameterList.Add(param2);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "GetEntityDescription";			      
                 callInfo.ReturnType = typeof(System.String);
 
@@ -528,6 +535,7 @@ parameterList.Add(param2);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "GetDesignerTreeInfo";			      
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportDesignerFolderInfo);
 
@@ -594,6 +602,7 @@ parameterList.Add(param3);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "SearchDesignerTreeInfo";			      
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportDesignerFolderInfo);
 
@@ -660,6 +669,7 @@ parameterList.Add(param3);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "GetMatrixDefinition";			      
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Matrix.MatrixDefinition);
 
@@ -721,6 +731,7 @@ parameterList.Add(param1);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "UpdateMatrixDefinition";			      
 	
 
@@ -787,6 +798,7 @@ parameterList.Add(param2);
             	
 	            WCFCallInfo callInfo = new WCFCallInfo();
 	            callInfo.ServiceUrl = serviceUrl;
+	            callInfo.Binding = theBinding;
 	            callInfo.MethodName = "ComputeMatrix";			      
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Matrix.Output);
 

@@ -45,6 +45,7 @@ public partial class ReportServiceClient {
             ClientsProfiler.CallingApi(profilerApiCallInstance);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = usedServiceUrl;
+            callInfo.Binding = usedBinding;
             callInfo.MethodName = "AddAgingDimension";
             callInfo.ReturnType = typeof(string);
             List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -108,6 +109,7 @@ public partial class ReportServiceClient {
             ClientsProfiler.CallingApi(profilerApiCallInstance);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = usedServiceUrl;
+            callInfo.Binding = usedBinding;
             callInfo.MethodName = "AddNumericRangeDimension";
             callInfo.ReturnType = typeof(string);
             List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -158,6 +160,7 @@ public partial class ReportServiceClient {
             ClientsProfiler.CallingApi(profilerApiCallInstance);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = usedServiceUrl;
+            callInfo.Binding = usedBinding;
             callInfo.MethodName = "AddSummarizedValueDimension";
             callInfo.ReturnType = typeof(string);
             List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -208,6 +211,7 @@ public partial class ReportServiceClient {
             ClientsProfiler.CallingApi(profilerApiCallInstance);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = usedServiceUrl;
+            callInfo.Binding = usedBinding;
             callInfo.MethodName = "AddCalculatedDimension";
             callInfo.ReturnType = typeof(string);
             List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -35,6 +35,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// The method name is sent as a string and must match the operation name on
 				// IReportService exactly. Renaming this C# method does not change it.
 				wcfCallInfo.MethodName = "GetMatrixElementEditContext";
@@ -102,6 +103,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This name must match the server operation. Confusing it with the Matrix or Total
 				// variants would silently run a different operation with identical arguments.
 				wcfCallInfo.MethodName = "GetPercentDimensionEditContext";
@@ -153,6 +155,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService. The argument list is identical to
 				// the Matrix and Percent variants, so only this string selects the operation.
 				wcfCallInfo.MethodName = "GetTotalDimensionEditContext";
@@ -200,6 +203,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetMatrixIntersectionData";
 				// This reply type differs from the string-returning methods and must match the
 				// cast on the return line.
@@ -261,6 +265,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService. The arguments are identical to
 				// GetMatrixIntersectionData, so this string alone selects the aggregation
 				// operation.
@@ -314,6 +319,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService exactly.
 				wcfCallInfo.MethodName = "AddMatrixChildElement";
 				wcfCallInfo.ReturnType = typeof(string);
@@ -362,6 +368,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match the server. The Row and Column variants take
 				// identical arguments and differ only by this string.
 				wcfCallInfo.MethodName = "AddMatrixRowDimension";
@@ -411,6 +418,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService. It is the only thing that
 				// distinguishes this call from AddMatrixRowDimension.
 				wcfCallInfo.MethodName = "AddMatrixColumnDimension";
@@ -458,6 +466,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match the server. AddAllDimension, AddLabelDimension,
 				// AddFieldDimension and AddDateDimension share one signature, so this string is
 				// the only difference between them.
@@ -507,6 +516,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService exactly.
 				wcfCallInfo.MethodName = "AddLabelDimension";
 				wcfCallInfo.ReturnType = typeof(string);
@@ -552,6 +562,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService exactly.
 				wcfCallInfo.MethodName = "AddFieldDimension";
 				wcfCallInfo.ReturnType = typeof(string);
@@ -597,6 +608,7 @@ namespace TorveNor.Design.Report.Service{
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This operation name must match IReportService exactly.
 				wcfCallInfo.MethodName = "AddDateDimension";
 				wcfCallInfo.ReturnType = typeof(string);

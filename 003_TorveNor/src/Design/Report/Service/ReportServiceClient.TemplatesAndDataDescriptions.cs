@@ -47,6 +47,7 @@ public virtual void DeleteIntersectionCellDataTemplate(TorveNor.ServiceLayer.Uti
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "DeleteIntersectionCellDataTemplate";
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
 		// Each parameter carries its name, declared type and value, and the list is built in
@@ -104,6 +105,7 @@ public virtual void SetReportCellSummaryTemplate(TorveNor.ServiceLayer.Utilities
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "SetReportCellSummaryTemplate";
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
 		var __parameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -144,6 +146,7 @@ public virtual TorveNor.Design.Report.Service.Comunication.ReportCells ComputeCe
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "ComputeCellTemplateOutput";
 		// ReturnType tells the call helper which type to deserialize the reply into. The cast on
 		// the return line relies on it, and a mismatch would throw an InvalidCastException that is
@@ -188,6 +191,7 @@ public virtual TorveNor.Design.Report.Matrix.IntersectionTemplate.TableTemplate 
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "GetTableTemplate";
 		__callInfo.ReturnType = typeof(TorveNor.Design.Report.Matrix.IntersectionTemplate.TableTemplate);
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
@@ -227,6 +231,7 @@ public virtual void ReleaseDesignReportContext(TorveNor.ServiceLayer.Utilities.A
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "ReleaseDesignReportContext";
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
 		var __parameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -265,6 +270,7 @@ public virtual System.String SaveReportProperties(TorveNor.ServiceLayer.Utilitie
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "SaveReportProperties";
 		__callInfo.ReturnType = typeof(System.String);
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
@@ -308,6 +314,7 @@ public virtual void ReplaceDateColumn(TorveNor.ServiceLayer.Utilities.AbstractUs
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "ReplaceDateColumn";
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
 		var __parameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -350,6 +357,7 @@ public virtual TorveNor.Design.Flow.Mapping.DataDescription[] GetDataDescription
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "GetDataDescriptions";
 		__callInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
@@ -391,6 +399,7 @@ public virtual System.String[] GetReportExampleQueryParameters(TorveNor.ServiceL
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "GetReportExampleQueryParameters";
 		__callInfo.ReturnType = typeof(System.String[]);
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
@@ -428,6 +437,7 @@ public virtual System.String[] GetCalculatedDataDescriptions(TorveNor.ServiceLay
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "GetCalculatedDataDescriptions";
 		__callInfo.ReturnType = typeof(System.String[]);
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 
@@ -465,6 +475,7 @@ public virtual System.String[] GetReportImagesDataDescriptions(TorveNor.ServiceL
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var __callInfo = new TorveNor.Net.WCFCallInfo();
 		__callInfo.ServiceUrl = __url;
+		__callInfo.Binding = __binding;
 		__callInfo.MethodName = "GetReportImagesDataDescriptions";
 		__callInfo.ReturnType = typeof(System.String[]);
 		var __parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>(); 

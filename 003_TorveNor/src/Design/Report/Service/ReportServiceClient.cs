@@ -46,6 +46,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				// The method name sent to the service must match the operation name on
 				// IReportService exactly. It is kept identical to the profiler name and to the log
 				// tag.
@@ -117,6 +118,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "AddTextCellTemplate";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -174,6 +176,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "AddFieldCellTemplate";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -229,6 +232,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "AddImageCellTemplate";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -284,6 +288,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "AddSpacerCellTemplate";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -339,6 +344,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "AddIntersectionTemplate";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -402,6 +408,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "EditTableTemplateSlot";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -456,6 +463,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "EditTableTemplateCell";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -511,6 +519,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "EditTableTemplateCellData";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -570,6 +579,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "EditIntersectionTableTemplateSlot";
 				wcfCallInfo.ReturnType = typeof(String);
 
@@ -627,6 +637,7 @@ namespace TorveNor.Design.Report.Service
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = serviceUrl;
+				wcfCallInfo.Binding = b;
 				wcfCallInfo.MethodName = "EditIntersectionTableTemplateCell";
 				wcfCallInfo.ReturnType = typeof(String);
 

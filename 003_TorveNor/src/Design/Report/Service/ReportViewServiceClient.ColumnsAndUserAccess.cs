@@ -51,6 +51,7 @@ namespace TorveNor.Design.Report.Service
 				WCFCallInfo callInfo = new WCFCallInfo();
 								
 				callInfo.ServiceUrl = localUrl;
+				callInfo.Binding = localBinding;
 				callInfo.MethodName = "EditColumn";
 				callInfo.ReturnType = typeof(System.String);
 				
@@ -120,6 +121,7 @@ namespace TorveNor.Design.Report.Service
 				WCFCallInfo callInfo = new WCFCallInfo();
 								
 				callInfo.ServiceUrl = localUrl;
+				callInfo.Binding = localBinding;
 				// No ReturnType is set because the operation returns nothing and the helper's
 				// result is discarded.
 				callInfo.MethodName = "DeleteColumn";
@@ -181,6 +183,7 @@ namespace TorveNor.Design.Report.Service
 				WCFCallInfo callInfo = new WCFCallInfo();
 								
 				callInfo.ServiceUrl = localUrl;
+				callInfo.Binding = localBinding;
 				callInfo.MethodName = "UpdateReportViewContextUserAccess";
 				callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportViewInfo);
 				

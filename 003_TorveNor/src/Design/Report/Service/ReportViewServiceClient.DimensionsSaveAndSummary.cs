@@ -48,6 +48,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "GetAggregationIntersectionData";
                 // The helper is told the expected result type so it can return an object that the
                 // cast below accepts.
@@ -122,6 +123,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "GetFields";
                 // The declared result is an array type, so the object the helper returns must be a
                 // ReportFieldInfo[] for the cast below to succeed.
@@ -181,6 +183,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "GetDimensionsForType";
                 // The declared result type is an array of the abstract dimension type. The
                 // returned elements may be any subclass, and the cast checks only the array type.
@@ -241,6 +244,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "CreateAndEditMatrixDimension";
                 // Setting ReturnType is what separates this call from the void
                 // CreateMatrixDimension call, which sends the same parameters.
@@ -307,6 +311,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 // No ReturnType is set here because the operation returns nothing. The call info
                 // keeps whatever default the type gives it.
                 wcfInformation.MethodName = "CreateMatrixDimension";
@@ -370,6 +375,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 // No ReturnType is set because the save operation has no result.
                 wcfInformation.MethodName = "SaveReport";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -434,6 +440,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "SaveReportAs";
                 // The declared result type must match what the service returns, or the cast below
                 // throws inside the try block.
@@ -496,6 +503,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 // No ReturnType is set because the operation returns nothing.
                 wcfInformation.MethodName = "DiscardChanges";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -553,6 +561,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "GetReportSummary";
                 wcfInformation.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportSummary);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -616,6 +625,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "GetReportSummaryBySnapshot";
                 wcfInformation.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportSummary);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -683,6 +693,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(clientProfileId);
                 TorveNor.Net.WCFCallInfo wcfInformation = new TorveNor.Net.WCFCallInfo();
                 wcfInformation.ServiceUrl = wcfServiceUrl;
+                wcfInformation.Binding = wcfBinding;
                 wcfInformation.MethodName = "AddColumn";
                 wcfInformation.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -51,6 +51,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 // This method name string is the one sent with the call. It must stay equal to the
                 // operation name on IReportViewService, even if the C# method is renamed.
@@ -118,6 +119,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "ResetReportFilters";
                 
@@ -171,6 +173,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "GetRuntimeFilterDataByColumn";
                 // ReturnType must match the cast in the return statement below. If the two differ,
@@ -228,6 +231,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "GetMyFavouriteReports";
                 // The declared return type is an array of ReportInfo, and the cast below must use
@@ -277,6 +281,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "IsReportFavorite";
                 // The result comes back as an object and is unboxed to System.Boolean. A null
@@ -332,6 +337,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "AddReportToFavorites";
                 
@@ -383,6 +389,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "RemoveReportFromFavorites";
                 
@@ -434,6 +441,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "GetReportViewInfo";
                 // ReturnType and the cast below both name ReportViewInfo, and they must change
@@ -492,6 +500,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "BuildReportViewInfo";
                 // The declared return type is ReportViewContext, the same as BuildMatrixViewInfo,
@@ -565,6 +574,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "BuildJsonReportViewInfo";
                 // The result is a string, and the cast below gives null if the call returns null.
@@ -634,6 +644,7 @@ namespace TorveNor.Design.Report.Service {
                 ClientsProfiler.CallingApi(clientEventId);
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = serviceUrl;
+                wcfcallInfo.Binding = binding;
                 
                 wcfcallInfo.MethodName = "BuildMatrixViewInfo";
                 // This operation takes six parameters, with no pageIndex or output type, but

@@ -58,6 +58,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The method name is sent as a plain string, so it must match the
                           // service operation's name exactly. Renaming this C# method does not
                           // change the operation that is called.
@@ -142,6 +143,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // This is a different operation from
                           // GetReportViewMatrixIntersectionData, even though the parameters are
                           // identical. The string must match the JSON operation's name.
@@ -213,6 +215,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match the aggregation operation on the service
                           // exactly. It is not derived from the method name.
                           wcfCallInfo.MethodName = "GetReportViewAggregationIntersectionData";
@@ -280,6 +283,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match exactly. A typo here reaches the service
                           // as an unknown operation, not as a compile error.
                           wcfCallInfo.MethodName = "GetJsonReportViewAggregationIntersectionData";
@@ -347,6 +351,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match the calendar operation on the service.
                           wcfCallInfo.MethodName = "GetCalendar";
                           // An array type is expected. An empty array and null are different
@@ -423,6 +428,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match exactly.
                           wcfCallInfo.MethodName = "DrillCalendar";
                           // Must agree with the cast on the return line.
@@ -496,6 +502,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The method name must match the summary operation, not GetCalendar.
                           wcfCallInfo.MethodName = "GetCalendarForCalendarSummary";
                           wcfCallInfo.ReturnType = typeof(TorveNor.Design.Report.Calendar.CalendarItem[]);
@@ -564,6 +571,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match exactly.
                           wcfCallInfo.MethodName = "GetTiles";
                           wcfCallInfo.ReturnType = typeof(TorveNor.Design.Report.Tiles.Tile[]);
@@ -627,6 +635,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match exactly.
                           wcfCallInfo.MethodName = "GetTileData";
                           wcfCallInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportViewResult);
@@ -696,6 +705,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // This must name the JSON operation, not GetTileData.
                           wcfCallInfo.MethodName = "GetJsonTileData";
                           wcfCallInfo.ReturnType = typeof(System.String);
@@ -762,6 +772,7 @@ namespace TorveNor.Design.Report.Service
                     TorveNor.ClientsProfiler.CallingApi(profileId);
                   TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                           wcfCallInfo.ServiceUrl = url;
+                          wcfCallInfo.Binding = binding;
                           // The operation name must match exactly.
                           wcfCallInfo.MethodName = "ReportViewSnapshotExists";
                           // The reply is a value type, so the helper has to produce a boxed

@@ -43,6 +43,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 // The helper receives only this string to identify the remote operation, so it
                 // must match the contract member name exactly. It is also repeated in every log
                 // tag of this method.
@@ -117,6 +118,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LoadJsonReportTileData";
                 callInfo.ReturnType = typeof(string);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -172,6 +174,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LoadReportRawData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportViewResult);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -220,6 +223,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LoadReportRawDataWithQueryString";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportViewResult);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -270,6 +274,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LoadJsonReportRawData";
                 callInfo.ReturnType = typeof(string);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -318,6 +323,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "HideMatrixDimensionByName";
                 // ReturnType is left unset because nothing is read back from the call.
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -373,6 +379,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ShowMatrixDimensionByName";
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var parameterInfo1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -426,6 +433,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LoadTableTemplate";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Matrix.IntersectionTemplate.TableTemplate);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -474,6 +482,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UpdateTableTemplate";
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var parameterInfo1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -527,6 +536,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ComputeReportViewInfoMatrix";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Matrix.Output);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -574,6 +584,7 @@ namespace TorveNor.Design.Report.Service {
                 TorveNor.ClientsProfiler.CallingApi(callerTag);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = uRL;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ComputeFilteredReportViewInfoMatrix";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Matrix.Output);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

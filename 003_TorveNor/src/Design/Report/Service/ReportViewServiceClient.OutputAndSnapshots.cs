@@ -50,6 +50,7 @@ namespace TorveNor.Design.Report.Service
                 // them, so they must be kept in step with the service contract by hand.
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetViewReportContextWithRTEFilters";
                 // The result of MakeWCFCall is cast to this same type on return. If the two
                 // disagree, the call fails with InvalidCastException after the remote work has
@@ -120,6 +121,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetReportTextOutput";
                 // This must stay the array type, because line 106 casts the result to
                 // ReportTextOutput[].
@@ -182,6 +184,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetTextOutputWithRTEFilters";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportTextOutput[]);
                System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -242,6 +245,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetOutputReportUrl";
                 // System.String is the same type as the string keyword, so this value matches the
                 // cast at line 222.
@@ -307,6 +311,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetOutputPreviewReport";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.OutputReportResultData);
                System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -367,6 +372,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetOutputPreviewReportByKey";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.OutputReportResultData);
                System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -421,6 +427,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveSnapshot";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                            TorveNor.Net.WCFCallParameterInfo param0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -482,6 +489,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveSnapshotWithRTEFilters";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                            TorveNor.Net.WCFCallParameterInfo param0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -542,6 +550,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetReportSnapshotNames";
                 callInfo.ReturnType = typeof(System.String[]);
                System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -603,6 +612,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSnapshotContext";
                 callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportSnapshotContext);
                System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -660,6 +670,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(apiCallHandle);
                 TorveNor.Net.WCFCallInfo callInfo=new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = effectiveUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsExistSnapshotName";
                 callInfo.ReturnType = typeof(System.Boolean);
                System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

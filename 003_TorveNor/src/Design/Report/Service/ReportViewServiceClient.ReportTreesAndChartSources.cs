@@ -54,6 +54,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="GetChartSubtotals";
 						wcfCallInfo.ReturnType = typeof( TorveNor.Design.Report.SubcalcFields.SubCalcFieldDefinition []);
@@ -128,6 +129,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="GetReportsForTree";
 						wcfCallInfo.ReturnType = typeof( TorveNor.Design.Report.Service.Comunication.ReportForTree []);
@@ -202,6 +204,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="GetReportsWithMatrixForTree";
 						wcfCallInfo.ReturnType = typeof( TorveNor.Design.Report.Service.Comunication.ReportForTree []);
@@ -266,6 +269,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="GetFolderReportsForTree";
 						wcfCallInfo.ReturnType = typeof( TorveNor.Design.Report.Service.Comunication.ReportForTree []);
@@ -322,6 +326,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						// This name alone selects the report-based variant. Copying the method
 						// without changing it would call the wrong operation with matching
@@ -376,6 +381,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						// This must stay "BuildChartsSourcesFromMatrices". The report-based
 						// variant takes the exact same parameters.
@@ -429,6 +435,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="BuildChartsSourcesFromReport";
 						wcfCallInfo.ReturnType = typeof( TorveNor.Design.Report.Service.Comunication.ChartSourceForTree []);
@@ -477,6 +484,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="ComputeMatrix";
 						// ReturnType is the single Output type here, and it matches the cast on
@@ -528,6 +536,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						// Keep this distinct from "ComputeMatrix". Both calls take the same
 						// arguments and return the same type.
@@ -579,6 +588,7 @@ namespace TorveNor.Design.Report.Service
 
 						WCFCallInfo wcfCallInfo  = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = baseUrl;
+						wcfCallInfo.Binding = binding;
 
 						wcfCallInfo.MethodName ="GetMatrixIntersectionData";
 						wcfCallInfo.ReturnType = typeof( TorveNor.Design.Report.Service.Comunication.ViewReportResultData);

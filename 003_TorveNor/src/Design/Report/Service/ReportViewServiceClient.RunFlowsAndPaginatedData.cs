@@ -41,6 +41,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						// This string selects the remote operation and must match the operation
 						// name on IReportViewService exactly. Renaming the C# method does not
 						// change what is called.
@@ -106,6 +107,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						// Must match the remote operation name. The parameters below are sent in
 						// this order under these names.
 						info.MethodName = "ReleaseReportContext";
@@ -159,6 +161,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "RunSelectedRowFlowHandler";
 						
 						// add the method parameters
@@ -217,6 +220,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "RunRowFlowHandler";
 						
 						// add the method parameters
@@ -274,6 +278,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "RunReportFlowLink";
 						// ReturnType must be set for operations that return a value, and it must
 						// agree with the cast applied to the helper's result below.
@@ -336,6 +341,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "RunReportFlowGroupAction";
 						info.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 						// add the method parameters
@@ -394,6 +400,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "GetViewReportContext";
 						info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ViewReportContext);
 						// add the method parameters
@@ -450,6 +457,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "GetViewReportContextWithValues";
 						info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ViewReportContext);
 						// add the method parameters
@@ -506,6 +514,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "GetPaginatedReportData";
 						info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.PagedResultData);
 						// add the method parameters
@@ -572,6 +581,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 						info.ServiceUrl = url;
+						info.Binding = binding;
 						info.MethodName = "GetPaginatedReportDataWithValues";
 						info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.PagedResultData);
 						// add the method parameters

@@ -108,6 +108,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
         ClientsProfiler.CallingApi(profilerKey);
         TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
         WCFCallInfo1.ServiceUrl = wcfUrl;
+        WCFCallInfo1.Binding = theBinding;
         // This string selects the remote operation by name. It must match the service operation
         // exactly. Renaming this C# method does not rename the operation.
         WCFCallInfo1.MethodName = "GetSessionUserContext";
@@ -184,6 +185,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "GetPasswordUserContext";
                 WCFCallInfo1.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -241,6 +243,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "GetGuestUserContext";
                 WCFCallInfo1.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // The parameter list is left empty but still set. This sends an empty array to the
@@ -295,6 +298,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 // No ReturnType is set for this operation, because the server returns nothing. The
                 // helper's result is ignored.
                 WCFCallInfo1.MethodName = "ProcessQueryStringForReportContext";
@@ -357,6 +361,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "ProcessReportForOutput";
                 WCFCallInfo1.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -419,6 +424,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "ProcessReportContextForOutput";
                 WCFCallInfo1.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -477,6 +483,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "AdjustColumnProperties";
                 WCFCallInfo1.ReturnType = typeof(String);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -538,6 +545,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "GetRuntimeFiltersData";
                 WCFCallInfo1.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -597,6 +605,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "GetGridViewResultData";
                 WCFCallInfo1.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.GridViewResultData);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -664,6 +673,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 WCFCallInfo1.MethodName = "GetImageDataById";
                 WCFCallInfo1.ReturnType = typeof(byte[]);
                 List<TorveNor.Net.WCFCallParameterInfo> WCFCallParameterInfos1 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -722,6 +732,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
                 ClientsProfiler.CallingApi(profilerKey);
                 TorveNor.Net.WCFCallInfo WCFCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 WCFCallInfo1.ServiceUrl = wcfUrl;
+                WCFCallInfo1.Binding = theBinding;
                 // This name differs from the Get variant only in its prefix. Copying the method
                 // without changing this string would silently call the wrong operation.
                 WCFCallInfo1.MethodName = "UpdateGridViewResultData";

@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name must match the name on ICommonActionService exactly, because
                 // it is sent as a plain string and nothing checks it here.
                 callInfo.MethodName = "ProcessDownloadFileActionForFileReference";
@@ -117,6 +118,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessDownloadFileMultipleAction";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -181,6 +183,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessDisplayMethodReturnAction";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -243,6 +246,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterEditObjectActionContextID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -298,6 +302,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterMergeEditorsObjectActionContextID";
                 callInfo.ReturnType = typeof(MergeEditorModel);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -360,6 +365,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterEditEntityActionContextID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -420,6 +426,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterAddEntityActionContextID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -480,6 +487,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterEditProviderActionContextID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -535,6 +543,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteEntityAction";
                 // No ReturnType is set for this void operation, and the response from MakeWCFCall
                 // is discarded.
@@ -595,6 +604,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteMultiEntityAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 
@@ -649,6 +659,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PickEntity";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 
@@ -712,6 +723,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 TorveNor.ClientsProfiler.CallingApi(callKey);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MultiPickEntity";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 

@@ -38,6 +38,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "GetEntitiesForFolder";
 				// The declared return type must match the cast below. If the service returns
 				// another type, the cast throws InvalidCastException, which is logged and rethrown
@@ -94,6 +95,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "GetElementRegistrationEntitiesForFolder";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -133,6 +135,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "GetByGroupName";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -165,6 +168,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "GetByEmail";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -199,6 +203,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "SearchEntities";
 				callInfo5.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -263,6 +268,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "SearchConfigurations";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.ConfigurationStorage.ElementRegistration[]);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -298,6 +304,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "FindRootFoldersWithConfigForUser";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -331,6 +338,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "FindRootFoldersForTreeWithConfigForUser";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();
@@ -364,6 +372,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
 				TorveNor.ClientsProfiler.CallingApi(uri);
 				WCFCallInfo callInfo5 = new WCFCallInfo ();
 				callInfo5.ServiceUrl = url;
+				callInfo5.Binding = binding;
 				callInfo5.MethodName = "GetRootFoldersForTree";
 				callInfo5.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<WCFCallParameterInfo> callParameterInfos5 = new List<WCFCallParameterInfo> ();

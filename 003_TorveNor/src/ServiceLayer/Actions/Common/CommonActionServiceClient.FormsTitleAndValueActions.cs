@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				// MethodName must match the remote operation name exactly. It is the only thing
 				// that selects the operation, and renaming this C# method does not change it.
 				callInfo.MethodName = "SetFormsTitle";
@@ -133,6 +134,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "MultiSetFormsTitle";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -198,6 +200,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "CheckAndDeleteEntities";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -260,6 +263,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessMultiConfirmActionWithWarning";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -319,6 +323,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "GetActionHeadersForAnyEntity";
 				// ReturnType is set only on operations that return a value. It tells the helper
 				// what type to produce for the result.
@@ -393,6 +398,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "GetGlobalActionHeaders";
 				// Without this, the helper has no declared type to produce for the result, and the
 				// cast below would depend on whatever it returns by default.
@@ -455,6 +461,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessTextAction";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -517,6 +524,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessMultiTextAction";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -577,6 +585,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessIntAction";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -639,6 +648,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessMultiIntAction";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -700,6 +710,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessDecimalAction";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -762,6 +773,7 @@ namespace TorveNor.ServiceLayer.Actions.Common{
 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = callInfo_Url;
+				callInfo.Binding = callInfo_Binding;
 				callInfo.MethodName = "ProcessNullableDecimalAction";
 				List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __UserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

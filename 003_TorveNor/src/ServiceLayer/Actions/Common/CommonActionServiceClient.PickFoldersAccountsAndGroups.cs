@@ -37,6 +37,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 // result. The void calls below leave it unset.
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "GetEntityBrowseData",
                 ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ResultData)
                 };
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "ProcessConfirmGoToFolderAction",
                 };
 
@@ -172,6 +174,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "ProcessMultiConfirmGoToFolderAction",
                 };
 
@@ -225,6 +228,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "PickFolder",
                 };
 
@@ -290,6 +294,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "MultiPickFolder",
                 };
 
@@ -347,6 +352,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "PickFolderByBehaviorType",
                 };
 
@@ -410,6 +416,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "MultiPickFolderByBehaviorType",
                 };
 
@@ -467,6 +474,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "PickAccounts",
                 };
 
@@ -529,6 +537,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "MultiPickAccounts",
                 };
 
@@ -586,6 +595,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "PickGroups",
                 };
 
@@ -648,6 +658,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 ClientsProfiler.CallingApi(apiID);
                 var a = new WCFCallInfo(){
                 ServiceUrl = url,
+                Binding = b,
                 MethodName = "MultiPickGroups",
                 };
 

@@ -31,6 +31,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMultiRejectAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 // Parameters are added in the order of the service operation's signature, and each
@@ -85,6 +86,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMakeSelectionAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -128,6 +130,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMultiMakeSelectionAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -165,6 +168,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMakeSelectionSearchAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -204,6 +208,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMultiMakeSelectionSearchAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -241,6 +246,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchMakeSelectionSearchActionItems";
                 // ReturnType must match the cast below; without it the helper would not know what
                 // type to read the reply as.
@@ -287,6 +293,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMakeMultiSelectionAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -328,6 +335,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMultiMakeMultiSelectionAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -365,6 +373,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessEditListAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -403,6 +412,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessMultiEditListAction";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),  userContext );
@@ -440,6 +450,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
                 TorveNor.ClientsProfiler.CallingApi(id);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ProcessDownloadFileAction";
                 // ReturnType is set to FileData so the helper can read the reply as that type
                 // before the cast below.

@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This name must match the operation name on ICommonActionService exactly. A
                 // mismatch fails only at call time, not at compile time.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -118,6 +119,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(GuestUserContext);
 
@@ -198,6 +201,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByID";
                 callInfo.ReturnType = typeof(Folder);
 
@@ -242,6 +246,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderForTreeByID";
                 callInfo.ReturnType = typeof(FolderForTree);
 
@@ -283,6 +288,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRecentFoldersForTree";
                 // The array type must match the cast below. An empty result set arrives as
                 // whatever the service returns, either an empty array or null.
@@ -324,6 +330,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyFavoritesForTree";
                 callInfo.ReturnType = typeof(FolderForTree[]);
 
@@ -362,6 +369,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFoldersForTreeNode";
                 callInfo.ReturnType = typeof(FolderForTree[]);
 
@@ -403,6 +411,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FindSubFoldersWithConfigForUser";
                 callInfo.ReturnType = typeof(Folder[]);
 
@@ -449,6 +458,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FindSubFoldersForTreeWithConfigForUser";
                 callInfo.ReturnType = typeof(FolderForTree[]);
 
@@ -491,6 +501,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEntities";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
 
@@ -532,6 +543,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
                 WCFCallInfo callInfo = new WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterSetFormsTitleActionContextID";
                 // The service returns a plain string, so the cast is to System.String. A null
                 // reply passes through to the caller as null.

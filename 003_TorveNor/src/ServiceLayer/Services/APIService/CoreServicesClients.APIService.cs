@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.APIService {
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = serviceBinding;
                 callInfo.MethodName = "RunFlowRuleAndGetResult";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -100,6 +101,7 @@ namespace TorveNor.ServiceLayer.Services.APIService {
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = serviceBinding;
                 callInfo.MethodName = "GetRunApiResult";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.APIService.RunApiResult);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

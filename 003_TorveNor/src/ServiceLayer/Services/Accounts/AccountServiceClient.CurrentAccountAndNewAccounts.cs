@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 // This string must match the operation name on IAccountService exactly. The
                 // compiler does not check it, so renaming this C# method leaves the wire call
                 // unchanged, and a typo here only fails at run time.
@@ -96,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "GetAccountIDBySessionID";
                 // ReturnType tells the helper what to deserialize. The cast below relies on it, so
                 // the two must change together.
@@ -139,6 +141,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "GetCurrentAccountID";
                 callInfo.ReturnType = typeof(string);
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -176,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "GetCurrentAccount";
                 callInfo.ReturnType = typeof(Account);
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -213,6 +217,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "Logout";
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 // The declared type here must stay SessionUserContext to match this operation's
@@ -252,6 +257,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "LogoutBySessionId";
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 parameterInfos.Add(new Net.WCFCallParameterInfo("sessionId", typeof(string), sessionId));
@@ -289,6 +295,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "AddNewAccountByGroupsIDs";
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 parameterInfos.Add(new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -333,6 +340,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "AddNewAccount";
                 callInfo.ReturnType = typeof(string);
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -374,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "AddNewAccountWihtoutUserContext";
                 callInfo.ReturnType = typeof(Account);
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -419,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "SetPassword";
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 parameterInfos.Add(new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -458,6 +468,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "ChangePassword";
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 parameterInfos.Add(new Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -496,6 +507,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "GetByEmail";
                 callInfo.ReturnType = typeof(Account);
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -533,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
     			ClientsProfiler.CallingApi(apiCallId);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = __url;
+                callInfo.Binding = __binding;
                 callInfo.MethodName = "GetByEmails";
                 // The ReturnType is Account[], so the cast below expects an array. A null reply is
                 // returned as null, not as an empty array.

@@ -61,6 +61,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "LoginUserWithIP",
                                                    ReturnType = typeof(SessionUserContext)
                     };
@@ -146,6 +147,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "LoginWithoutSharedSession",
                                                    ReturnType = typeof(SessionUserContext)
                     };
@@ -218,6 +220,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "LoginUserWithTimeZoneInfo",
                                                    ReturnType = typeof(SessionUserContext)
                     };
@@ -290,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "LoginWithoutSharedSessionWithTimeZoneInfo",
                                                    ReturnType = typeof(SessionUserContext)
                     };
@@ -361,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "SpecifySessionTimezone"
                     };
 
@@ -435,6 +440,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "IsInstanceUsingDefaultSettings",
                                                    ReturnType = typeof(bool)
                     };
@@ -505,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "SetEmailAddress"
                     };
 
@@ -578,6 +585,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "SetMyEmailAddress"
                     };
 
@@ -648,6 +656,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "SendUserOldPassword"
                     };
 
@@ -715,6 +724,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "SendUserOldPasswordCustomText"
                     };
 
@@ -794,6 +804,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "ChangeUserPassword"
                     };
 
@@ -870,6 +881,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "ResetAndSendUserPassword"
                     };
 
@@ -937,6 +949,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 WCFCallInfo wcfCallInfo = new WCFCallInfo
                                                {
                                                    ServiceUrl = url,
+                                                   Binding = binding,
                                                    MethodName = "ResetAndSendUserPasswordCustomText"
                     };
 

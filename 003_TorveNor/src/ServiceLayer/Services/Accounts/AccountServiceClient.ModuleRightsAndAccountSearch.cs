@@ -37,6 +37,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetByUserIdentifier";
 
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 // No ReturnType is set because the operation is void. Any result from the helper
                 // is discarded.
@@ -167,6 +169,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "RemoveModuleRights";
 
@@ -221,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetAllModuleRights";
 
@@ -272,6 +276,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetAccountModuleRightsList";
 
@@ -324,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "SetAccountGroups";
 
@@ -380,6 +386,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "RemoveAccountFromGroup";
 
@@ -435,6 +442,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetAccountsForFolder";
 
@@ -491,6 +499,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "SearchAccounts";
 
@@ -550,6 +559,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "SearchAccountsAndReturnInfos";
 
@@ -604,6 +614,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "SearchAccountsInFolderAndSubFolders";
 
@@ -662,6 +673,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
             
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetSpecifiedAccountsICanImpersonate";
 

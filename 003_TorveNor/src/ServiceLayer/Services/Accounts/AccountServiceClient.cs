@@ -64,6 +64,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name string must match the operation name on IAccountService. It is
                 // passed as text, so renaming this C# method does not change it.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
@@ -172,6 +174,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // An empty list still becomes an empty, non-null array, so the helper always
@@ -219,6 +222,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(System.Boolean);
                 // The userContext is declared with the abstract base type, so any concrete context
@@ -268,6 +272,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
@@ -314,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByIDs";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
@@ -360,6 +366,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
@@ -405,6 +412,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = 
@@ -450,6 +458,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // No ReturnType is set here because this method ignores whatever the helper
                 // returns.
                 callInfo.MethodName = "Save";
@@ -499,6 +508,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Delete";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
                             new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -545,6 +555,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
@@ -592,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveList";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {
@@ -640,6 +652,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 TorveNor.ClientsProfiler.CallingApi(methodKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LoginUser";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new TorveNor.Net.WCFCallParameterInfo[] {

@@ -86,6 +86,7 @@ public class EntityAliasServiceClient
       // client do not overwrite each other's parameters.
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetSessionUserContext";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -153,6 +154,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetPasswordUserContext";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -205,6 +207,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetGuestUserContext";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -256,6 +259,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "Exists";
       info.ReturnType = typeof(bool);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -313,6 +317,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetByFolderID";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Aliases.EntityAlias[]);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -362,6 +367,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetByIDs";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Aliases.EntityAlias[]);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -418,6 +424,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetByID";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Aliases.EntityAlias);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -470,6 +477,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetAll";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Aliases.EntityAlias[]);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -521,6 +529,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "Save";
       // ReturnType is deliberately not set for this void operation. Setting it would ask the
       // helper to read a value the service does not return.
@@ -574,6 +583,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "Delete";
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
       TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -626,6 +636,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "Search";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Aliases.EntityAlias[]);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -683,6 +694,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "SaveList";
       info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Aliases.EntityAlias[]);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -736,6 +748,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetEntityId";
       info.ReturnType = typeof(string);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -789,6 +802,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "AddEntityAlias";
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
       TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -844,6 +858,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "GetEntityAliases";
       info.ReturnType = typeof(string[]);
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -896,6 +911,7 @@ public class EntityAliasServiceClient
       TorveNor.ClientsProfiler.CallingApi(apiCall);
       TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
       info.ServiceUrl = UrlValue;
+      info.Binding = BindingValue;
       info.MethodName = "RemoveEntityAlias";
       List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
       TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

@@ -62,6 +62,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetSessionUserContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -115,6 +116,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetPasswordUserContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -155,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetGuestUserContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -195,6 +198,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "Exists";
 				call.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -237,6 +241,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetByFolderID";
 				call.ReturnType = typeof(ApprovalChainEntity[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -277,6 +282,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetByIDs";
 				call.ReturnType = typeof(ApprovalChainEntity[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -320,6 +326,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetByID";
 				call.ReturnType = typeof(ApprovalChainEntity);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -360,6 +367,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetAll";
 				call.ReturnType = typeof(ApprovalChainEntity[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -399,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "Save";
 				// ReturnType is left unset because the operation returns nothing. Any value the
 				// helper returns is discarded.
@@ -444,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "Delete";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				parameterInfos.Add(new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -485,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "Search";
 				call.ReturnType = typeof(ApprovalChainEntity[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -529,6 +540,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "SaveList";
 				call.ReturnType = typeof(ApprovalChainEntity[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -569,6 +581,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "CreateLevelRule";
 				call.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -609,6 +622,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetRuleAsText";
 				call.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -650,6 +664,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "CreateContextForDto";
 				call.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -691,6 +706,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 				TorveNor.ClientsProfiler.CallingApi(profilerCall);
 				TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
 				call.ServiceUrl = theUrl;
+				call.Binding = theBinding;
 				call.MethodName = "GetFromContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Approvals.ApprovalChainEntityDto);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -75,6 +75,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
                 ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetSessionUserContext";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 // The parameter names given here mirror the parameter names of the remote
@@ -124,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
                 ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetPasswordUserContext";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -162,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
                 ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetGuestUserContext";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -198,6 +201,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
                 ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "CreateApprovalDataRule";
                 wcfCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -244,6 +248,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
                 ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo wcfCall = new TorveNor.Net.WCFCallInfo();
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 // No ReturnType is set for this void operation, and the result of MakeWCFCall is
                 // ignored below.
                 wcfCall.MethodName = "SetApprovalChainRuleInputData";

@@ -48,6 +48,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This name must match the remote operation exactly. Renaming this C# method does
 				// not rename the call.
 				callInfo.MethodName = "SetAssignmentRoleForAssignment";
@@ -111,6 +112,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAssignmentRoleInFolder";
 				// ReturnType tells the call helper what type to deserialize the reply into. It
 				// must agree with the cast on the return statement, otherwise the cast throws
@@ -168,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAssignmentRoleTypeByNameOrId";
 				// The reply is deserialized as AssignmentRoleType and must match the cast below.
 				callInfo.ReturnType = typeof(AssignmentRoleType);
@@ -221,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ChangeAssignment";
 				
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -275,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllAssignees";
 				callInfo.ReturnType = typeof(Assignees);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -326,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllForAssigneesList";
 				callInfo.ReturnType = typeof(Assignees);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -379,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchForAssignment";
 				callInfo.ReturnType = typeof(Assignees);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -436,6 +443,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchAssignees";
 				callInfo.ReturnType = typeof(Assignees);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -493,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddAssignmentForUser";
 				
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -549,6 +558,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddAssignmentForGroup";
 				
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -606,6 +616,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddAssignmentForFolderRights";
 				
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -660,6 +671,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				ClientsProfiler.CallingApi(apicallid);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddSimpleAssignmentForUser";
 				
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();

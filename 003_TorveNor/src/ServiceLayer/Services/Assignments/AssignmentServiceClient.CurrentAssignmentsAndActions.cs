@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The method name is matched against the remote service operation, so it must stay
 				// identical to the operation name in IAssignmentService, not to this C# method's
 				// name.
@@ -96,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetCurrentAssignmentsByAccountId";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -137,6 +139,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetCurrentAssignmentsByUserEmail";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -177,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetCurrentAssignmentCountByAccountId";
 				// An Int32 return type means the reply arrives boxed.
 				callInfo.ReturnType = typeof(System.Int32);
@@ -221,6 +225,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetAssignmentActions";
 				// The declared type is the base action array. Elements may be derived action
 				// types, depending on what the helper deserializes.
@@ -263,6 +268,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetPrimaryAssignmentActions";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -303,6 +309,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetAssignmentAction";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -347,6 +354,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetViewOnlyAssignmentAction";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -386,6 +394,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetDoAssignmentUrl";
 				callInfo.ReturnType = typeof(System.String);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -426,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetDoAssignmentUrlByActionName";
 				callInfo.ReturnType = typeof(System.String);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -467,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = @"GetAllPriorities";
 				callInfo.ReturnType = typeof(System.String[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramsInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -506,6 +517,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set here because the operation is void. Whatever the helper
 				// returns is ignored.
 				callInfo.MethodName = @"DeletePriority";

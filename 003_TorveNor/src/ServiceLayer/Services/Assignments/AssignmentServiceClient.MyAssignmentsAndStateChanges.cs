@@ -47,6 +47,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             // The method name is matched against the remote IAssignmentService operation by
             // string. It must stay identical to the contract name and to the profiler name above,
             // or the call or its profile goes astray.
@@ -107,6 +108,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetMyAssignmentsByState";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -154,6 +156,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetMyAssignmentsByPriority";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -201,6 +204,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetMyAssignmentsByAge";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -259,6 +263,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetMyAssignmentsByDate";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -314,6 +319,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetAssignmentsWithStateChangedByMe";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -358,6 +364,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetAssignmentsWithStateChangedByMeSince";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -404,6 +411,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetAssignmentsWithStateChangedByMeForState";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -451,6 +459,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetAssignmentsOfState";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -498,6 +507,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetAllAssignmentsWithExtensionData";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 
@@ -545,6 +555,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetCurrentAssignmentByTaskFolderId";
             // This is the only operation here returning a single Assignment rather than an array.
             // ReturnType and the cast below must both stay non-array.
@@ -596,6 +607,7 @@ public partial class AssignmentServiceClient {
             ClientsProfiler.CallingApi(clientToken);
             WCFCallInfo  callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetAssignmentsByAccountId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Assignments.Assignment[]);
 

@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						// Methods without a return value leave ReturnType unset, and the helper's
 						// result is ignored.
 						callInfo.MethodName = "AddPriority";
@@ -100,6 +101,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ChangePriorityOrder";
 						List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 						
@@ -147,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ReplaceAllCurrentAssignmentsForUser";
 						// ReturnType tells the call helper what to deserialize the response into.
 						// The cast below unboxes the result, so a null or non-Int32 result throws
@@ -200,6 +203,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ReplaceAllCurrentAssignmentsForGroup";
 						callInfo.ReturnType = typeof(global::System.Int32);
 						List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -250,6 +254,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ProcessFormAssignmentResponse";
 						List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 						
@@ -306,6 +311,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "SetAssignmentRoleForGroups";
 						List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 						
@@ -363,6 +369,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "SetAssignmentRoleForUsers";
 						List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 						
@@ -418,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ClearAssignmentRoleForFolder";
 						List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 						
@@ -465,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetGroupsForAssignmentRoleForFolder";
 						// Without a ReturnType the result would not be typed for the Group[] cast.
 						// A null result passes through the reference cast as null rather than
@@ -516,6 +525,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetAccountsForAssignmentRoleForFolder";
 						// A reference cast, so a null result reaches the caller as null and is not
 						// turned into an empty array.
@@ -566,6 +576,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 						
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = url;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "IsFolderAssigned";
 						// The Boolean unboxing requires a non-null result; a null response throws
 						// instead of reading as false.

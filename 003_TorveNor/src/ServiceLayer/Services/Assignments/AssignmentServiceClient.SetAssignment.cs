@@ -36,6 +36,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				{
 					var wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					// The method name is a plain string and must be kept in step with the
 					// operation name on IAssignmentService and with the profiler name above.
 					wcfCallInfo.MethodName = "SetAssignmentForAccounts";
@@ -95,6 +96,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				{
 					var wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "SetAssignmentForGroups";
 				
 					var parameters = new List<WCFCallParameterInfo>();
@@ -142,6 +144,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				{
 					var wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "SetAssignmentForFolderRights";
 				
 					var parameters = new List<WCFCallParameterInfo>();
@@ -191,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 				{
 					var wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "SetAssignmentForRole";
 				
 					var parameters = new List<WCFCallParameterInfo>();

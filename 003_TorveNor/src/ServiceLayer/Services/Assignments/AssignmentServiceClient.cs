@@ -80,6 +80,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetSessionUserContext";
                 wcfcallInfo.ReturnType = typeof(SessionUserContext);
 
@@ -159,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetPasswordUserContext";
                 wcfcallInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 
@@ -219,6 +221,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetGuestUserContext";
                 wcfcallInfo.ReturnType = typeof(GuestUserContext);
 
@@ -276,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "Exists";
                 wcfcallInfo.ReturnType = typeof(bool);
 
@@ -340,6 +344,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetByFolderID";
                 wcfcallInfo.ReturnType = typeof(Assignment[]);
 
@@ -401,6 +406,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetByIDs";
                 wcfcallInfo.ReturnType = typeof(Assignment[]);
 
@@ -463,6 +469,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetByID";
                 wcfcallInfo.ReturnType = typeof(Assignment);
 
@@ -524,6 +531,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "GetAll";
                 wcfcallInfo.ReturnType = typeof(Assignment[]);
 
@@ -582,6 +590,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "Save";
 
                 List<WCFCallParameterInfo> wcfcallParameters = new List<WCFCallParameterInfo>();
@@ -643,6 +652,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "Delete";
 
                 List<WCFCallParameterInfo> wcfcallParameters = new List<WCFCallParameterInfo>();
@@ -703,6 +713,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "Search";
                 wcfcallInfo.ReturnType = typeof(Assignment[]);
 
@@ -769,6 +780,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "SaveList";
                 wcfcallInfo.ReturnType = typeof(Assignment[]);
 
@@ -832,6 +844,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments
 
                 WCFCallInfo wcfcallInfo = new WCFCallInfo();
                 wcfcallInfo.ServiceUrl = url;
+                wcfcallInfo.Binding = binding;
                 wcfcallInfo.MethodName = "SetAssignmentForRoles";
 
                 List<WCFCallParameterInfo> wcfcallParameters = new List<WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // MethodName is a plain string that must match the service operation name exactly.
                 // Renaming this C# method does not update it.
                 callInfo.MethodName = "GetAssignedFolderRightsForAssignment";
@@ -108,6 +109,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllRoles";
                 // The return type and the cast below must both stay AssignmentRoleType[].
                 callInfo.ReturnType = typeof(AssignmentRoleType[]);
@@ -157,6 +159,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllRolesByIDs";
                 callInfo.ReturnType = typeof(AssignmentRoleType[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -208,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllFolderRightsWithNames";
                 // This must name the ContextData DataPair array type, matching the cast below.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
@@ -255,6 +259,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRolesForAssignment";
                 callInfo.ReturnType = typeof(AssignmentRoleType[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -306,6 +311,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAssignmentRolesForAssignment";
                 // string[] here must agree with the cast in the return statement.
                 callInfo.ReturnType = typeof(string[]);
@@ -356,6 +362,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsAccountEffectivelyAssignedTo";
                 // The result is boxed as a bool. If the helper returns null, the unboxing cast
                 // below throws NullReferenceException instead of returning false.
@@ -414,6 +421,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name keeps the "Imporsonated" spelling. It is matched by string,
                 // so correcting the spelling here alone would stop the call from matching the
                 // service operation.
@@ -471,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyCurrentAssignments";
                 // Assignment[] here must agree with the cast below.
                 callInfo.ReturnType = typeof(Assignment[]);
@@ -519,6 +528,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyAssignments";
                 callInfo.ReturnType = typeof(Assignment[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -566,6 +576,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyStartupAssignments";
                 callInfo.ReturnType = typeof(Assignment[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -615,6 +626,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyAssignmentsTypes";
                 // string[] here must agree with the cast below.
                 callInfo.ReturnType = typeof(string[]);
@@ -663,6 +675,7 @@ namespace TorveNor.ServiceLayer.Services.Assignments {
                 TorveNor.ClientsProfiler.CallingApi(profilingApiCallID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyAssignmentsByType";
                 callInfo.ReturnType = typeof(Assignment[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -103,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.Association
 		        // literals does.
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetSessionUserContext";
 		        // ReturnType tells the helper what to deserialize. Only operations that return a
 		        // value set it; void operations leave it unset.
@@ -173,6 +174,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetPasswordUserContext";
 		        wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -229,6 +231,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetGuestUserContext";
 		        wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -284,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "AddAssociationType";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        // The declared type is AbstractUserContext, the contract's parameter type, even
@@ -341,6 +345,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "EnsureAssociationType";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -397,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "EnsureTypesAreRelated";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -455,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationTypeById";
 		        wcfParams.ReturnType = typeof(AssociationType);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -512,6 +519,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAllAssociationTypes";
 		        wcfParams.ReturnType = typeof(AssociationType[]);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -567,6 +575,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationType";
 		        wcfParams.ReturnType = typeof(AssociationType);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -630,6 +639,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationTypesFrom";
 		        wcfParams.ReturnType = typeof(AssociationType[]);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -688,6 +698,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "AddAssociation";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -743,6 +754,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationById";
 		        wcfParams.ReturnType = typeof(Association);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -799,6 +811,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociation";
 		        wcfParams.ReturnType = typeof(Association);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -859,6 +872,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationsFromEntity";
 		        wcfParams.ReturnType = typeof(Association[]);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -915,6 +929,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationsFromEntityAndTypeName";
 		        wcfParams.ReturnType = typeof(Association[]);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -973,6 +988,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "DeleteAssociationById";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1028,6 +1044,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "DeleteAssociation";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1087,6 +1104,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "DeleteFolderLinkAssociation";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1143,6 +1161,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "AddFolderLinkAssociation";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1204,6 +1223,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "AddEntityAssociation";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1266,6 +1286,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "AddEntityAssociationWithName";
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 		        WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -1331,6 +1352,7 @@ namespace TorveNor.ServiceLayer.Services.Association
         
 		        WCFCallInfo wcfParams = new WCFCallInfo();
 		        wcfParams.ServiceUrl = url;
+		        wcfParams.Binding = useBinding;
 		        wcfParams.MethodName = "GetAssociationTypeByName";
 		        wcfParams.ReturnType = typeof(AssociationType);
 		        List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();

@@ -61,6 +61,7 @@ namespace TorveNor.ServiceLayer.Services.BuildVersion
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetSessionUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> pInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -113,6 +114,7 @@ namespace TorveNor.ServiceLayer.Services.BuildVersion
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPasswordUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> pInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -165,6 +167,7 @@ namespace TorveNor.ServiceLayer.Services.BuildVersion
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetGuestUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> pInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -213,6 +216,7 @@ namespace TorveNor.ServiceLayer.Services.BuildVersion
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetBuildVersion";
                 info.ReturnType = typeof(BuildVersion);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> pInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

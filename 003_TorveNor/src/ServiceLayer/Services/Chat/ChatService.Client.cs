@@ -83,6 +83,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				// This name and the parameter names below are what identify the operation on the
 				// server. Renaming a method or parameter here without matching IChatService breaks
 				// the call, even though it still compiles.
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -181,6 +183,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -221,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "Exists";
 				wcfCallInfo.ReturnType = typeof(bool);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -266,6 +270,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetByFolderID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -305,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetByIDs";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -350,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetByID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -393,6 +400,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetAll";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -434,6 +442,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				// No ReturnType is set and any reply is discarded. Success is signalled only by
 				// the absence of an exception.
 				wcfCallInfo.MethodName = "Save";
@@ -473,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				// As with Save, nothing is returned, so a failed delete shows up only as a thrown
 				// exception.
 				wcfCallInfo.MethodName = "Delete";
@@ -516,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "Search";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -562,6 +573,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "SaveList";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -606,6 +618,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = destinationUrl;
+				wcfCallInfo.Binding = newbinding;
 				wcfCallInfo.MethodName = "GetTypeEntities";
 				wcfCallInfo.ReturnType = typeof(object[]);
 				List<TorveNor.Net.WCFCallParameterInfo> callParameterList = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "PostMessage";
                 // Parameters are packed by name and declared type, in the order of the service
                 // signature. The names and their order must keep matching the IChatService
@@ -109,6 +110,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "PostDocument";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext= new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "CloseChat";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext= new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -201,6 +204,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 // The method name string is what selects the remote operation. Copying this block
                 // for a new call without changing this string would invoke DeleteChat.
                 callInfo.MethodName = "DeleteChat";
@@ -245,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "MoveSummaryToFolder";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext= new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -288,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetOldestMessageDate";
                 // Setting ReturnType tells the helper what to deserialize. Void operations leave
                 // it unset.
@@ -336,6 +342,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetMessageHistory";
                 // The declared return type must be the array type, because the result is cast
                 // straight to ChatMessage[].
@@ -389,6 +396,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetMessageHistoryFromBeginning";
                 callInfo.ReturnType =  typeof(ChatMessage[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -436,6 +444,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetMessageHistoryByCount";
                 callInfo.ReturnType =  typeof(ChatMessage[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -481,6 +490,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 ClientsProfiler.CallingApi(__profilerToken);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetCannedMessages";
                 callInfo.ReturnType =  typeof(System.String[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

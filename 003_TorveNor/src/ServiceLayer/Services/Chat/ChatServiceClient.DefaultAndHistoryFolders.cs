@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPortalDefaultFolder";
                 // Each value carries an explicit declared type rather than value.GetType(). Any
                 // argument may be null, and a null value has no runtime type to read. Keep the
@@ -105,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearMyDefaultFolder";
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext )
@@ -155,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearGroupDefaultFolder";
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext )
@@ -202,6 +205,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearAccountDefaultFolder";
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext )
@@ -250,6 +254,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetNameAndDescription";
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext )
@@ -300,6 +305,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchForActionsForAnyEntity";
                 // ReturnType has to agree with the cast on the return line. If the result cannot
                 // be cast, the InvalidCastException is caught below, logged and rethrown.
@@ -357,6 +363,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
                 // This must name the same type as the cast on the return line.
                 callInfo.ReturnType = typeof(EntityDescriptionAndActions);
@@ -411,6 +418,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderUrl";
                 callInfo.ReturnType = typeof(string);
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
@@ -461,6 +469,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetHistoryFolderId";
                 callInfo.ReturnType = typeof(string);
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
@@ -509,6 +518,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "HasHistoryFolder";
                 // ReturnType is bool, and the return line unboxes the result.
                 callInfo.ReturnType = typeof(bool);
@@ -562,6 +572,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateHistoryFolder";
                 callInfo.ReturnType = typeof(string);
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 
@@ -612,6 +623,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateDefaultHistoryFolder";
                 callInfo.ReturnType = typeof(string);
                 var callParameters = new System.Collections.Generic.List<WCFCallParameterInfo> { 

@@ -24,6 +24,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAccountEffectivePermissionByPath",
                     ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission),
                 };
@@ -63,6 +64,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetGroupPermissionByPath",
                     ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission),
                 };
@@ -103,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetGroupEffectivePermissionByPath",
                     ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission),
                 };
@@ -142,6 +145,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllUsersWithAccessByPath",
                     ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]),
                 };
@@ -182,6 +186,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllUsersIDsWithAccessByPath",
                     ReturnType = typeof(string[]),
                 };
@@ -222,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllEffectiveUsersWithAccessByPath",
                     ReturnType = typeof(Account[]),
                 };
@@ -261,6 +267,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllEffectiveUsersIDsWithAccessByPath",
                     ReturnType = typeof(string[]),
                 };
@@ -300,6 +307,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllEffectiveUsersByPath",
                     ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]),
                 };
@@ -338,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllEffectiveUsersIDsByPath",
                     ReturnType = typeof(string[]),
                 };
@@ -375,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllGroupsWithAccessByPath",
                     ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]),
                 };
@@ -415,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo()
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = @"GetAllGroupsIDsWithAccessByPath",
                     ReturnType = typeof(string[]),
                 };

@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetAllEntities",
 				    ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[])                    
 			    };
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetDescriptionForAnyEntity",
 				    ReturnType = typeof(string)                    
 			    };
@@ -160,6 +162,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetImageForAnyEntity",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Services.Image.ImageInfo)                    
 			    };
@@ -216,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetActionsForAnyEntity",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[])                    
 			    };
@@ -273,6 +277,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetActionByClientActionId",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType)                    
 			    };
@@ -333,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetGroupActionsForEntities",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[])                    
 			    };
@@ -384,6 +390,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetGlobalActions",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[])                    
 			    };
@@ -431,6 +438,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetGlobalActionHeaders",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[])                    
 			    };
@@ -478,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "AddSubFolder"                    
 			    };
                 
@@ -530,6 +539,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "GetFolderByParentIDAndName",
 				    ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder)                    
 			    };
@@ -581,6 +591,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			    WCFCallInfo wccallInfo = new WCFCallInfo()
 			    {                                             
 				    ServiceUrl = url,
+				    Binding = binding,
 				    MethodName = "ExistsFolderByParentIDAndName",
 				    ReturnType = typeof(bool)                    
 			    };

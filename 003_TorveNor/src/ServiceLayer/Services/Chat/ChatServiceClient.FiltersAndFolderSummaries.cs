@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 // MethodName is sent as a string and does not follow the C# method name. The
                 // profiler key, the log tags and this value all repeat the name, so a rename must
                 // change all of them together.
@@ -125,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetRootFoldersWithFilters";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -171,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetSubFoldersWithFilters";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -221,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "FilterEntity";
                 callInfoWCF.ReturnType = typeof(System.Boolean);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -271,6 +275,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetActionBySpecifiedGroupAction";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -321,6 +326,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetFolderStates";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderState[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -365,6 +371,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "ShowFolderInSession";
                 callInfoWCF.ReturnType = typeof(System.Boolean);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -411,6 +418,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetLookAndFeel";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderLookAndFeelContext);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -457,6 +465,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetFolderForTreeByIdForMobile";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -501,6 +510,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetFolderSummary";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -548,6 +558,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(guid);
                 TorveNor.Net.WCFCallInfo callInfoWCF = new TorveNor.Net.WCFCallInfo();
                 callInfoWCF.ServiceUrl = url;
+                callInfoWCF.Binding = binding;
                 callInfoWCF.MethodName = "GetFolderStateSummary";
                 callInfoWCF.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

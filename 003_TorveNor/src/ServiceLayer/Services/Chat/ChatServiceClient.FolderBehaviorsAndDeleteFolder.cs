@@ -51,6 +51,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 // calls on one client instance do not share this state.
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "CreateHistoryFolderWithId";
                 wcfInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -141,6 +142,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "GetFoldersByBehaviorType";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -205,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "GetCreateRootFolderActions";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -264,6 +267,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "GetFolderBehaviorEntityDescription";
                 wcfInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -323,6 +327,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "GetCreateSubFolderActions";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -382,6 +387,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 // No ReturnType is set for this operation, and whatever the helper returns is
                 // discarded below.
                 wcfInfo.MethodName = "CommitAdditionalFolderData";
@@ -444,6 +450,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "GetTaggedEntities";
                 wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -504,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "SearchTaggedEntities";
                 wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -561,6 +569,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "DeleteFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -621,6 +630,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "DeleteFolderWithContent";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -679,6 +689,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "DeleteFolderContent";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -735,6 +746,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = serviceUrl;
+                wcfInfo.Binding = serviceBinding;
                 wcfInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

@@ -51,6 +51,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				return (TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn)TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "GetEntitiesForFolder",
 							ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn),
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
@@ -101,6 +102,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				return (TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn)TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "GetElementRegistrationEntitiesForFolder",
 							ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn),
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
@@ -145,6 +147,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				return (System.String)TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "Create",
 							ReturnType = typeof(System.String),
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
@@ -185,6 +188,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				return (TorveNor.ServiceLayer.Services.Chat.ChatData)TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "FetchData",
 							ReturnType = typeof(TorveNor.ServiceLayer.Services.Chat.ChatData),
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
@@ -222,6 +226,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "DeleteFolderWithData",
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
 				  				new TorveNor.Net.WCFCallParameterInfo("context" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext) , context ),
@@ -258,6 +263,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "SaveFolderWithData",
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
 				  				new TorveNor.Net.WCFCallParameterInfo("context" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext) , context ),
@@ -295,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				return (System.String)TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "CreateChat",
 							ReturnType = typeof(System.String),
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
@@ -336,6 +343,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				return (TorveNor.ServiceLayer.Services.Chat.ChatParticipant[])TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "CurrentParticipants",
 							ReturnType = typeof(TorveNor.ServiceLayer.Services.Chat.ChatParticipant[]),
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
@@ -373,6 +381,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "InviteUsertoChat",
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
 				  				new TorveNor.Net.WCFCallParameterInfo("userContext" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext) , userContext ),
@@ -409,6 +418,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "InviteGrouptoChat",
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
 				  				new TorveNor.Net.WCFCallParameterInfo("userContext" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext) , userContext ),
@@ -445,6 +455,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "JoinChat",
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
 				  				new TorveNor.Net.WCFCallParameterInfo("userContext" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext) , userContext ),
@@ -480,6 +491,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 						{
 							ServiceUrl = serviceUrl,
+							Binding = Binding,
 							MethodName = "LeaveChat",
 							ParameterInfos = new TorveNor.Net.WCFCallParameterInfo[]{
 				  				new TorveNor.Net.WCFCallParameterInfo("userContext" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext) , userContext ),

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				// The remote operation is chosen by this literal, not by the C# method name, so
 				// renaming the method leaves the call unchanged. Keep it equal to the second
 				// argument of CreateApiCall so profiler entries and calls line up.
@@ -100,6 +101,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetFolderByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 
@@ -141,6 +143,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetFolderForTreeByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
 
@@ -182,6 +185,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetFolderForTreeById";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
 
@@ -223,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetFolderByPathIfHaveAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 
@@ -264,6 +269,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
 				callInfo.ReturnType = typeof(System.Boolean);
 
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "VerifyIHavePermissionToFolder";
 				callInfo.ReturnType = typeof(System.Boolean);
 
@@ -352,6 +359,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetFoldersByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderData[]);
 
@@ -394,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "CreateRootFolder";
 				callInfo.ReturnType = typeof(System.String);
 
@@ -438,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				callInfo.MethodName = "CreateSubFolder";
 				callInfo.ReturnType = typeof(System.String);
 
@@ -485,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				// A void operation sets no ReturnType, and the result of MakeWCFCall is discarded
 				// below. Success means only that no exception came back.
 				callInfo.MethodName = "AddAccountPermission";
@@ -531,6 +542,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(methodId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = c;
+				callInfo.Binding = b;
 				// As with AddAccountPermission, no ReturnType is set and nothing is read from the
 				// reply.
 				callInfo.MethodName = "AddGroupPermission";

@@ -47,6 +47,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             // MethodName must match the remote operation name exactly. It is a string, so renaming
             // this C# method leaves it unchanged.
             callInfo.MethodName = "EnsureFolderName";
@@ -118,6 +119,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "MoveAsRootFolder";
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -165,6 +167,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "SetFolderState";
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -213,6 +216,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "GetFolderStateByProcessId";
             callInfo.ReturnType = typeof(System.String);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -262,6 +266,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "GetFolderEntitySummaries";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderEntitySummaryData[]);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -309,6 +314,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "AddRootNodeFolder";
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -359,6 +365,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "AddRootNodeFolderObject";
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -404,6 +411,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "GetRootNodeByFolderId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -451,6 +459,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "GetAllEnabledRootNodeFolders";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -495,6 +504,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "GetSubFolderInfo";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -542,6 +552,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "GetFolderPath";
             callInfo.ReturnType = typeof(System.String);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -590,6 +601,7 @@ public partial class ChatServiceClient
             ClientsProfiler.CallingApi(apiUrl);
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = urlToUse;
+            callInfo.Binding = bindingToUse;
             callInfo.MethodName = "SearchEntitiesWithFilters";
             callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					// The operation name is written out here, in the profiler entry and in every
 					// log line. All of them must change together if the operation is renamed.
 					callInfo.MethodName = "MoveToFolder";
@@ -97,6 +98,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "EnablePermissionInheritance";
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
 					Net.WCFCallParameterInfo extParam_userContext = new Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -134,6 +136,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "DisablePermissionInheritance";
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
 					Net.WCFCallParameterInfo extParam_userContext = new Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -171,6 +174,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
 					// ReturnType is set only on calls that return a value. The void calls leave it
 					// unset and discard whatever MakeWCFCall returns.
@@ -221,6 +225,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "GetMyDefaultFolderViewData";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
@@ -261,6 +266,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "GetDefaultFolderIDForAccount";
 					callInfo.ReturnType = typeof(System.String);
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
@@ -305,6 +311,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "GetMyDefaultFolderID";
 					callInfo.ReturnType = typeof(System.String);
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
@@ -341,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "GetHomeFolderIDForAccount";
 					callInfo.ReturnType = typeof(System.String);
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
@@ -379,6 +387,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "GetMyHomeFolderID";
 					callInfo.ReturnType = typeof(System.String);
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
@@ -417,6 +426,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "SetMyDefaultFolder";
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
 					Net.WCFCallParameterInfo extParam_userContext = new Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -456,6 +466,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "SetAccountDefaultFolder";
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
 					Net.WCFCallParameterInfo extParam_userContext = new Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -501,6 +512,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 			
 					Net.WCFCallInfo callInfo = new Net.WCFCallInfo();
 					callInfo.ServiceUrl = clientUrl;
+					callInfo.Binding = clientBinding;
 					callInfo.MethodName = "SetGroupDefaultFolder";
 					List<Net.WCFCallParameterInfo> callParameterInfos = new List<Net.WCFCallParameterInfo>();
 					Net.WCFCallParameterInfo extParam_userContext = new Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

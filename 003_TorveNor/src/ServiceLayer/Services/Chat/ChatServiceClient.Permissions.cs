@@ -40,6 +40,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				// Must match the operation name on the service contract exactly; nothing here
 				// checks it.
 				w.MethodName = "RevokeAccountPermission";
@@ -95,6 +96,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "RevokeGroupPermission";
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
 				var par_0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -136,6 +138,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "SetAccountPermission";
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
 				var par_0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -178,6 +181,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "SetGroupPermission";
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
 				var par_0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -220,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetAccountPermission";
 				// Declares the reply type for the helper; it must agree with the cast on the
 				// return line.
@@ -266,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetAccountEffectivePermission";
 				w.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
@@ -306,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetMyAccountEffectivePermission";
 				w.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
@@ -344,6 +351,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetGroupPermission";
 				w.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
@@ -385,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetGroupEffectivePermission";
 				w.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
@@ -426,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetAllUsersWithAccess";
 				w.ReturnType = typeof(Account[]);
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();
@@ -469,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				var w = new WCFCallInfo();
 				w.ServiceUrl = url;
+				w.Binding = binding;
 				w.MethodName = "GetAllUsersIDsWithAccess";
 				w.ReturnType = typeof(string[]);
 				List<WCFCallParameterInfo> WCFpInfos = new List<WCFCallParameterInfo>();

@@ -39,6 +39,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 // The remote operation is chosen by this string, not by the C# method name.
                 // Renaming the method leaves the call unchanged, while editing the string changes
                 // which operation is asked for.
@@ -95,6 +96,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetFolderStateSummaryByVisibility";
                 // Only this type, the cast and the operation name differ from the summary call.
                 // All three have to change together.
@@ -135,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetAllMyFolders";
                 // The result type and cast here are Folder[], shared with the root, sub folder and
                 // search calls below.
@@ -171,6 +174,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetAllFoldersByAccountId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -209,6 +213,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 // GetRootFolders and GetMyRootFolders send identical parameters. Any difference in
                 // what comes back lies only in this operation name and is decided by the service.
                 callInfo.MethodName = "GetRootFolders";
@@ -245,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 // This name alone separates this call from GetRootFolders; copying one into the
                 // other makes both ask for the same operation.
                 callInfo.MethodName = "GetMyRootFolders";
@@ -282,6 +288,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetMyRootFoldersForTree";
                 // This has to agree with the cast on the return line, or every successful call
                 // throws InvalidCastException.
@@ -318,6 +325,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -357,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "SearchSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -400,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "SearchForSameFolderBehaviorType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -444,6 +454,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetSubFoldersForTree";
                 // The type here, the cast on the return line and the method's declared return type
                 // must all be FolderForTree[].
@@ -482,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = combinedUrl;
+                callInfo.Binding = combinedBinding;
                 callInfo.MethodName = "GetParentFolders";
                 // This must match the cast on the return line; both name ParentFolderData[].
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);

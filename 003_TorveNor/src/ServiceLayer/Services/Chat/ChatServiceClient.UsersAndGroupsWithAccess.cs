@@ -55,6 +55,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 // The operation name is a plain string, so it must be kept equal to the remote
                 // operation by hand. Renaming this C# method does not change what is called. The
                 // same text also appears in the profiler tag and in every log line of this method.
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 // This name differs from GetAllEffectiveUsersWithAccess only by "IDs", so a slip
                 // here silently calls the other operation. The string[] cast would then throw
                 // InvalidCastException on the Account array.
@@ -181,6 +183,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 // This name and "GetAllUsers" take identical arguments and return the same type.
                 // Swapping them raises no error and just calls the other operation.
                 wcfCallInfo.MethodName = "GetAllEffectiveUsers";
@@ -232,6 +235,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDs";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -282,6 +286,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccess";
                 // Group[] here must match the cast on the return. The user methods cast to
                 // Account[], so copying from one of them means changing both lines.
@@ -335,6 +340,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccess";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -387,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroups";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -436,6 +443,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDs";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -485,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsers";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -534,6 +543,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDs";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -583,6 +593,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllFolderPermissions";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -631,6 +642,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(profilerTag);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointAddress;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountPermissionByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -36,6 +36,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetAllGroupsByPath";
 					call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -87,6 +88,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetAllGroupsIDsByPath";
 					call.ReturnType = typeof(System.String[]);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -138,6 +140,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetAllUsersByPath";
 					call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -189,6 +192,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetAllUsersIDsByPath";
 					call.ReturnType = typeof(System.String[]);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -252,6 +256,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "SearchEntities";
 					call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -341,6 +346,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "SearchPlatformEntity";
 					call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -420,6 +426,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetSystemFolderID";
 					call.ReturnType = typeof(System.String);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -472,6 +479,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetFolderViewData";
 					call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -525,6 +533,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetEntityByID";
 					call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 					var parameterList = new List<WCFCallParameterInfo>();
@@ -576,6 +585,7 @@ if (Binding == null) bind = TorveNor.ServiceClientFactory.Binding; else bind = B
 if (Url == null) surl = TorveNor.ServiceClientFactory.BaseUrl + "ChatService"; else surl = Url;
 var call = new TorveNor.Net.WCFCallInfo();
 					call.ServiceUrl = surl;
+					call.Binding = bind;
 					call.MethodName = "GetEntitiesEnsuringPermission";
 					call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 					var parameterList = new List<WCFCallParameterInfo>();

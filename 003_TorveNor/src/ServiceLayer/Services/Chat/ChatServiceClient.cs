@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				// The remote operation is chosen by this string, not by the C# method name.
 				// Renaming the method keeps calling the same operation, so this string, the
 				// profiler name and the log tags have to be changed together.
@@ -104,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetActionByUniqueName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -146,6 +148,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetMyRecentFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -186,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetMyRecentFoldersForTree";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -226,6 +230,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "AddFolderToFavorites";
 				// No ReturnType is set for a call whose result is not used.
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -268,6 +273,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "RemoveFolderFromFavorites";
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "FolderInFavorites";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -347,6 +354,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetMyFavorites";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -385,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetMyFavoritesForTree";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -423,6 +432,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetFoldersForTreeForMobile";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -461,6 +471,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetMyFavoriteEntities";
 				callInfo.ReturnType = typeof(FavoriteReturn[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -505,6 +516,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "RecentIsEmpty";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -545,6 +557,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				ClientsProfiler.CallingApi(profilerKey); 
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "FavoritesIsEmpty";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> paramList = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -84,6 +84,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "GetSessionUserContext";
 				// The helper is given the expected return type so it can deserialize the reply.
 				// The cast below must name the same type, or it throws InvalidCastException after
@@ -140,6 +141,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "GetPasswordUserContext";
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -188,6 +190,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "GetGuestUserContext";
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -233,6 +236,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "UnRegisterSession";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				// The declared type is the abstract base, not the runtime type of userContext.
@@ -282,6 +286,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "RegisterSession";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -329,6 +334,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "Ping";
 				__callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -377,6 +383,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "PingWithFolders";
 				__callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -429,6 +436,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "PingWithFoldersAndClientParameters";
 				__callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -485,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "HasSessionParameters";
 				__callInfo.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -532,6 +541,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "SetSessionParameters";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -580,6 +590,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "SetSessionParameter";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -632,6 +643,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "RemoveFolderRegistration";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -680,6 +692,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "RegisterForEvents";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -728,6 +741,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "UnRegisterForEvents";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -776,6 +790,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "RegisterForEvent";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -824,6 +839,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "UnRegisterForEvent";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -873,6 +889,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "GetEventsForSession";
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -923,6 +940,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "WaitForEvents";
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -978,6 +996,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "BroadcastEvent";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1029,6 +1048,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				__callInfo.MethodName = "Echo";
 				List<TorveNor.Net.WCFCallParameterInfo> __parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				__callInfo.ParameterInfos = __parameters.ToArray();
@@ -1072,6 +1092,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi( key );
 				TorveNor.Net.WCFCallInfo __callInfo = new TorveNor.Net.WCFCallInfo();
 				__callInfo.ServiceUrl = url;
+				__callInfo.Binding = binding;
 				// This string must stay identical to the service operation name, including its
 				// spelling.
 				__callInfo.MethodName = "TurnOnDiagnositicMode";

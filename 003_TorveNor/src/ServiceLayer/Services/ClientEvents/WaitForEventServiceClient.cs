@@ -54,6 +54,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "GetSessionUserContext";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 // Parameters are added in the order of the method signature, each with its name as
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "GetPasswordUserContext";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParamInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -148,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "GetGuestUserContext";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParamInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -191,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "WaitForEvents";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfParamInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -111,6 +111,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// The wire operation is identified by this literal string, not by the C# method
 				// name. Renaming the method does not change what is called remotely, and this
 				// string must match the operation name the service exposes.
@@ -175,6 +176,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -221,6 +223,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				// The list stays empty, but ToArray still produces a zero-length array, so
@@ -264,6 +267,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Exists";
 				wcfCallInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -313,6 +317,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByFolderID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -359,6 +364,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByIDs";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -405,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -451,6 +458,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAll";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -495,6 +503,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Save";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -541,6 +550,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -585,6 +595,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Search";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -635,6 +646,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SaveList";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -680,6 +692,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddComment";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -727,6 +740,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddDocumentComment";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -775,6 +789,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddAuditComment";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -821,6 +836,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddSystemComment";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -867,6 +883,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddQuickComment";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -913,6 +930,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddQuickCommentWithSharing";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -961,6 +979,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderComments";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1007,6 +1026,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetUserCommentsforFolder";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Comment.Comment[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1053,6 +1073,7 @@ namespace TorveNor.ServiceLayer.Services.Comment {
 				TorveNor.ClientsProfiler.CallingApi(apiId);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddCommentWithSharing";
 				wcfCallInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				// The method name is sent as a plain string and must match the server operation
 				// exactly. Renaming this C# method does not change it.
 				callInfo.MethodName             = "CreateEndFormFromTemplate";
@@ -105,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateFlow";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -147,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateFlowWithId";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -194,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateFlowFromTemplate";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -238,6 +242,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateFlowFromTemplateAndBehaviorType";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -284,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateFlowWithExtraSettings";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -334,6 +340,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateAgentFlow";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -375,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateAgentFlowFromTemplate";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -419,6 +427,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateRuleWithId";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -463,6 +472,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateRule";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -505,6 +515,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage {
 				ClientsProfiler.CallingApi(apiCallKey);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl             = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName             = "CreateRuleFromTemplate";
 				callInfo.ReturnType             = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

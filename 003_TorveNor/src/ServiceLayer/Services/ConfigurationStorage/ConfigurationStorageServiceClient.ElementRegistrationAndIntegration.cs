@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name is sent as a plain string, so it must match the service
                 // operation name exactly. Renaming this C# method does not change it.
                 callInfo.MethodName = @"GetServiceIntegrationData";
@@ -128,6 +129,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"GetElementRegistrationIntegrationData";
                 // The cast on the return line must use the same
                 // ElementRegistrationIntegrationStructure type declared here.
@@ -187,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"GetElementOutputTypeDescriptionString";
                 callInfo.ReturnType = typeof(ElementOutputTypeDescription[]);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -247,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"GetElementOutputTypeDescription";
                 callInfo.ReturnType = typeof(ElementOutputTypeDescription[]);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -301,6 +305,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"FindConfigurationIdByFullPath";
                 // System.String and string are the same type, so this matches the string cast on
                 // the return line.
@@ -359,6 +364,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"GetElementAttributesByDesignerId";
                 callInfo.ReturnType = typeof(ElementType[]);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -416,6 +422,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"CreateElement";
                 callInfo.ReturnType = typeof(System.String);
                 // The order of the seven parameters below follows the method signature:
@@ -488,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"ValidateElementRegistrationInputs";
                 callInfo.ReturnType = typeof(System.String);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -542,6 +550,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"FindRootFoldersWithExternalFormReferences";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -597,6 +606,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"FindSubFoldersWithExternalFormReferences";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -652,6 +662,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = @"GetNewRegistrationCategories";
                 callInfo.ReturnType = typeof(System.String[]);
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

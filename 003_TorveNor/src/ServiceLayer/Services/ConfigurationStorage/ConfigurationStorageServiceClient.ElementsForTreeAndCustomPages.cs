@@ -33,6 +33,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetElementsForTree";
                 callInfo.ReturnType = typeof(ElementForTree[]);
                 // Names and order here must match the parameters of the remote GetElementsForTree
@@ -75,6 +76,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetSubElementsForTree";
                 callInfo.ReturnType = typeof(ElementForTree[]);
                 // The parameter list has no includeFavorites entry, unlike GetElementsForTree;
@@ -109,6 +111,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetHistoryFolder";
                 callInfo.ReturnType = typeof(string);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -138,6 +141,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "SaveDefaultHeaderData";
                 // No ReturnType is set because the operation returns void, and the result of
                 // MakeWCFCall is discarded below.
@@ -169,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetUserCustomPages";
                 callInfo.ReturnType = typeof(UserCustomPageInfo[]);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -197,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "StoreUserCustomPage";
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -226,6 +232,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "RemoveUserCustomPage";
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -255,6 +262,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetElementRegisterationInfo";
                 callInfo.ReturnType = typeof(ElementRegistrationInfo[]);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -285,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetElementInputTypeDescription";
                 callInfo.ReturnType = typeof(ElementInputTypeDescription);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -314,6 +323,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetElementInputTypeDescriptionString";
                 callInfo.ReturnType = typeof(string);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -344,6 +354,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetIntegrationSchemaStructures";
                 callInfo.ReturnType = typeof(IntegrationSchemaStructure);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {

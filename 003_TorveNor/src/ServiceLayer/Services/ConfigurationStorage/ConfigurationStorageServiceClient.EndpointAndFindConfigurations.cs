@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(ElementRegistration);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -69,6 +70,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "FindConfigurationsInFolder";
                 callInfo.ReturnType = typeof(ElementRegistration[]);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {
@@ -98,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "FindSubFoldersWithConfigurations";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 callInfo.ParameterInfos = new WCFCallParameterInfo[] {

@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "MultiCopyRuleToFolder";
 						
 						List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -118,6 +119,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetFlowIdByAlias";
 						wcfCallInfo.ReturnType = typeof(String);
 						
@@ -165,6 +167,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetDesignerItem";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem);
 						
@@ -209,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetDesignerItems";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem[]);
 						
@@ -254,6 +258,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetDesignerFolderFilterAbilities";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderFilterAbilities);
 						
@@ -297,6 +302,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetElementRegistrationDesignerItems";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem[]);
 						
@@ -340,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetFilteredDesignerItems";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem[]);
 						
@@ -385,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetDesignerFolderFilterForPage";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderFilter);
 						
@@ -430,6 +438,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "GetUpdatedDesignerItems";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem[]);
 						
@@ -476,6 +485,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "FindDesignerItems";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem[]);
 						
@@ -528,6 +538,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 						{
 						WCFCallInfo wcfCallInfo = new WCFCallInfo();
 						wcfCallInfo.ServiceUrl = url;
+						wcfCallInfo.Binding = binding;
 						wcfCallInfo.MethodName = "SearchDesignerItems";
 						wcfCallInfo.ReturnType = typeof(DesignerFolderItem[]);
 						

@@ -68,6 +68,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetConnectionStrings";
 				wcfCallInfo.ReturnType = typeof(ConnectionString[]);
 
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 				// is discarded. The operation is treated as returning nothing.
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "UpdateQuery";
 
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -175,6 +177,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "AddNewQuery";
 				// The caller receives the DTO returned by the service, not the query object that
 				// was passed in. Any values the service assigns appear only on the returned
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetSavedQueryList";
 				wcfCallInfo.ReturnType = typeof(DatabaseQueryDto[]);
 
@@ -272,6 +276,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetTables";
 				wcfCallInfo.ReturnType = typeof(Table[]);
 
@@ -320,6 +325,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetViews";
 				// Views come back as the same Table type that GetTables returns, so callers cannot
 				// tell a view from a table by type.
@@ -370,6 +376,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "RunQuery";
 				wcfCallInfo.ReturnType = typeof(RunQueryResultsDto);
 
@@ -418,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetQueryResults";
 				wcfCallInfo.ReturnType = typeof(SqlQueryDto);
 
@@ -468,6 +476,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetResultsPage";
 				wcfCallInfo.ReturnType = typeof(Page);
 
@@ -522,6 +531,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "CancelQuery";
 				wcfCallInfo.ReturnType = typeof(SqlQueryDto);
 
@@ -570,6 +580,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "DownloadAsCsv";
 				// The returned Stream is not disposed here, so the caller owns it and must dispose
 				// it. The END time logged below covers only the point where the stream is handed
@@ -623,6 +634,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetByID";
 				wcfCallInfo.ReturnType = typeof(DatabaseQueryDto);
 
@@ -671,6 +683,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetRecents";
 				wcfCallInfo.ReturnType = typeof(DatabaseQueryDto[]);
 
@@ -717,6 +730,7 @@ namespace TorveNor.ServiceLayer.Services.DBQuery
 
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
+				wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "ContainsResult";
 				// Boolean is a value type, so the cast below unboxes the result. A null result
 				// throws NullReferenceException instead of returning false, and that exception is

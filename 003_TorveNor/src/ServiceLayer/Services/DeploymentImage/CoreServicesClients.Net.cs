@@ -62,6 +62,7 @@ namespace TorveNor.ServiceLayer.Services.DeploymentImage
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetDeploymentImages";
 				callInfo.ReturnType = typeof(DeploymentImage[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.DeploymentImage
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateDeploymentImage";
 				callInfo.ReturnType = typeof(DeploymentImage);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -146,6 +148,7 @@ namespace TorveNor.ServiceLayer.Services.DeploymentImage
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "BuildDeploymentImagePackage";
 				callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -188,6 +191,7 @@ namespace TorveNor.ServiceLayer.Services.DeploymentImage
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "DownloadDeploymentImage";
 				callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -230,6 +234,7 @@ namespace TorveNor.ServiceLayer.Services.DeploymentImage
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "ValidateDeploymentImage";
 				callInfo.ReturnType = typeof(string[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -272,6 +277,7 @@ namespace TorveNor.ServiceLayer.Services.DeploymentImage
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = callUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateDeploymentImageZipFile";
 				callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				var parameters = new List<WCFCallParameterInfo>();

@@ -117,6 +117,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 // therefore share only the url, binding and log fields.
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetSessionUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 // Parameters are added in the same order as the method's signature. Each name
@@ -184,6 +185,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -237,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -288,6 +291,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "Exists";
                 wcfCallInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -345,6 +349,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetByFolderID";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -399,6 +404,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetByIDs";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -452,6 +458,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetByID";
                 wcfCallInfo.ReturnType = typeof(Document);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -506,6 +513,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetAll";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -558,6 +566,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "Save";
                 // No ReturnType is set because the operation returns nothing. Whatever MakeWCFCall
                 // returns is discarded below.
@@ -614,6 +623,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "Delete";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextWCFParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -668,6 +678,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "Search";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -724,6 +735,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "SaveList";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -778,6 +790,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "AddDocument";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -834,6 +847,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "AddDocumentInFolder";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -890,6 +904,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "AddDocumentFromUrlToPath";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -950,6 +965,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "AddDocumentFromUrlToFolder";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1008,6 +1024,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocument";
                 wcfCallInfo.ReturnType = typeof(Document);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1062,6 +1079,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "DeleteDocument";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextWCFParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1116,6 +1134,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "AddDocumentInFolderPath";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1173,6 +1192,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "AddThumbnailToDocument";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 // This parameter name is sent as "usercontext", all lower case, while most other
@@ -1231,6 +1251,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "RenameDocument";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 // This parameter name is sent as "usercontext", all lower case, while most other
@@ -1289,6 +1310,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 // The MethodName string matches the C# method name letter for letter, including
                 // "Tumbnails". Renaming the method does not change which remote operation is
                 // called. Editing this string points the call at a different operation.
@@ -1346,6 +1368,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetPublicDocumentFileInfo";
                 wcfCallInfo.ReturnType = typeof(FileInfoData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1399,6 +1422,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetPublicDocumentData";
                 wcfCallInfo.ReturnType = typeof(FileData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1452,6 +1476,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "UpdateDocument";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextWCFParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1509,6 +1534,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentData";
                 wcfCallInfo.ReturnType = typeof(FileData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1563,6 +1589,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentDataAsPng";
                 wcfCallInfo.ReturnType = typeof(FileData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1617,6 +1644,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentThumbnailData";
                 wcfCallInfo.ReturnType = typeof(FileData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1671,6 +1699,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentDataURL";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1726,6 +1755,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentFileInfo";
                 wcfCallInfo.ReturnType = typeof(FileInfoData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1779,6 +1809,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetArchivedDocumentData";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1833,6 +1864,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "UnArchive";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextWCFParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1889,6 +1921,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentsByTypeAndPath";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1945,6 +1978,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentsByType";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -2001,6 +2035,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentTypeByExtension";
                 wcfCallInfo.ReturnType = typeof(DocumentType);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -2057,6 +2092,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentsByFolderId";
                 wcfCallInfo.ReturnType = typeof(Document[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -2111,6 +2147,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 ClientsProfiler.CallingApi(pid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = callUrl;
+                wcfCallInfo.Binding = callBinding;
                 wcfCallInfo.MethodName = "GetDocumentByFolderIdAndName";
                 wcfCallInfo.ReturnType = typeof(Document);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

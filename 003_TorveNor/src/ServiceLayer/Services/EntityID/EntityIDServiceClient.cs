@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The operation is looked up by this string at run time, so renaming the C# method
 				// does not change it. It must keep matching the operation name on the service.
 				callInfo.MethodName = "GetSessionUserContext";
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -147,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -183,6 +186,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Exists";
 				callInfo.ReturnType = typeof(bool);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -226,6 +230,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(EntityIDData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -267,6 +272,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByIDs";
 				callInfo.ReturnType = typeof(EntityIDData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(EntityIDData);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -348,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(EntityIDData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -387,6 +395,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Save";
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext );
@@ -428,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Delete";
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext );
@@ -468,6 +478,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(EntityIDData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -513,6 +524,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SaveList";
 				callInfo.ReturnType = typeof(EntityIDData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -555,6 +567,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetNextIDFillWithPadChar";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -602,6 +615,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetNextID";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -643,6 +657,7 @@ namespace TorveNor.ServiceLayer.Services.EntityID
 				ClientsProfiler.CallingApi(callId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetNextNumber";
 				callInfo.ReturnType = typeof(int);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

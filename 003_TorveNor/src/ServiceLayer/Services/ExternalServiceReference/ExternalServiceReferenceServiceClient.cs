@@ -78,6 +78,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetSessionUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -134,6 +135,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -177,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -218,6 +221,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetRequestStatus";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -262,6 +266,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetRequestStatusWithTimeout";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -307,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetRequestError";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -352,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllEndpointsForWsdlUrl";
 				info.ReturnType = typeof(ServiceEndpointDefinition[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -400,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllEndpointsForWsdlUrlWithCreds";
 				info.ReturnType = typeof(ServiceEndpointDefinition[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -451,6 +459,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "CreateExternalServiceReference";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -513,6 +522,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "CreateExternalWebServiceReferenceFromUrl";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -567,6 +577,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "CreateExternalWebServiceReferenceFromUrlWithCreds";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -625,6 +636,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "CreateExternalWebServiceReferenceFromFile";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -678,6 +690,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "EditExternalWebServiceReference";
 				// ReturnType is left unset because the operation returns nothing. Any result from
 				// the helper is discarded.
@@ -725,6 +738,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "EditExternalServiceReference";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -769,6 +783,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "RegenerateServiceReference";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -813,6 +828,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetById";
 				info.ReturnType = typeof(ExternalServiceReference);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -856,6 +872,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetAll";
 				info.ReturnType = typeof(ExternalServiceReference[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -897,6 +914,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetByFolderIDAndName";
 				info.ReturnType = typeof(ExternalServiceReference);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -942,6 +960,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetByFolderID";
 				info.ReturnType = typeof(ExternalServiceReference[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -985,6 +1004,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceReferences";
 				info.ReturnType = typeof(ExternalWebServiceReference[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1026,6 +1046,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceReferenceByName";
 				info.ReturnType = typeof(ExternalWebServiceReference);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1069,6 +1090,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceReferencesNames";
 				info.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1110,6 +1132,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "Delete";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -1153,6 +1176,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "RegenerateWebServiceReference";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -1197,6 +1221,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "StartGetServiceWSDL";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1246,6 +1271,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetServiceWSDLResult";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1291,6 +1317,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "StartInvokeServiceMethod";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1352,6 +1379,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetInvokeServiceMethodResult";
 				info.ReturnType = typeof(System.Object[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1396,6 +1424,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "StartGetWebServiceWSDL";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1444,6 +1473,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "StartGetWebServiceWSDLWithXmlSchemaAndImportedDescription";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1488,6 +1518,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceWSDLResult";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1532,6 +1563,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceWSDWithXmlSchemaAndImportedDescriptionResult";
 				info.ReturnType = typeof(WebServiceWSDLResult);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1577,6 +1609,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "StartInvokeWebServiceMethod";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1638,6 +1671,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetInvokeWebServiceMethodResult";
 				info.ReturnType = typeof(System.Object[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1681,6 +1715,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceWSDLSync";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1729,6 +1764,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceWSDLWithXmlSchemaAndImportedDescriptionSync";
 				info.ReturnType = typeof(WebServiceWSDLResult);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1776,6 +1812,7 @@ namespace TorveNor.ServiceLayer.Services.ExternalServiceReference
 	            TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetWebServiceWSDLFromFileSync";
 				info.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterslist = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

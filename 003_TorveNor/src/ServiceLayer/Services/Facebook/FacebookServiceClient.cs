@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 // Parameters are added in the same order as the service operation's signature:
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -151,6 +153,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -198,6 +201,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetAuthorizationUri";
                 callInfo.ReturnType = typeof(System.Uri);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -251,6 +255,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "ProcessAuthorizationResponse";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.OAuth2.OAuth2AuthorizationResponse);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -298,6 +303,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetTokenUri";
                 callInfo.ReturnType = typeof(System.Uri);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -349,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetAccessToken";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.OAuth2.OAuth2TokenResponse);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -404,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook {
                 TorveNor.ClientsProfiler.CallingApi(uniqueCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _Binding;
                 callInfo.MethodName = "GetUser";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Facebook.GraphApi.User);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllEffectiveUsersIDs";
                 // The declared return type has to agree with the cast in the return statement
                 // below. Otherwise the call would end in an InvalidCastException after the remote
@@ -107,6 +108,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllGroupsWithAccess";
                 // The return type is declared as a Group array to match the cast below.
                 ___callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
@@ -162,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllGroupsIDsWithAccess";
                 // The return type is declared as a string array to match the cast below. Changing
                 // one without the other breaks the result.
@@ -212,6 +215,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllGroups";
                 // The declared Group array type must match the cast in the return statement.
                 ___callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
@@ -259,6 +263,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllGroupsIDs";
                 // The declared return type is a string array, which matches the cast below.
                 ___callInfo.ReturnType = typeof(string[]);
@@ -306,6 +311,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllUsers";
                 // The declared return type is an Account array, which matches the cast below.
                 ___callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -353,6 +359,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllUsersIDs";
                 ___callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> ___callParamInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -399,6 +406,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAllFolderPermissions";
                 // The declared return type is a DataPair array, which matches the cast below.
                 ___callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
@@ -445,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetAccountPermissionByPath";
                 // The declared return type is FolderPermission, which matches the cast below. A
                 // result of any other runtime type makes the cast throw.
@@ -498,6 +507,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 // The method name string is the one sent to the service. It must stay
                 // "GetAccountEffectivePermissionByPath" and not the plain
                 // GetAccountPermissionByPath.
@@ -549,6 +559,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 ___callInfo.MethodName = "GetGroupPermissionByPath";
                 ___callInfo.ReturnType = typeof(FolderPermission);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> ___callParamInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -599,6 +610,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(___profilerKey);
                 TorveNor.Net.WCFCallInfo ___callInfo = new TorveNor.Net.WCFCallInfo();
                 ___callInfo.ServiceUrl = ___url;
+                ___callInfo.Binding = ___binding;
                 // The method name string distinguishes this call from GetGroupPermissionByPath.
                 // The two share the same parameters.
                 ___callInfo.MethodName = "GetGroupEffectivePermissionByPath";

@@ -40,6 +40,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "ClearMyDefaultFolder" 
                     ,ParameterInfos = new WCFCallParameterInfo[]{
                         new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext)
@@ -83,6 +84,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "ClearGroupDefaultFolder" 
                     ,ParameterInfos = new WCFCallParameterInfo[]{
                         new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext)
@@ -122,6 +124,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "ClearAccountDefaultFolder" 
                     ,ParameterInfos = new WCFCallParameterInfo[]{
                         new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext)
@@ -162,6 +165,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "SetNameAndDescription" 
                     ,ParameterInfos = new WCFCallParameterInfo[]{
                         new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext)
@@ -206,6 +210,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (BaseActionType[])WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "SearchForActionsForAnyEntity" 
                     ,ReturnType = typeof(BaseActionType[])
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -253,6 +258,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (EntityDescriptionAndActions)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "GetDescriptionAndActionsForAnyEntity" 
                     ,ReturnType = typeof(EntityDescriptionAndActions)
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -295,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (string)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "GetFolderUrl" 
                     ,ReturnType = typeof(string)
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -335,6 +342,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (string)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "GetHistoryFolderId" 
                     ,ReturnType = typeof(string)
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -379,6 +387,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (bool)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "HasHistoryFolder" 
                     ,ReturnType = typeof(bool)
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -421,6 +430,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (string)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "CreateHistoryFolder" 
                     ,ReturnType = typeof(string)
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -464,6 +474,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (string)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "CreateDefaultHistoryFolder" 
                     ,ReturnType = typeof(string)
                     ,ParameterInfos = new WCFCallParameterInfo[]{
@@ -509,6 +520,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 return (string)WCFCallHelper.MakeWCFCall(new WCFCallInfo
                 {
                      ServiceUrl = urlToUse
+                    ,Binding = bindingToUse
                     ,MethodName = "CreateHistoryFolderWithId" 
                     ,ReturnType = typeof(string)
                     ,ParameterInfos = new WCFCallParameterInfo[]{

@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			// The method name string is sent as-is and must match the operation name on the
     			// service contract exactly. A rename on either side breaks the call at run time,
     			// not at compile time.
@@ -99,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetActionsForAnyEntity";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -145,6 +147,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetActionByClientActionId";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -191,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetGroupActionsForEntities";
     			method.ReturnType = typeof(GroupAction[]);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -235,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetGlobalActions";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -275,6 +280,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetGlobalActionHeaders";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -315,6 +321,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			// No ReturnType is set here because the operation is void. The value from
     			// MakeWCFCall is deliberately ignored below.
     			method.MethodName = "AddSubFolder";
@@ -360,6 +367,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetFolderByParentIDAndName";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -402,6 +410,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "ExistsFolderByParentIDAndName";
     			method.ReturnType = typeof(bool);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -445,6 +454,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetRootFolderByName";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -485,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
     			ClientsProfiler.CallingApi(apiId);
     			WCFCallInfo method = new WCFCallInfo();
     			method.ServiceUrl = url;
+    			method.Binding = binding;
     			method.MethodName = "GetFolderByPath";
     			method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
     			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();

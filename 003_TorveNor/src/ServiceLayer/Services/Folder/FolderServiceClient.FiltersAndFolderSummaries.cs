@@ -70,6 +70,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		// The method name is sent as a plain string. It must match the service operation name
 		// exactly, because renaming this C# method does not change it.
@@ -195,6 +196,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		// This must equal the service operation name, because the call is dispatched by this
 		// string.
@@ -315,6 +317,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "FilterEntity";
 
@@ -428,6 +431,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetActionBySpecifiedGroupAction";
 
@@ -544,6 +548,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetFolderStates";
 
@@ -644,6 +649,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "ShowFolderInSession";
 
@@ -745,6 +751,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetLookAndFeel";
 
@@ -844,6 +851,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetFolderForTreeByIdForMobile";
 
@@ -945,6 +953,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetFolderSummary";
 
@@ -1045,6 +1054,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetFolderStateSummary";
 
@@ -1145,6 +1155,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetFolderSummaryByVisibility";
 
@@ -1253,6 +1264,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
           WCFCallInfo callInfo = new global::TorveNor.Net.WCFCallInfo();
 
 		callInfo.ServiceUrl = useUrl;
+		callInfo.Binding = tempBinding;
 
 		callInfo.MethodName = "GetFolderStateSummaryByVisibility";
 

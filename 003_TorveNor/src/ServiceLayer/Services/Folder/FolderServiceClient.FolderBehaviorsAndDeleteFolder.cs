@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     // This string selects the remote operation, not the C# method name. Renaming
                     // the method leaves the call unchanged.
                     callInfo.MethodName = "GetFoldersByBehaviorType";
@@ -107,6 +108,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "GetCreateRootFolderActions";
                     // The result is declared as BaseActionType[], while the request carries
                     // EntityActionType[]. The two array types are different.
@@ -152,6 +154,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "GetFolderBehaviorEntityDescription";
                     callInfo.ReturnType = typeof(System.String);
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -197,6 +200,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "GetCreateSubFolderActions";
                     callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Actions.BaseActionType[]);
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -242,6 +246,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     // No ReturnType is set for a void operation. The only sign of success is that
                     // no exception is thrown.
                     callInfo.MethodName = "CommitAdditionalFolderData";
@@ -288,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "GetTaggedEntities";
                     callInfo.ReturnType = typeof(global::TorveNor.Data.ORMapper.EntityHeaderData[]);
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -333,6 +339,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "SearchTaggedEntities";
                     callInfo.ReturnType = typeof(global::TorveNor.Data.ORMapper.EntityHeaderData[]);
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -375,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "DeleteFolder";
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(global::TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -420,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "DeleteFolderWithContent";
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(global::TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -464,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "DeleteFolderContent";
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(global::TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -506,6 +516,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(global::TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -552,6 +563,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                     WCFCallInfo callInfo = new WCFCallInfo();
                     callInfo.ServiceUrl = realUrl;
+                    callInfo.Binding = realBinding;
                     callInfo.MethodName = "EnsureFolderName";
                     callInfo.ReturnType = typeof(System.Boolean);
                     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderForTreeByPath";
 				// The result is cast to this same type on return. If this type and the cast
 				// disagree, the failure shows up as an InvalidCastException at the cast.
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderForTreeById";
 				wcfCallInfo.ReturnType = typeof(FolderForTree);
 				
@@ -154,6 +156,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderByPathIfHaveAccess";
 				wcfCallInfo.ReturnType = typeof(Folder);
 				
@@ -204,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
 				wcfCallInfo.ReturnType = typeof(bool);
 				
@@ -255,6 +259,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "VerifyIHavePermissionToFolder";
 				wcfCallInfo.ReturnType = typeof(bool);
 				
@@ -312,6 +317,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFoldersByPath";
 				wcfCallInfo.ReturnType = typeof(SubFolderData[]);
 				
@@ -363,6 +369,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CreateRootFolder";
 				wcfCallInfo.ReturnType = typeof(string);
 				
@@ -419,6 +426,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CreateSubFolder";
 				wcfCallInfo.ReturnType = typeof(string);
 				
@@ -480,6 +488,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// No ReturnType is set, because the result of MakeWCFCall is discarded below.
 				wcfCallInfo.MethodName = "AddAccountPermission";
 				
@@ -537,6 +546,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddGroupPermission";
 				
 				var callParametersList = new List<WCFCallParameterInfo>();
@@ -591,6 +601,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "RevokeAccountPermission";
 				
 				var callParametersList = new List<WCFCallParameterInfo>();
@@ -642,6 +653,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "RevokeGroupPermission";
 				
 				var callParametersList = new List<WCFCallParameterInfo>();

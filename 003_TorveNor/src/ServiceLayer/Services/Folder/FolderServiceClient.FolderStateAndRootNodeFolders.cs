@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				// never opens a channel itself.
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// This string names the remote operation and is independent of the C# method name.
 				// Renaming the method does not change what is called.
 				wcfCallInfo.MethodName = "MoveAsRootFolder";
@@ -104,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SetFolderState";
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -149,6 +151,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderStateByProcessId";
 				// The ReturnType tells the helper what the result should be. It must agree with
 				// the cast below, or the cast throws inside the try block and is logged as a call
@@ -193,6 +196,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderEntitySummaries";
 				// This must stay in step with the array cast on the return line.
 				wcfCallInfo.ReturnType = typeof(FolderEntitySummaryData[]);
@@ -238,6 +242,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddRootNodeFolder";
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -284,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "AddRootNodeFolderObject";
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -326,6 +332,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetRootNodeByFolderId";
 				// The declared return type must match the cast on the return line.
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
@@ -369,6 +376,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEnabledRootNodeFolders";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -409,6 +417,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetSubFolderInfo";
 				wcfCallInfo.ReturnType = typeof(SubFolderInfo[]);
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -451,6 +460,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderPath";
 				wcfCallInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -493,6 +503,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchEntitiesWithFilters";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -543,6 +554,7 @@ namespace TorveNor.ServiceLayer.Services.Folder{
 				
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetEntitiesWithFilters";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();

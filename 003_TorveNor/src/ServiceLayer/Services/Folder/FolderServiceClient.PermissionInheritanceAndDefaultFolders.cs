@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "MoveToFolder";
 				
 				List<WCFCallParameterInfo> ParameterInfosList = new List<WCFCallParameterInfo>();
@@ -124,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "EnablePermissionInheritance";
 				
 				List<WCFCallParameterInfo> ParameterInfosList = new List<WCFCallParameterInfo>();
@@ -177,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				// The method name is a string and must match the operation name on IFolderService
 				// exactly. A mismatch only shows up at run time.
 				callInfo.MethodName = "DisablePermissionInheritance";
@@ -230,6 +233,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
 				// ReturnType tells the helper how to read the reply. It must stay in step with the
 				// cast below, because a reply of a different type raises InvalidCastException,
@@ -289,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyDefaultFolderViewData";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 				
@@ -340,6 +345,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDefaultFolderIDForAccount";
 				// The string return type must match the cast below. Casting null to string yields
 				// null rather than throwing.
@@ -392,6 +398,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyDefaultFolderID";
 				callInfo.ReturnType = typeof(string);
 				
@@ -440,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetHomeFolderIDForAccount";
 				callInfo.ReturnType = typeof(string);
 				
@@ -489,6 +497,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyHomeFolderID";
 				callInfo.ReturnType = typeof(string);
 				
@@ -537,6 +546,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetMyDefaultFolder";
 				
 				List<WCFCallParameterInfo> ParameterInfosList = new List<WCFCallParameterInfo>();
@@ -588,6 +598,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetAccountDefaultFolder";
 				
 				List<WCFCallParameterInfo> ParameterInfosList = new List<WCFCallParameterInfo>();
@@ -641,6 +652,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetGroupDefaultFolder";
 				
 				List<WCFCallParameterInfo> ParameterInfosList = new List<WCFCallParameterInfo>();
@@ -694,6 +706,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				//WCFCallInfo:
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetPortalDefaultFolder";
 				
 				List<WCFCallParameterInfo> ParameterInfosList = new List<WCFCallParameterInfo>();

@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "HasSubFoldersInTree";
 				// The result is unboxed with a cast to Boolean. If the call yields null, the cast
 				// throws NullReferenceException instead of returning false. That exception is
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetActionByUniqueName";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -152,6 +154,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyRecentFolders";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -200,6 +203,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyRecentFoldersForTree";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -247,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				// ReturnType is left unset here on purpose, matching the void operation. Setting
 				// it would declare a result that this method never reads.
 				info.MethodName = "AddFolderToFavorites";
@@ -296,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "RemoveFolderFromFavorites";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo param1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -342,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "FolderInFavorites";
 				info.ReturnType = typeof(System.Boolean);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -390,6 +397,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyFavorites";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -437,6 +445,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyFavoritesForTree";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -484,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetFoldersForTreeForMobile";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -532,6 +542,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyFavoriteEntities";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -585,6 +596,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "RecentIsEmpty";
 				info.ReturnType = typeof(System.Boolean);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -632,6 +644,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "FavoritesIsEmpty";
 				info.ReturnType = typeof(System.Boolean);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

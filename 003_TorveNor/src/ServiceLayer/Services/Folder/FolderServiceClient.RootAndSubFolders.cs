@@ -32,6 +32,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				// The method name and parameter names are sent as plain strings, so they must
 				// match the service operation and its parameter names exactly. Renaming the C#
 				// method or a parameter does not rename them on the wire.
@@ -85,6 +86,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetAllFoldersByAccountId";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -123,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetRootFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -154,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetMyRootFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -189,6 +193,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetMyRootFoldersForTree";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -224,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetSubFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -261,6 +267,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "SearchSubFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -303,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "SearchForSameFolderBehaviorType";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -344,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetSubFoldersForTree";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -380,6 +389,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetParentFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -418,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetAllEntities";
 				callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -455,6 +466,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetDescriptionForAnyEntity";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				// This string is the operation name sent to the server and must match the service
 				// contract exactly. Renaming the C# method does not change it, and a mismatch
 				// fails at run time, not at build time.
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
 				// Must stay string[] to match the cast on the return line below.
 				__wcfCallInfo.ReturnType = typeof(global::System.String[]);
@@ -162,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
 				__wcfCallInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -208,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 				__wcfCallInfo.ReturnType = typeof(global::System.String[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -255,6 +259,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
 				__wcfCallInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -301,6 +306,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
 				__wcfCallInfo.ReturnType = typeof(global::System.String[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -345,6 +351,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
 				// Group[] here must match the cast on the return line below.
 				__wcfCallInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Accounts.Group[]);
@@ -392,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
 				__wcfCallInfo.ReturnType = typeof(global::System.String[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -439,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllGroupsByPath";
 				__wcfCallInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -483,6 +492,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllGroupsIDsByPath";
 				__wcfCallInfo.ReturnType = typeof(global::System.String[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -528,6 +538,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllUsersByPath";
 				__wcfCallInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -572,6 +583,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 				TorveNor.ClientsProfiler.CallingApi(__cp);
 				global::TorveNor.Net.WCFCallInfo __wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				__wcfCallInfo.ServiceUrl = url;
+				__wcfCallInfo.Binding = binding;
 				__wcfCallInfo.MethodName = "GetAllUsersIDsByPath";
 				__wcfCallInfo.ReturnType = typeof(global::System.String[]);
 				global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __paramlist = new global::System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

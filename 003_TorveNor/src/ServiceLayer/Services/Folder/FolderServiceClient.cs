@@ -104,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name must match the service operation exactly, because WCFCallHelper
                 // dispatches on this string and not on the C# method.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -172,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof (TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 // Parameter names, types and order must match the service operation: "userId"
@@ -229,6 +231,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof (TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // An empty list is still converted and sent, so ParameterInfos is a zero-length
@@ -282,6 +285,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Exists";
                 // The Boolean result comes back boxed as an object.
                 callInfo.ReturnType = typeof (System.Boolean);
@@ -342,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof (Folder[]);
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -400,6 +405,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByIDs";
                 callInfo.ReturnType = typeof (Folder[]);
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -457,6 +463,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof (Folder);
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -513,6 +520,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof (Folder[]);
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -567,6 +575,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // No ReturnType is set for this operation, which matches the void signature of the
                 // method.
                 callInfo.MethodName = "Save";
@@ -626,6 +635,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Delete";
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -683,6 +693,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof (Folder[]);
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -743,6 +754,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveList";
                 callInfo.ReturnType = typeof (Folder[]);
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -800,6 +812,7 @@ namespace TorveNor.ServiceLayer.Services.Folder {
                 TorveNor.ClientsProfiler.CallingApi(clientId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetTypeEntities";
                 // Object[] is used because the element type depends on typeName. The cast below
                 // succeeds only if the service returns an array whose type is assignable to

@@ -76,6 +76,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "GetSessionUserContext";
                 // The result of MakeWCFCall is cast to this same type below, so the two must be
                 // changed together.
@@ -132,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "GetPasswordUserContext";
                 Info.ReturnType = typeof(PasswordCredentialsUserContext);
 			    
@@ -178,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "GetGuestUserContext";
                 Info.ReturnType = typeof(GuestUserContext);
 			    
@@ -219,6 +222,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "Exists";
                 Info.ReturnType = typeof(Boolean);
 			    
@@ -267,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "GetByFolderID";
                 Info.ReturnType = typeof(WebPageReference[]);
 			    
@@ -313,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "GetByID";
                 Info.ReturnType = typeof(WebPageReference);
 			    
@@ -359,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "GetAll";
                 Info.ReturnType = typeof(WebPageReference[]);
 			    
@@ -402,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				// No ReturnType is set for void operations. Only methods with a result set it.
 				Info.MethodName = "Save";
 			    
@@ -448,6 +456,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "Delete";
 			    
                 var paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -493,6 +502,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "Search";
                 Info.ReturnType = typeof(WebPageReference[]);
 			    
@@ -543,6 +553,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "MoveUp";
 			    
                 var paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -589,6 +600,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "MoveDown";
 			    
                 var paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -635,6 +647,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(ApiCallId);
                 TorveNor.Net.WCFCallInfo Info = new TorveNor.Net.WCFCallInfo();
 				Info.ServiceUrl = u;
+				Info.Binding = b;
 				Info.MethodName = "SetWebPageName";
 			    
                 var paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "GetSessionUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -165,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "GetPasswordUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -225,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "GetGuestUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -280,6 +283,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ExportEntity";
                 info.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -354,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ExportEntityToServer";
                 info.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -426,6 +431,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ExportEntities";
                 info.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -498,6 +504,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ExportEntitiesAndGetFileReference";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.FileReference.FileReference);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -570,6 +577,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ExportEntitiesToServer";
                 info.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -640,6 +648,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "GetExportEntityObjectInfo";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.ExportObjectInfo[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -701,6 +710,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "GetExportEntitiesObjectInfo";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.ExportObjectInfo[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -762,6 +772,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ImportEntity";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 
@@ -821,6 +832,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ImportEntityInFolder";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportResult);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -882,6 +894,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ImportFromFile";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 
@@ -939,6 +952,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "ImportFromZip";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 
@@ -996,6 +1010,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "Import";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportResult);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1064,6 +1079,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "GetInfoAboutEntitiesInFile";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportableEntityInfo[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1123,6 +1139,7 @@ namespace TorveNor.ServiceLayer.Services.ImportExport
                 WCFCallInfo info = new WCFCallInfo();
                 
                 info.ServiceUrl = UrlToUse;
+                info.Binding = BindingToUse;
                 info.MethodName = "AttachToProject";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 

@@ -86,6 +86,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					// This string selects the remote operation and must match the operation name
 					// on IKnowledgeBaseService exactly. Renaming the C# method does not change it.
 					callInfo.MethodName = "GetSessionUserContext";
@@ -149,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					// Must match the operation name on the service contract.
 					callInfo.MethodName = "GetPasswordUserContext";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
@@ -195,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetGuestUserContext";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 					
@@ -235,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "Exists";
 					// The reply is a value type, so a missing reply cannot be represented as null
 					// here.
@@ -282,6 +286,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetByFolderID";
 					callInfo.ReturnType = typeof(KnowledgeBaseItem[]);
 					
@@ -328,6 +333,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetByIDs";
 					callInfo.ReturnType = typeof(KnowledgeBaseItem[]);
 					
@@ -372,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetByID";
 					callInfo.ReturnType = typeof(KnowledgeBaseItem);
 					
@@ -415,6 +422,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetAll";
 					callInfo.ReturnType = typeof(KnowledgeBaseItem[]);
 					
@@ -456,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					// No ReturnType is set for this void operation, and the reply from MakeWCFCall
 					// on the return line is ignored.
 					callInfo.MethodName = "Save";
@@ -501,6 +510,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					// A void operation, so ReturnType is left unset, as in Save.
 					callInfo.MethodName = "Delete";
 					
@@ -544,6 +554,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "Search";
 					callInfo.ReturnType = typeof(KnowledgeBaseItem[]);
 					
@@ -592,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "SaveList";
 					callInfo.ReturnType = typeof(KnowledgeBaseItem[]);
 					
@@ -636,6 +648,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					// Must match the contract's AddFAQ operation, including its letter case.
 					callInfo.MethodName = "AddFAQ";
 					
@@ -686,6 +699,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "AddArticle";
 					
 
@@ -732,6 +746,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "AddLink";
 					
 
@@ -783,6 +798,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "AddAlert";
 					
 
@@ -835,6 +851,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "AddInternalLink";
 					
 
@@ -884,6 +901,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "SearchFAQ";
 					// The reply is cast to FAQ[]. An array of any other element type would fail
 					// the cast on the return line.
@@ -928,6 +946,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "SearchArticle";
 					callInfo.ReturnType = typeof(Article[]);
 					
@@ -971,6 +990,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetUnHiddenAlerts";
 					callInfo.ReturnType = typeof(Alert[]);
 					
@@ -1012,6 +1032,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "GetKnowledgeBaseItemsByFolder";
 					callInfo.ReturnType = typeof(KnowledgeBaseResult[]);
 					
@@ -1057,6 +1078,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase {
 					TorveNor.ClientsProfiler.CallingApi(apiCallId);
 					TorveNor.Net.WCFCallInfo callInfo =  new TorveNor.Net.WCFCallInfo();
 					callInfo.ServiceUrl = defaultUrl;
+					callInfo.Binding = defaultBinding;
 					callInfo.MethodName = "SearchKnowledeBaseItemsByType";
 					// Must equal the cast on the return line.
 					callInfo.ReturnType = typeof(KnowledgeBaseResult[]);

@@ -66,6 +66,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				// The method name must match the service operation exactly, because it is sent
 				// as-is to pick the remote operation.
 				wcfCallInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
@@ -156,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "Create";
 				// The string returned by the service is cast directly. A non-string result would
 				// throw InvalidCastException, which the catch block then logs and rethrows.
@@ -230,6 +232,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "FetchData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Location.Location);
 				
@@ -290,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				// No ReturnType is set because the operation returns nothing, and the helper's
 				// result is ignored below.
 				wcfCallInfo.MethodName = "DeleteFolderWithData";
@@ -353,6 +357,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "SaveFolderWithData";
 				
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -415,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "SetDefaultLocation";
 				
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -473,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetDefaultLocation";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Location.Location);
 				
@@ -529,6 +536,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "DeleteLocation";
 				
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -587,6 +595,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetLocationByName";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Location.Location);
 				
@@ -647,6 +656,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetLocationByID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Location.Location);
 				
@@ -708,6 +718,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 			    TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
 				wcfCallInfo.MethodName = "GetLocations";
 				// The return type is declared as the array type, so the cast below must be to
 				// Location[] as well, not to a list or enumerable.

@@ -98,6 +98,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetSessionUserContext";
 				// ReturnType tells the call helper what type to produce from the reply. It must
 				// agree with the cast on the return line, or that cast fails at run time.
@@ -157,6 +158,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -200,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -241,6 +244,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetLogs";
 				wcfCallInfo.ReturnType = typeof(LogEntry[]);
 
@@ -286,6 +290,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetLogsByCategoryAndSeverity";
 				wcfCallInfo.ReturnType = typeof(LogEntry[]);
 
@@ -331,6 +336,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetLogsBySeverity";
 				wcfCallInfo.ReturnType = typeof(LogEntry[]);
 
@@ -374,6 +380,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetAllLogCategories";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -415,6 +422,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetEnabledLogCategories";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -456,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetDisabledLogCategories";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -500,6 +509,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				// No ReturnType is set here, because the operation returns nothing. The helper's
 				// result is discarded below.
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "Log";
 
 				List<TorveNor.Net.WCFCallParameterInfo> wcfParams = new List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo parameter_timeStamp = new TorveNor.Net.WCFCallParameterInfo("timeStamp", typeof(System.DateTime), timeStamp);
@@ -548,6 +558,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "TurnOnLogLevel";
 
 				List<TorveNor.Net.WCFCallParameterInfo> wcfParams = new List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo parameter_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -589,6 +600,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "TurnOffLogLevel";
 
 				List<TorveNor.Net.WCFCallParameterInfo> wcfParams = new List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo parameter_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -629,6 +641,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "TurnOnLogCategory";
 
 				List<TorveNor.Net.WCFCallParameterInfo> wcfParams = new List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo parameter_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -669,6 +682,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "TurnOffLogCategory";
 
 				List<TorveNor.Net.WCFCallParameterInfo> wcfParams = new List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo parameter_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -710,6 +724,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "ClearLog";
 
 				List<TorveNor.Net.WCFCallParameterInfo> wcfParams = new List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo parameter_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -750,6 +765,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(profileToken);
 				 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
 				wcfCallInfo.MethodName = "GetLogOutput";
 				// This must stay in step with the cast on the return line. Both name the same
 				// ResultData type.

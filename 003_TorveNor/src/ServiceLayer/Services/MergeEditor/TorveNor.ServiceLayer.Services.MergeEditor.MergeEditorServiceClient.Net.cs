@@ -87,6 +87,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterContextProviderForProperty";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -148,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SwitchMergeEditorOjects";
                 callInfo.ReturnType = typeof(MergeEditorModel);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -196,6 +198,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CopyPropertyValueFromOneContextToAnother";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -252,6 +255,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetNullValueToProperty";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -304,6 +308,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetTargetByContextId";
                 callInfo.ReturnType = typeof(DataPair);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -350,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMergeEditorModel";
                 callInfo.ReturnType = typeof(MergeEditorModel);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -399,6 +405,7 @@ namespace TorveNor.ServiceLayer.Services.MergeEditor {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetObjectString";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

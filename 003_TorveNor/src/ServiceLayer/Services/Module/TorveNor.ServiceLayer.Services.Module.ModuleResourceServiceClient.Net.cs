@@ -72,6 +72,7 @@ namespace TorveNor.ServiceLayer.Services.Module {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDependencies";
                 callInfo.ReturnType = typeof(ModuleResourceNode);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

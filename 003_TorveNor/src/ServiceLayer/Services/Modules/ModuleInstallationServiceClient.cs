@@ -56,6 +56,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesForFolder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -111,6 +112,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Create";
                 // ReturnType is declared only for methods that return a value. The void methods
                 // below leave it unset.
@@ -207,6 +210,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FetchData";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Modules.ModuleInstallation);
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -247,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // No ReturnType is set because the method is void. Whatever the helper returns is
                 // discarded.
                 callInfo.MethodName = "DeleteFolderWithData";
@@ -288,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveFolderWithData";
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo contextParameterInfo = new TorveNor.Net.WCFCallParameterInfo(nameof(context), typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -329,6 +335,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "InstallModule";
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo contextParameterInfo = new TorveNor.Net.WCFCallParameterInfo(nameof(context), typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -368,6 +375,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnInstallModule";
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo contextParameterInfo = new TorveNor.Net.WCFCallParameterInfo(nameof(context), typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -407,6 +415,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateModule";
                 callInfo.ReturnType = typeof(System.String);
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -448,6 +457,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ExportModule";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -487,6 +497,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddModule";
                 List<TorveNor.Net.WCFCallParameterInfo> listOfParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo(nameof(userContext), typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

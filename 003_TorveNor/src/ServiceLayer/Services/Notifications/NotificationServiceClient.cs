@@ -58,7 +58,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 				// built from, not the C# identifiers, so renaming this method has no effect on the
 				// call but changing these strings does. ReturnType is set only on methods that
 				// return a value.
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetSessionUserContext", ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetSessionUserContext", ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				// Each parameter is given its declared type explicitly instead of value.GetType(),
 				// so a null argument still has a type to be serialized against.
@@ -115,7 +115,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetPasswordUserContext] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetPasswordUserContext", ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetPasswordUserContext", ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userId = new TorveNor.Net.WCFCallParameterInfo("userId", typeof(string), userId);
 				parameters.Add(parameterInfo_userId);
@@ -152,7 +152,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetGuestUserContext] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetGuestUserContext", ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetGuestUserContext", ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				// An empty list still produces an empty array, so ParameterInfos is never null
 				// here.
@@ -200,7 +200,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 				ClientsProfiler.CallingApi(apiString);
 				// No ReturnType is set, because this call returns nothing and any result from the
 				// helper is discarded.
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendNotification"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendNotification"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				// The user context is declared as the abstract base type, so any subclass instance
 				// is passed under that declared type.
@@ -258,7 +258,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SendNotificationToEmail] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendNotificationToEmail"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendNotificationToEmail"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -312,7 +312,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SendNotificationToGroup] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendNotificationToGroup"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendNotificationToGroup"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -371,7 +371,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SendNotificationToAccount] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendNotificationToAccount"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendNotificationToAccount"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -428,7 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SendNotificationToAccounts] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendNotificationToAccounts"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendNotificationToAccounts"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -475,7 +475,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SendNotificationToServerAdmin] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendNotificationToServerAdmin"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendNotificationToServerAdmin"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -526,7 +526,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [QueueNotification] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "QueueNotification"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "QueueNotification"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -582,7 +582,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [QueueNotificationToEmail] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "QueueNotificationToEmail"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "QueueNotificationToEmail"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -643,7 +643,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [QueueNotificationToGroup] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "QueueNotificationToGroup"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "QueueNotificationToGroup"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -711,7 +711,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [QueueNotificationToAccount] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "QueueNotificationToAccount"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "QueueNotificationToAccount"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -777,7 +777,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [QueueNotificationToAccounts] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "QueueNotificationToAccounts"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "QueueNotificationToAccounts"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -831,7 +831,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetNotificationType] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetNotificationType", ReturnType = typeof(NotificationType)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetNotificationType", ReturnType = typeof(NotificationType)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -871,7 +871,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetNotificationTypes] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetNotificationTypes", ReturnType = typeof(NotificationType[])};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetNotificationTypes", ReturnType = typeof(NotificationType[])};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -910,7 +910,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [AddNotification] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "AddNotification"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "AddNotification"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -954,7 +954,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetNotification] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetNotification", ReturnType = typeof(Notification)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetNotification", ReturnType = typeof(Notification)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -997,7 +997,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetNotificationTypeByName] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetNotificationTypeByName", ReturnType = typeof(NotificationType)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetNotificationTypeByName", ReturnType = typeof(NotificationType)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1042,7 +1042,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 				log.Debug("[CLIENT] [SendPopupNotificationToAccount] calling");
 				ClientsProfiler.CallingApi(apiString);
 				// No ReturnType is set, because this call returns nothing.
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendPopupNotificationToAccount"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendPopupNotificationToAccount"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1092,7 +1092,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SendPopupNotificationToGroup] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SendPopupNotificationToGroup"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SendPopupNotificationToGroup"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1135,7 +1135,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetSMSCarriers] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetSMSCarriers", ReturnType = typeof(SMSCarrier[])};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetSMSCarriers", ReturnType = typeof(SMSCarrier[])};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1176,7 +1176,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetSMSCarrierByName] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetSMSCarrierByName", ReturnType = typeof(SMSCarrier)};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetSMSCarrierByName", ReturnType = typeof(SMSCarrier)};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1220,7 +1220,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetNotificationsInFolderByTypes] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetNotificationsInFolderByTypes", ReturnType = typeof(Notification[])};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetNotificationsInFolderByTypes", ReturnType = typeof(Notification[])};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1263,7 +1263,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [EnableNotification] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "EnableNotification"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "EnableNotification"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1304,7 +1304,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [DisableNotification] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "DisableNotification"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "DisableNotification"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1344,7 +1344,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [SaveNotificationToMe] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "SaveNotificationToMe"};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "SaveNotificationToMe"};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1387,7 +1387,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetDefaultNotificationByTypes] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetDefaultNotificationByTypes", ReturnType = typeof(Notification[])};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetDefaultNotificationByTypes", ReturnType = typeof(Notification[])};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1430,7 +1430,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetNotificationsInFolder] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetNotificationsInFolder", ReturnType = typeof(Notification[])};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetNotificationsInFolder", ReturnType = typeof(Notification[])};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);
@@ -1469,7 +1469,7 @@ namespace TorveNor.ServiceLayer.Services.Notifications{
 			{
 				log.Debug("[CLIENT] [GetDefaultNotification] calling");
 				ClientsProfiler.CallingApi(apiString);
-				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, MethodName = "GetDefaultNotification", ReturnType = typeof(Notification[])};
+				var callInfo = new TorveNor.Net.WCFCallInfo() {ServiceUrl = serviceUrl, Binding = Binding, MethodName = "GetDefaultNotification", ReturnType = typeof(Notification[])};
 				var parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				parameters.Add(parameterInfo_userContext);

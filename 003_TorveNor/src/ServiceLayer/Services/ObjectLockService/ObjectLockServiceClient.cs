@@ -90,6 +90,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar0 = new WCFCallInfo();
             tempVar0.ServiceUrl = tempUrl;
+            tempVar0.Binding = tempBinding;
             tempVar0.MethodName = "GetSessionUserContext";
             // ReturnType is set only on calls that return a value. The void lock calls below leave
             // it unset.
@@ -149,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar4 = new WCFCallInfo();
             tempVar4.ServiceUrl = tempUrl;
+            tempVar4.Binding = tempBinding;
             tempVar4.MethodName = "GetPasswordUserContext";
             tempVar4.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
             List<WCFCallParameterInfo> tempVar5 = new List<WCFCallParameterInfo>();
@@ -197,6 +199,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar8 = new WCFCallInfo();
             tempVar8.ServiceUrl = tempUrl;
+            tempVar8.Binding = tempBinding;
             tempVar8.MethodName = "GetGuestUserContext";
             tempVar8.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
             List<WCFCallParameterInfo> tempVar9 = new List<WCFCallParameterInfo>();
@@ -244,6 +247,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar10 = new WCFCallInfo();
             tempVar10.ServiceUrl = tempUrl;
+            tempVar10.Binding = tempBinding;
             tempVar10.MethodName = "LockPlatformObjectForSpecifiedUser";
             List<WCFCallParameterInfo> tempVar11 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar12 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -300,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar17 = new WCFCallInfo();
             tempVar17.ServiceUrl = tempUrl;
+            tempVar17.Binding = tempBinding;
             tempVar17.MethodName = "LockPlatformObject";
             List<WCFCallParameterInfo> tempVar18 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar19 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -350,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar22 = new WCFCallInfo();
             tempVar22.ServiceUrl = tempUrl;
+            tempVar22.Binding = tempBinding;
             tempVar22.MethodName = "LockObject";
             List<WCFCallParameterInfo> tempVar23 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar24 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -400,6 +406,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar27 = new WCFCallInfo();
             tempVar27.ServiceUrl = tempUrl;
+            tempVar27.Binding = tempBinding;
             tempVar27.MethodName = "LockObjectForSpecifiedUser";
             List<WCFCallParameterInfo> tempVar28 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar29 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -454,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar34 = new WCFCallInfo();
             tempVar34.ServiceUrl = tempUrl;
+            tempVar34.Binding = tempBinding;
             tempVar34.MethodName = "ExtendLockObject";
             List<WCFCallParameterInfo> tempVar35 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar36 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -503,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar39 = new WCFCallInfo();
             tempVar39.ServiceUrl = tempUrl;
+            tempVar39.Binding = tempBinding;
             tempVar39.MethodName = "ExtendLockObjectForSpecifiedUser";
             List<WCFCallParameterInfo> tempVar40 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar41 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -556,6 +565,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar46 = new WCFCallInfo();
             tempVar46.ServiceUrl = tempUrl;
+            tempVar46.Binding = tempBinding;
             tempVar46.MethodName = "ReleaseLock";
             List<WCFCallParameterInfo> tempVar47 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar48 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -603,6 +613,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar50 = new WCFCallInfo();
             tempVar50.ServiceUrl = tempUrl;
+            tempVar50.Binding = tempBinding;
             tempVar50.MethodName = "ReleaseLockForSpecifiedUser";
             List<WCFCallParameterInfo> tempVar51 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar52 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -655,6 +666,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar56 = new WCFCallInfo();
             tempVar56.ServiceUrl = tempUrl;
+            tempVar56.Binding = tempBinding;
             tempVar56.MethodName = "IsLocked";
             tempVar56.ReturnType = typeof(Boolean);
             List<WCFCallParameterInfo> tempVar57 = new List<WCFCallParameterInfo>();
@@ -704,6 +716,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar60 = new WCFCallInfo();
             tempVar60.ServiceUrl = tempUrl;
+            tempVar60.Binding = tempBinding;
             tempVar60.MethodName = "IsLockedForSpecifiedUser";
             tempVar60.ReturnType = typeof(Boolean);
             List<WCFCallParameterInfo> tempVar61 = new List<WCFCallParameterInfo>();
@@ -756,6 +769,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar66 = new WCFCallInfo();
             tempVar66.ServiceUrl = tempUrl;
+            tempVar66.Binding = tempBinding;
             tempVar66.MethodName = "IsLockedByMe";
             tempVar66.ReturnType = typeof(Boolean);
             List<WCFCallParameterInfo> tempVar67 = new List<WCFCallParameterInfo>();
@@ -805,6 +819,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar70 = new WCFCallInfo();
             tempVar70.ServiceUrl = tempUrl;
+            tempVar70.Binding = tempBinding;
             tempVar70.MethodName = "CanBeLockedByMe";
             tempVar70.ReturnType = typeof(Boolean);
             List<WCFCallParameterInfo> tempVar71 = new List<WCFCallParameterInfo>();
@@ -853,6 +868,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar74 = new WCFCallInfo();
             tempVar74.ServiceUrl = tempUrl;
+            tempVar74.Binding = tempBinding;
             tempVar74.MethodName = "CanBeLockedForSpecifiedUser";
             tempVar74.ReturnType = typeof(Boolean);
             List<WCFCallParameterInfo> tempVar75 = new List<WCFCallParameterInfo>();
@@ -906,6 +922,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar80 = new WCFCallInfo();
             tempVar80.ServiceUrl = tempUrl;
+            tempVar80.Binding = tempBinding;
             tempVar80.MethodName = "BreakLock";
             List<WCFCallParameterInfo> tempVar81 = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo tempVar82 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -954,6 +971,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar84 = new WCFCallInfo();
             tempVar84.ServiceUrl = tempUrl;
+            tempVar84.Binding = tempBinding;
             tempVar84.MethodName = "GetLockInfo";
             tempVar84.ReturnType = typeof(LockDetails);
             List<WCFCallParameterInfo> tempVar85 = new List<WCFCallParameterInfo>();
@@ -1003,6 +1021,7 @@ namespace TorveNor.ServiceLayer.Services.ObjectLockService
             ClientsProfiler.CallingApi(cApiId);
             WCFCallInfo tempVar88 = new WCFCallInfo();
             tempVar88.ServiceUrl = tempUrl;
+            tempVar88.Binding = tempBinding;
             tempVar88.MethodName = "LockedUntil";
             tempVar88.ReturnType = typeof(DateTime?);
             List<WCFCallParameterInfo> tempVar89 = new List<WCFCallParameterInfo>();

@@ -71,6 +71,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(SessionUserContext);
 
@@ -136,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 
@@ -183,6 +185,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(GuestUserContext);
 
@@ -227,6 +230,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(Address);
 
@@ -277,6 +281,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllAddressesForOwner";
                 callInfo.ReturnType = typeof(Address[]);
 
@@ -324,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPermittedAddressesForOwner";
                 callInfo.ReturnType = typeof(Address[]);
 
@@ -373,6 +379,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // ReturnType is left unset here because the operation returns nothing. The value
                 // returned by MakeWCFCall is discarded.
                 callInfo.MethodName = "Save";
@@ -422,6 +429,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAddressForContactInfo";
                 callInfo.ReturnType = typeof(Address);
 
@@ -470,6 +478,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddAddress";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -518,6 +527,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddAddressCheckAutoAdd";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -566,6 +576,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UpdateAddress";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -614,6 +625,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddAddressFromEditorContext";
                 callInfo.ReturnType = typeof(Address);
 
@@ -662,6 +674,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteAddress";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -708,6 +721,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteAllAddressForOwner";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -753,6 +767,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPrimaryAddressForOwner";
                 callInfo.ReturnType = typeof(Address);
 
@@ -800,6 +815,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPrimaryOrFirstAddressForOwner";
                 callInfo.ReturnType = typeof(Address);
 
@@ -847,6 +863,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAddressDetailLists";
                 callInfo.ReturnType = typeof(AddressDetailOwner);
 

@@ -76,6 +76,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (SessionUserContext)WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetSessionUserContext",
 					ReturnType = typeof(SessionUserContext),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -122,6 +123,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (PasswordCredentialsUserContext)WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetPasswordUserContext",
 					ReturnType = typeof(PasswordCredentialsUserContext),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -161,6 +163,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (GuestUserContext)WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetGuestUserContext",
 					ReturnType = typeof(GuestUserContext),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -200,6 +203,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (bool)WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "Exists",
 					ReturnType = typeof(bool),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -237,6 +241,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo[])WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetByFolderID",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo[]),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -276,6 +281,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo[])WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetByIDs",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo[]),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -314,6 +320,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo)WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetByID",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -352,6 +359,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo[])WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetAll",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo[]),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -390,6 +398,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "Save",
 					ParameterInfos = new WCFCallParameterInfo[]
 					{
@@ -426,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "Delete",
 					ParameterInfos = new WCFCallParameterInfo[]
 					{
@@ -463,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo[])WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "Search",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo[]),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -502,6 +513,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo[])WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "SaveList",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo[]),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -540,6 +552,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo[])WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetCitiesByCounty",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo[]),
 					ParameterInfos = new WCFCallParameterInfo[]
@@ -578,6 +591,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				return (TorveNor.ServiceLayer.Services.Organization.CityInfo)WCFCallHelper.MakeWCFCall(new WCFCallInfo()
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetCityByName",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.CityInfo),
 					ParameterInfos = new WCFCallParameterInfo[]

@@ -85,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 // MethodName must equal the operation name on the remote IContactInfoService
                 // exactly. It is a plain string, so renaming this C# method does not rename the
                 // remote operation, and a mismatch only fails at call time.
@@ -150,6 +151,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetPasswordUserContext";
                 wcfCallInfoObj.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -199,6 +201,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetGuestUserContext";
                 wcfCallInfoObj.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -247,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetAllContactInfoForOwner";
                 wcfCallInfoObj.ReturnType = typeof(AbstractContactEntity[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -299,6 +303,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "AddContactInfoEntity";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -347,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "DeleteContactInfoEntity";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -393,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactInfoEntityById";
                 wcfCallInfoObj.ReturnType = typeof(ContactInfoEntity);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -443,6 +450,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactInfoOwnerForFolder";
                 wcfCallInfoObj.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -492,6 +500,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactInfoOwnerIdForFolder";
                 wcfCallInfoObj.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -540,6 +549,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetOrCreateContactInfoOwnerIdForFolder";
                 wcfCallInfoObj.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -593,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "AddAddressToContactInfoInFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -643,6 +654,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "AddPhoneToContactInfoInFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -692,6 +704,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "AddEmailToContactInfoInFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo param_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -741,6 +754,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactInfoForOwner";
                 wcfCallInfoObj.ReturnType = typeof(ContactInfoOwner);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -791,6 +805,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetSecuredContactInfoForOwner";
                 wcfCallInfoObj.ReturnType = typeof(ContactInfoOwner);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -842,6 +857,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactInfoByPreferenceOrder";
                 wcfCallInfoObj.ReturnType = typeof(AbstractContactEntity[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -889,6 +905,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactSummariesByPreferenceOrder";
                 // Typed as string[], so a null result or an empty array passes straight through to
                 // the caller.
@@ -938,6 +955,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactEntityByContactInfoID";
                 wcfCallInfoObj.ReturnType = typeof(AbstractContactEntity);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -985,6 +1003,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
                 TorveNor.ClientsProfiler.CallingApi(cName);
                 TorveNor.Net.WCFCallInfo wcfCallInfoObj = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfoObj.ServiceUrl = url;
+                wcfCallInfoObj.Binding = binding;
                 wcfCallInfoObj.MethodName = "GetContactInfoSettings";
                 wcfCallInfoObj.ReturnType = typeof(ContactInfoSettings);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterListObj = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -89,6 +89,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 // The method name string must stay identical to the operation it invokes. Renaming
                 // this method without changing the string would keep calling the old operation.
                 be_callinfo.MethodName = "GetSessionUserContext";
@@ -161,6 +162,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetPasswordUserContext";
                 be_callinfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -217,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetGuestUserContext";
                 be_callinfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -268,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "Exists";
                 be_callinfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -327,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetByFolderID";
                 be_callinfo.ReturnType = typeof(ContactPriority[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -383,6 +388,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetByIDs";
                 be_callinfo.ReturnType = typeof(ContactPriority[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -439,6 +445,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetByID";
                 be_callinfo.ReturnType = typeof(ContactPriority);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -494,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetAll";
                 be_callinfo.ReturnType = typeof(ContactPriority[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -547,6 +555,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "Save";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo be_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -603,6 +612,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "Delete";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo be_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -657,6 +667,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "Search";
                 be_callinfo.ReturnType = typeof(ContactPriority[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -716,6 +727,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "SaveList";
                 be_callinfo.ReturnType = typeof(ContactPriority[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -772,6 +784,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetContactPriorityByName";
                 be_callinfo.ReturnType = typeof(ContactPriority);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -827,6 +840,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetHighestContactPriority";
                 be_callinfo.ReturnType = typeof(ContactPriority);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -881,6 +895,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo be_callinfo = new TorveNor.Net.WCFCallInfo();
                 be_callinfo.ServiceUrl = url;
+                be_callinfo.Binding = binding;
                 be_callinfo.MethodName = "GetHighestContactPriorityID";
                 be_callinfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> be_params = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

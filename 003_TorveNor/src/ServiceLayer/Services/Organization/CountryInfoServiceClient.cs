@@ -68,6 +68,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 // matched.
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetSessionUserContext";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -131,6 +132,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetPasswordUserContext";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -185,6 +187,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetGuestUserContext";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -236,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "Exists";
                 call.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -292,6 +296,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetByFolderID";
                 call.ReturnType = typeof(CountryInfo[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -348,6 +353,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetByIDs";
                 call.ReturnType = typeof(CountryInfo[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -401,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetByID";
                 call.ReturnType = typeof(CountryInfo);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -455,6 +462,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetAll";
                 call.ReturnType = typeof(CountryInfo[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -506,6 +514,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "Save";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -561,6 +570,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "Delete";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -616,6 +626,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "Search";
                 call.ReturnType = typeof(CountryInfo[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -674,6 +685,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "SaveList";
                 call.ReturnType = typeof(CountryInfo[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -729,6 +741,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(api);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetCountryByName";
                 call.ReturnType = typeof(CountryInfo);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -51,6 +51,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetSessionUserContext",
                     ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userId", typeof(string), userId), 
@@ -98,6 +99,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetPasswordUserContext",
                     ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userId", typeof(string), userId), 
@@ -135,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetGuestUserContext",
                     ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{}).ToArray()
@@ -170,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "Exists",
                     ReturnType = typeof (bool),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -209,6 +213,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetByFolderID",
                     ReturnType = typeof(CountyInfo[]),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -245,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetByIDs",
                     ReturnType = typeof(CountyInfo[]),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -281,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetByID",
                     ReturnType = typeof(CountyInfo),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -316,6 +323,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetAll",
                     ReturnType = typeof(CountyInfo[]),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext)}).ToArray()
@@ -351,6 +359,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "Save",
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
                     new TorveNor.Net.WCFCallParameterInfo("entity", typeof(CountyInfo), entity)}).ToArray()
@@ -388,6 +397,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "Delete",
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
                     new TorveNor.Net.WCFCallParameterInfo("id", typeof(string), id)}).ToArray()
@@ -423,6 +433,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "Search",
                     ReturnType = typeof(CountyInfo[]),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -460,6 +471,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "SaveList",
                     ReturnType = typeof(CountyInfo[]),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -497,6 +509,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetCountiesByState",
                     ReturnType = typeof(CountyInfo[]),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -533,6 +546,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetCountyByName",
                     ReturnType = typeof(CountyInfo),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 
@@ -569,6 +583,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo
                 {
                     ServiceUrl = url,
+                    Binding = binding,
                     MethodName = "GetCountyByStateAndName",
                     ReturnType = typeof(CountyInfo),
                     ParameterInfos = (new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>{new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext), 

@@ -101,6 +101,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // MethodName must match the service operation name exactly, because the call is
                 // described by a string and not bound by a contract type. A rename on either side
                 // only fails at run time.
@@ -175,6 +176,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -230,6 +232,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -287,6 +290,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetByID";
                 wcfCallInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -352,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEmailForOwner";
                 wcfCallInfo.ReturnType = typeof(EmailAddress[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -414,6 +419,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPermittedEmailAddressesForOwner";
                 wcfCallInfo.ReturnType = typeof(EmailAddress[]);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -477,6 +483,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddEmailAddress";
                 // No ReturnType is set, because this operation returns nothing. The helper's
                 // result is ignored here, and failures surface only as exceptions.
@@ -539,6 +546,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetEmailAddressForContactInfo";
                 wcfCallInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -595,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "Save";
                 // Save sends the whole address with no owner id. Unlike AddEmailAddress and
                 // UpdateEmailAddress, the owner is not passed alongside it.
@@ -655,6 +664,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "UpdateEmailAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParmInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -718,6 +728,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddEmailAddressFromEditorContext";
                 wcfCallInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -785,6 +796,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountOwnerOfEmail";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -843,6 +855,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "DeleteEmailAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParmInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -900,6 +913,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "DeleteAllEmailAddressForOwner";
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParmInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -964,6 +978,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPrimaryEmailAddressForOwner";
                 wcfCallInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1030,6 +1045,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileEntryGuid);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPrimaryOrFirstEmailAddressForOwner";
                 wcfCallInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> wcfParameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -106,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType tells the helper how to read the reply. The cast on the return line
                 // must use the same type, or the result raises InvalidCastException, which is then
@@ -174,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 // The type must match the cast on the return line below.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
@@ -228,6 +230,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -279,6 +282,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(InstantMessengerAddress);
 
@@ -334,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllInstantMessengerForOwner";
                 // Array return types must also match the cast below exactly. An array of a subtype
                 // or base type would fail the cast.
@@ -389,6 +394,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPermittedInstantMessengerAddressesForOwner";
                 callInfo.ReturnType = typeof(InstantMessengerAddress[]);
 
@@ -447,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // ReturnType is left unset here, matching the void signature. Setting it would
                 // make the helper expect a reply this method ignores.
                 callInfo.MethodName = "AddInstantMessengerAddress";
@@ -509,6 +516,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInstantMessengerAddressForContactInfo";
                 callInfo.ReturnType = typeof(InstantMessengerAddress);
 
@@ -562,6 +570,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Save";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -615,6 +624,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UpdateInstantMessengerAddress";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -673,6 +683,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddInstantMessengerFromEditorContext";
                 // The return type must match the cast on the return line below.
                 callInfo.ReturnType = typeof(InstantMessengerAddress);
@@ -730,6 +741,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteInstantMessengerAddress";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -783,6 +795,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                       
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteAllInstantMessengerForOwner";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -65,6 +65,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -129,6 +130,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -182,6 +184,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -231,6 +234,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(OtherContact);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -285,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetAllOtherContactsForOwner";
 				// The return type is an array type, so the helper's result must be an
 				// OtherContact[] for the cast below to succeed.
@@ -339,6 +344,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetPermittedOtherContactsForOwner";
 				callInfo.ReturnType = typeof(OtherContact[]);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -393,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				// No ReturnType is set for this void operation. Any value MakeWCFCall returns is
 				// ignored.
 				callInfo.MethodName = "Save";
@@ -450,6 +457,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				// This is a void operation, so ReturnType stays unset, as in Save.
 				callInfo.MethodName = "AddOtherContact";
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -505,6 +513,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetOtherContactForContactInfo";
 				callInfo.ReturnType = typeof(OtherContact);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -556,6 +565,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "UpdateOtherContact";
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -612,6 +622,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "DeleteOtherContact";
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -664,6 +675,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "DeleteAllOtherContactForOwner";
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -717,6 +729,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "GetTwitterOtherContactForOwner";
 				callInfo.ReturnType = typeof(OtherContact);
 				List<WCFCallParameterInfo> paramsList = new List<WCFCallParameterInfo>();
@@ -769,6 +782,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				ClientsProfiler.CallingApi(apiCallID);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = myUrl;
+				callInfo.Binding = myBinding;
 				callInfo.MethodName = "AddOtherContactFromEditorContext";
 				// Unlike AddOtherContact, this one sets a ReturnType, because the service sends
 				// the new contact back.

@@ -63,6 +63,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetSessionUserContext";
 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -110,6 +111,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetPasswordUserContext";
 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -157,6 +159,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetGuestUserContext";
 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -199,6 +202,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "Exists";
 callInfo.ReturnType = typeof(bool);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -246,6 +250,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetByFolderID";
 callInfo.ReturnType = typeof(OtherContactType[]);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -293,6 +298,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetByIDs";
 callInfo.ReturnType = typeof(OtherContactType[]);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -340,6 +346,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetByID";
 callInfo.ReturnType = typeof(OtherContactType);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -387,6 +394,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "GetAll";
 callInfo.ReturnType = typeof(OtherContactType[]);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -432,6 +440,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "Save";
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
 TorveNor.Net.WCFCallParameterInfo parameterInfo;
@@ -476,6 +485,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "Delete";
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
 TorveNor.Net.WCFCallParameterInfo parameterInfo;
@@ -520,6 +530,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "Search";
 callInfo.ReturnType = typeof(OtherContactType[]);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -569,6 +580,7 @@ try
                                     
 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 callInfo.ServiceUrl = u;
+callInfo.Binding = b;
 callInfo.MethodName = "SaveList";
 callInfo.ReturnType = typeof(OtherContactType[]);
 List<TorveNor.Net.WCFCallParameterInfo> infoList = new List<TorveNor.Net.WCFCallParameterInfo>();

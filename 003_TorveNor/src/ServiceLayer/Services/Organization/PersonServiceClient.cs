@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This is sent as a literal. Renaming the C# method leaves this string, and so the
                 // operation called, unchanged. The log tags and the profiler key are literals too,
                 // and all of them need editing together.
@@ -160,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 // The type requested is PasswordCredentialsUserContext, not a name taken from the
                 // operation. Keep it matched to the method's return type and to the cast.
@@ -205,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(GuestUserContext);
                 // No parameters are added, so ToArray gives a zero-length array. The helper
@@ -248,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPrimaryEmailAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 // The parameter is declared as the abstract base type whatever subclass the caller
@@ -296,6 +300,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddEmailAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -343,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveEmailAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -386,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPrimaryEmailAddress";
                 callInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -428,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEmailAddresses";
                 callInfo.ReturnType = typeof(EmailAddress[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -473,6 +481,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEmailByEmailAddress";
                 callInfo.ReturnType = typeof(EmailAddress);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -518,6 +527,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -561,6 +571,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPrimaryAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -607,6 +618,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPrimaryAddress";
                 callInfo.ReturnType = typeof(Address);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -649,6 +661,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAddresses";
                 callInfo.ReturnType = typeof(Address[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -692,6 +705,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -737,6 +751,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPrimaryPhoneNumber";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -782,6 +797,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddPhoneNumber";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -827,6 +843,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemovePhoneNumber";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -870,6 +887,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPrimaryPhoneNumber";
                 callInfo.ReturnType = typeof(Phone);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -912,6 +930,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllPhoneNumbers";
                 callInfo.ReturnType = typeof(Phone[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -956,6 +975,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPhoneByPhoneNumber";
                 callInfo.ReturnType = typeof(Phone);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1001,6 +1021,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddInstantMessengerAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1044,6 +1065,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveInstantMessengerAddress";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1088,6 +1110,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInstantMessengerAddresses";
                 callInfo.ReturnType = typeof(InstantMessengerAddress[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1132,6 +1155,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddOtherContact";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1175,6 +1199,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveOtherContact";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info0 = new TorveNor.Net.WCFCallParameterInfo("context",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1218,6 +1243,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetOtherContacts";
                 callInfo.ReturnType = typeof(OtherContact[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -80,6 +80,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // The method name is matched on the service side by string. Renaming the C# method
                 // does not change this value, and renaming this value breaks the call.
                 info.MethodName = "GetSessionUserContext";
@@ -138,6 +139,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPasswordUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -183,6 +185,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetGuestUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // No parameters are added, so an empty array is sent rather than a null one.
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetByID";
                 info.ReturnType = typeof(Phone);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -273,6 +277,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllPhoneForOwner";
                 info.ReturnType = typeof(Phone[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -321,6 +326,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPermittedPhonesForOwner";
                 info.ReturnType = typeof(Phone[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -372,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "Save";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -418,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "AddPhone";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -464,6 +472,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPhoneForContactInfo";
                 info.ReturnType = typeof(Phone);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -510,6 +519,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "UpdatePhone";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -557,6 +567,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "AddPhoneFromEditorContext";
                 info.ReturnType = typeof(Phone);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -610,6 +621,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "DeletePhone";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -654,6 +666,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "DeleteAllPhoneForOwner";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -698,6 +711,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPrimaryPhoneForOwner";
                 info.ReturnType = typeof(Phone);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -744,6 +758,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPrimaryOrFirstPhoneForOwner";
                 info.ReturnType = typeof(Phone);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -789,6 +804,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPrimaryOrFirstMobilePhoneForOwner";
                 info.ReturnType = typeof(Phone);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

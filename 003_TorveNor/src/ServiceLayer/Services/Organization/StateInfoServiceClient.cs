@@ -120,6 +120,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				// bind to it.
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSessionUserContext";
 				// The declared return type tells the helper what to deserialize. The cast below
 				// must name the same type or it throws InvalidCastException.
@@ -188,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -246,6 +248,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -299,6 +302,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Exists";
 				// The result is unboxed below. If the helper returns null, the (bool) cast throws
 				// NullReferenceException instead of yielding false.
@@ -361,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByFolderID";
 				// Array return type. Keep it in step with the cast on the return line.
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
@@ -418,6 +423,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByIDs";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -474,6 +480,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -529,6 +536,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -583,6 +591,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set for this void operation, and the helper's result is
 				// discarded below.
 				callInfo.MethodName = "Save";
@@ -642,6 +651,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// Void operation, so ReturnType stays unset.
 				callInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -698,6 +708,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -758,6 +769,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SaveList";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -814,6 +826,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetStatesByCountry";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -870,6 +883,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetStateByName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -925,6 +939,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetStateByCode";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetSessionUserContext] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetSessionUserContext";
 				// Parameters are added by name and in the same order as this method's signature. A
 				// rename or reorder here changes what is sent to the service.
@@ -97,6 +98,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetPasswordUserContext] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userIdParam = new TorveNor.Net.WCFCallParameterInfo("userId", typeof(string), userId);
 				paramList.Add(userIdParam);
@@ -128,6 +130,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetGuestUserContext] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				info.ParameterInfos = paramList.ToArray();
 				return ((TorveNor.ServiceLayer.Utilities.GuestUserContext)(TorveNor.Net.WCFCallHelper.MakeWCFCall(info)));
@@ -157,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [Exists] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "Exists";
 				info.ReturnType = typeof(bool);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
@@ -189,6 +193,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetByFolderID] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetByFolderID";
 				info.ReturnType = typeof(ContactOrderPreference[]);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
@@ -221,6 +226,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetByIDs] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetByIDs";
 				info.ReturnType = typeof(ContactOrderPreference[]);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
@@ -253,6 +259,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetByID] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetByID";
 				info.ReturnType = typeof(ContactOrderPreference);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
@@ -285,6 +292,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetAll] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetAll";
 				info.ReturnType = typeof(ContactOrderPreference[]);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);				info.ParameterInfos = paramList.ToArray();
@@ -315,6 +323,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [Save] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "Save";				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
 				TorveNor.Net.WCFCallParameterInfo entityParam = new TorveNor.Net.WCFCallParameterInfo("entity", typeof(ContactOrderPreference), entity);
@@ -349,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [Delete] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "Delete";				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
 				TorveNor.Net.WCFCallParameterInfo idParam = new TorveNor.Net.WCFCallParameterInfo("id", typeof(string), id);
@@ -381,6 +391,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [Search] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "Search";
 				info.ReturnType = typeof(ContactOrderPreference[]);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
@@ -415,6 +426,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [SaveList] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "SaveList";
 				info.ReturnType = typeof(ContactOrderPreference[]);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);
@@ -447,6 +459,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				log.Debug("[CLIENT] [GetContactOrderPreferenceByName] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiName);				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = urlToUse;
+				info.Binding = bindingToUse;
 				info.MethodName = "GetContactOrderPreferenceByName";
 				info.ReturnType = typeof(ContactOrderPreference);				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				paramList.Add(userContextParam);

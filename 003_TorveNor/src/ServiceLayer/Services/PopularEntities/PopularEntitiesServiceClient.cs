@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.PopularEntities
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 // This string is what selects the remote operation, so it must match the service
                 // operation name exactly. Renaming the C# method does not change it.
                 callInfo.MethodName = @"GetSessionUserContext";
@@ -97,6 +98,7 @@ WCFCallParameterInfo userIdWCFType = new  WCFCallParameterInfo("userId", typeof(
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = @"GetPasswordUserContext";
                 callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -136,6 +138,7 @@ WCFCallParameterInfo userIdWCFType = new  WCFCallParameterInfo("userId", typeof(
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = @"GetGuestUserContext";
                 callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -170,6 +173,7 @@ callInfo.ParameterInfos = parameterInfos.ToArray();
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 // No ReturnType is set because the operation returns nothing, and the helper's
                 // result is not used.
                 callInfo.MethodName = @"AddToPopularEntities";
@@ -213,6 +217,7 @@ WCFCallParameterInfo userContextWCFType = new  WCFCallParameterInfo("userContext
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = @"GetPopularEntitiesByType";
                 callInfo.ReturnType =  typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 

@@ -76,6 +76,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType tells the helper what to deserialize the reply into. It must match
                 // the cast on the return line.
@@ -125,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -167,6 +169,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -209,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "LockPortal";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 // The declared type is AbstractUserContext, not the runtime subtype. Concrete
@@ -257,6 +261,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnLockPortal";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parUser = new TorveNor.Net.WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), ((object)(user)));
@@ -304,6 +309,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsPortalLocked";
                 callInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -64,6 +64,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -156,6 +158,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> lstPars = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -195,6 +198,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock {
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsPortalLocked";
                 // Must stay in line with the (bool) cast below. A null reply fails that unboxing
                 // and goes through the catch block.

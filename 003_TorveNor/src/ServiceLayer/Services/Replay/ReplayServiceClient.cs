@@ -79,6 +79,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -137,6 +138,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -182,6 +184,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -224,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "StartRecord";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				// The declared type is AbstractUserContext, not the runtime type of the argument.
@@ -274,6 +278,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "CompleteRecord";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo param_context = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -317,6 +322,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "PlayBackStep";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo param_context = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -362,6 +368,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "GetStepsInReplay";
 				callInfo.ReturnType = typeof(int);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -407,6 +414,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "DeleteReplay";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo param_context = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -452,6 +460,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "GetReplayNames";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -495,6 +504,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "GetPlayBackStepInfo";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Replay.PlayBackStepInfo[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -540,6 +550,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "PlaybackRecordingWithRecordedWaitTimes";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -588,6 +599,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "PlaybackRecordingWithArtificalWaitTimes";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -644,6 +656,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = __url;
+				callInfo.Binding = __binding;
 				callInfo.MethodName = "PlaybackRecordingWithNoWaitTimes";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.SSO
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "GetSSOHandlerTypeName";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.SSO
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "IsSSOEnabled";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

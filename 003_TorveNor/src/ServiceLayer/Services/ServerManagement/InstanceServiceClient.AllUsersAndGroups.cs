@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 // This string selects the server operation and must match its name exactly.
                 // Nothing ties it to the C# method name, so renaming this method leaves the remote
                 // call unchanged, and editing only this string changes which operation runs.
@@ -115,6 +116,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllEffectiveUsersIDsWithAccess";
                 // typeof(string[]) must stay in step with the (string[]) cast on the return line.
                 _n_wcfargs_1.ReturnType = typeof(string[]);
@@ -167,6 +169,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllEffectiveUsers";
                 // Shares this return type and argument list with GetAllUsers, so a wrong
                 // MethodName here would not be caught by the cast.
@@ -218,6 +221,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllEffectiveUsersIDs";
                 _n_wcfargs_1.ReturnType = typeof(string[]);
 
@@ -267,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllGroupsWithAccess";
                 // Must be Group[] here, not Account[], to match the cast on the return line.
                 _n_wcfargs_1.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
@@ -319,6 +324,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllGroupsIDsWithAccess";
                 _n_wcfargs_1.ReturnType = typeof(string[]);
 
@@ -369,6 +375,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 // "GetAllGroups" and "GetAllGroupsIDs" take identical arguments, so only this
                 // string and the return type tell the two requests apart.
                 _n_wcfargs_1.MethodName = "GetAllGroups";
@@ -419,6 +426,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllGroupsIDs";
                 _n_wcfargs_1.ReturnType = typeof(string[]);
 
@@ -469,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllUsers";
                 _n_wcfargs_1.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 
@@ -518,6 +527,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllUsersIDs";
                 _n_wcfargs_1.ReturnType = typeof(string[]);
 
@@ -567,6 +577,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAllFolderPermissions";
                 _n_wcfargs_1.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 
@@ -617,6 +628,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(call_1_id);
                 TorveNor.Net.WCFCallInfo _n_wcfargs_1 = new TorveNor.Net.WCFCallInfo();
                 _n_wcfargs_1.ServiceUrl = url;
+                _n_wcfargs_1.Binding = binding;
                 _n_wcfargs_1.MethodName = "GetAccountPermissionByPath";
                 // The result here is a single FolderPermission, not an array. This type must stay
                 // the same as the cast on the return line.

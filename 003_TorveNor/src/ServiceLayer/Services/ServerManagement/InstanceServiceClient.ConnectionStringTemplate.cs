@@ -26,6 +26,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "GetInstanceDatabaseConnectionStringTemplate";
 				callInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -64,6 +65,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = Binding;
 				callInfo.MethodName = "SetInstanceDatabaseConnectionStringTemplate";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

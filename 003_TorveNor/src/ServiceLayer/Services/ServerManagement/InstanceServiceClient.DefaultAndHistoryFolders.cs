@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "SetPortalDefaultFolder";
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo param0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -119,6 +120,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "ClearMyDefaultFolder";
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo param0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -166,6 +168,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "ClearGroupDefaultFolder";
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo param0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -215,6 +218,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "ClearAccountDefaultFolder";
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo param0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -264,6 +268,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "SetNameAndDescription";
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo param0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -317,6 +322,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "SearchForActionsForAnyEntity";
 			// ReturnType is set only on operations that yield a value. The void operations leave
 			// it unset and ignore MakeWCFCall's result.
@@ -378,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetDescriptionAndActionsForAnyEntity";
 			info.ReturnType = typeof(EntityDescriptionAndActions);
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -430,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetFolderUrl";
 			info.ReturnType = typeof(string);
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -479,6 +487,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetHistoryFolderId";
 			info.ReturnType = typeof(string);
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -530,6 +539,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "HasHistoryFolder";
 			info.ReturnType = typeof(bool);
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -584,6 +594,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "CreateHistoryFolder";
 			info.ReturnType = typeof(string);
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -637,6 +648,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				ClientsProfiler.CallingApi(apiKey);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "CreateDefaultHistoryFolder";
 			info.ReturnType = typeof(string);
 			List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();

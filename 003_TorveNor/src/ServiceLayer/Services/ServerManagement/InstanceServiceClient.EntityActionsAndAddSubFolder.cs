@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // The method name string and the contract name passed to CreateApiCall must match
                 // the operation on IInstanceService exactly. Renaming the C# method does not
                 // rename the remote call.
@@ -132,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetDescriptionForAnyEntity";wcfCallInfo.ReturnType = typeof(System.String);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -193,6 +195,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetImageForAnyEntity";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Image.ImageInfo);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -258,6 +261,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetActionsForAnyEntity";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -325,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetActionByClientActionId";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -394,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupActionsForEntities";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -455,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGlobalActions";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -510,6 +517,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGlobalActionHeaders";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -565,6 +573,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // No ReturnType is set for a void operation. Whatever the helper returns is
                 // discarded.
                 wcfCallInfo.MethodName = "AddSubFolder";
@@ -629,6 +638,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFolderByParentIDAndName";wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {
@@ -688,6 +698,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(guid);
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "ExistsFolderByParentIDAndName";wcfCallInfo.ReturnType = typeof(System.Boolean);
                 var parameterInfoList = new List<WCFCallParameterInfo>();
                 {

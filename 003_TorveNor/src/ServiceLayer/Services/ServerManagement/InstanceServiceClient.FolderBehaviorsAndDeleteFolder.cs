@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 // The remote operation is chosen by this literal string, not by the C# method name. Renaming the
 // method does not rename the call, and a mismatch here would only show up at run time.
 info.MethodName = "CreateHistoryFolderWithId";
@@ -129,6 +130,7 @@ return (string)TorveNor.Net.WCFCallHelper.MakeWCFCall(info);
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "GetFoldersByBehaviorType";
 // The declared return type is the array type itself, matching the cast below. If one of them is
 // changed, the other must change with it.
@@ -185,6 +187,7 @@ return (TorveNor.ServiceLayer.Services.Folder.Folder[])TorveNor.Net.WCFCallHelpe
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "GetCreateRootFolderActions";
 info.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -236,6 +239,7 @@ return (TorveNor.ServiceLayer.Actions.BaseActionType[])TorveNor.Net.WCFCallHelpe
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "GetFolderBehaviorEntityDescription";
 info.ReturnType = typeof(string);
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -288,6 +292,7 @@ return (string)TorveNor.Net.WCFCallHelper.MakeWCFCall(info);
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "GetCreateSubFolderActions";
 info.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -342,6 +347,7 @@ return (TorveNor.ServiceLayer.Actions.BaseActionType[])TorveNor.Net.WCFCallHelpe
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 // No ReturnType is set because the operation returns nothing.
 info.MethodName = "CommitAdditionalFolderData";
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -398,6 +404,7 @@ return;
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "GetTaggedEntities";
 info.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -450,6 +457,7 @@ return (TorveNor.Data.ORMapper.EntityHeaderData[])TorveNor.Net.WCFCallHelper.Mak
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "SearchTaggedEntities";
 info.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -502,6 +510,7 @@ return (TorveNor.Data.ORMapper.EntityHeaderData[])TorveNor.Net.WCFCallHelper.Mak
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "DeleteFolder";
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
 TorveNor.Net.WCFCallParameterInfo userContext_WCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -559,6 +568,7 @@ return;
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "DeleteFolderWithContent";
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
 TorveNor.Net.WCFCallParameterInfo userContext_WCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -611,6 +621,7 @@ return;
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "DeleteFolderContent";
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
 TorveNor.Net.WCFCallParameterInfo userContext_WCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -663,6 +674,7 @@ return;
                 ClientsProfiler.CallingApi(profilerRoute);
                 TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 info.ServiceUrl = url;
+info.Binding = binding;
 info.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
 TorveNor.Net.WCFCallParameterInfo userContext_WCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "GetEntitiesForFolder";
                      
                 // ReturnType tells the helper how to read the reply. It must match the type in the
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                      
                 invCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
@@ -183,6 +185,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "Create";
                      
                 invCallInfo.ReturnType = typeof(System.String);
@@ -237,6 +240,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "FetchData";
                      
                 invCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.InstanceData);
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "DeleteFolderWithData";
                      
                 // No ReturnType is assigned for a void operation, which the other methods always
@@ -332,6 +337,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "SaveFolderWithData";
                      
                 var parameterInfosSaveFolderWithData = new List<WCFCallParameterInfo>();
@@ -381,6 +387,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "GetAllInstances";
                      
                 invCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.InstanceData[]);
@@ -427,6 +434,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "GetInstanceByName";
                      
                 invCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.InstanceData);
@@ -475,6 +483,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "AddInstance";
                      
                 invCallInfo.ReturnType = typeof(System.String);
@@ -531,6 +540,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "CreateInstance";
                      
                 invCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -591,6 +601,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingId);		
                 var invCallInfo = new WCFCallInfo();
                 invCallInfo.ServiceUrl = url;
+                invCallInfo.Binding = binding;
                 invCallInfo.MethodName = "CloneInstance";
                      
                 var parameterInfosCloneInstance = new List<WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // MethodName, the profiler's operation name and the log tags all repeat this
                 // method's name as literal strings. A rename has to update all of them together.
                 callInfo.MethodName = "RevokeAccountPermission";
@@ -99,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RevokeGroupPermission";
                 var parameterInfos = new List<WCFCallParameterInfo>();
                 var userContextPInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -142,6 +144,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetAccountPermission";
                 var parameterInfos = new List<WCFCallParameterInfo>();
                 var userContextPInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -188,6 +191,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetGroupPermission";
                 var parameterInfos = new List<WCFCallParameterInfo>();
                 var userContextPInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -233,6 +237,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountPermission";
                 // ReturnType is set only on operations that return a result. The void Set and
                 // Revoke calls leave it unset.
@@ -285,6 +290,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountEffectivePermission";
                 callInfo.ReturnType = typeof(FolderPermission);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -328,6 +334,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyAccountEffectivePermission";
                 callInfo.ReturnType = typeof(FolderPermission);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -371,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupPermission";
                 callInfo.ReturnType = typeof(FolderPermission);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -417,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupEffectivePermission";
                 callInfo.ReturnType = typeof(FolderPermission);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -461,6 +470,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersWithAccess";
                 // Because the result is cast to an array, a null result passes through as null
                 // rather than becoming an empty array. Callers have to handle both.
@@ -507,6 +517,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(callKey);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersIDsWithAccess";
                 callInfo.ReturnType = typeof(string[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();

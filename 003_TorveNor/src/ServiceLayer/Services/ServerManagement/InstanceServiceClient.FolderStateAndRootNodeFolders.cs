@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The remote operation name is also a literal and does not follow a rename of the
 				// C# method.
 				callInfo.MethodName = "EnsureFolderName";
@@ -119,6 +120,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "MoveAsRootFolder";
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -168,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetFolderState";
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -214,6 +217,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderStateByProcessId";
 				callInfo.ReturnType = typeof(String);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -258,6 +262,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderEntitySummaries";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderEntitySummaryData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -302,6 +307,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddRootNodeFolder";
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -349,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddRootNodeFolderObject";
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -393,6 +400,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRootNodeByFolderId";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -437,6 +445,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEnabledRootNodeFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -479,6 +488,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSubFolderInfo";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -522,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderPath";
 				callInfo.ReturnType = typeof(String);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -565,6 +576,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchEntitiesWithFilters";
 				callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

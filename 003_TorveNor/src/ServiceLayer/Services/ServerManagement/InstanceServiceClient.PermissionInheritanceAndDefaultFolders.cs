@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This string, not the C# method name, names the remote operation. Renaming the
                 // method does not change what is called.
                 callInfo.MethodName = "MoveToFolder";
@@ -136,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "EnablePermissionInheritance";
                 
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -195,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DisablePermissionInheritance";
                 
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -252,6 +255,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 // Setting ReturnType is what separates this call from the void ones. The cast in
                 // the return statement must name the same type.
@@ -316,6 +320,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyDefaultFolderViewData";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 
@@ -373,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDefaultFolderIDForAccount";
                 callInfo.ReturnType = typeof(string);
                 
@@ -430,6 +436,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyDefaultFolderID";
                 callInfo.ReturnType = typeof(string);
                 
@@ -486,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetHomeFolderIDForAccount";
                 callInfo.ReturnType = typeof(string);
                 
@@ -543,6 +551,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyHomeFolderID";
                 callInfo.ReturnType = typeof(string);
                 
@@ -598,6 +607,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetMyDefaultFolder";
                 
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -655,6 +665,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetAccountDefaultFolder";
                 
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -714,6 +725,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallToken);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetGroupDefaultFolder";
                 
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 // The remote operation is chosen by this string, not by the C# method name.
                 // Renaming the method leaves the remote call unchanged, and a typo here only fails
                 // at run time.
@@ -116,6 +117,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetActionByUniqueName";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -162,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMyRecentFolders";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMyRecentFoldersForTree";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -248,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddFolderToFavorites";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo wparameterInfouserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -296,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RemoveFolderFromFavorites";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo wparameterInfouserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -340,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "FolderInFavorites";
                 wcfCallInfo.ReturnType = typeof(System.Boolean);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -384,6 +391,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMyFavorites";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -426,6 +434,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMyFavoritesForTree";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -468,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFoldersForTreeForMobile";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -511,6 +521,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMyFavoriteEntities";
                 // FavoriteReturn is not namespace-qualified, unlike the other types here, so it
                 // resolves through the using directives at the top of the file.
@@ -561,6 +572,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RecentIsEmpty";
                 wcfCallInfo.ReturnType = typeof(System.Boolean);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -602,6 +614,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "FavoritesIsEmpty";
                 wcfCallInfo.ReturnType = typeof(System.Boolean);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -38,6 +38,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CanCreateInstance";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -92,6 +93,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInstanceDataByFolderId";
                 // ReturnType tells the call helper how to read the reply. Methods without a result
                 // leave it unset.
@@ -134,6 +136,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetUserInstances";
                 callInfo.ReturnType = typeof(InstanceData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -172,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInstancesInFolder";
                 callInfo.ReturnType = typeof(InstanceData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -210,6 +214,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // No ReturnType is set because the operation returns nothing.
                 callInfo.MethodName = "StartInstance";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -248,6 +253,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StopInstance";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -285,6 +291,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UninstallInstance";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -321,6 +328,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StopAllInstances";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -358,6 +366,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RestartInstance";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -394,6 +403,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartAllInstances";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -429,6 +439,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MoveInstanceToServer";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -469,6 +480,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StopInstanceOnAllServers";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -506,6 +518,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(invocationCode);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInstanceStatusOnCurrentServer";
                 // The nullable type is passed as ReturnType so the helper can return null for a
                 // reply with no status.

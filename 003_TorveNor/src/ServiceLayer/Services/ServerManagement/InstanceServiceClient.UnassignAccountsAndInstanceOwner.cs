@@ -51,6 +51,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				// is the only thing that picks which operation runs.
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "UnassignAccountFromInstanceByEmail";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				// The declared type is passed alongside the value, so a null argument still
@@ -104,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "UnassignAccountFromInstance";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -148,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "GetAccountInstances";
 				// ReturnType tells the helper how to read the reply. It must stay in step with the
 				// cast on the return line below.
@@ -191,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "SetInstanceAdminAccount";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -234,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "UnSetInstanceAdminAccount";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -278,6 +283,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "BackupInstanceDatabaseToFile";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -322,6 +328,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "AccountIsInstanceUser";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -365,6 +372,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "ChangeInstanceOwner";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -409,6 +417,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "SetAccountToInstances";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -455,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = usingBinding;
 				callInfo.MethodName = "GetContractAccounts";
 				// Must name the same array type as the cast on the return line, or the cast fails
 				// at run time.

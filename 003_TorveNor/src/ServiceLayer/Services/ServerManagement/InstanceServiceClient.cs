@@ -86,6 +86,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				// and timed like a failed remote call.
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				// This string, not the C# method name, names the operation in the call info, so
 				// renaming the method leaves it unchanged.
 				info.MethodName = "GetSessionUserContext";
@@ -159,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -220,6 +222,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -278,6 +281,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "Exists";
 				info.ReturnType = typeof(System.Boolean);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -342,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetByFolderID";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -403,6 +408,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetByIDs";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -467,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetByID";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -527,6 +534,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetAll";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -585,6 +593,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				// No ReturnType is set for a void operation, and the result of the call is
 				// discarded.
 				info.MethodName = "Save";
@@ -645,6 +654,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				// No ReturnType is set, so only an exception signals that the delete did not go
 				// through.
 				info.MethodName = "Delete";
@@ -706,6 +716,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "Search";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -772,6 +783,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "SaveList";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -836,6 +848,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = u;
+				info.Binding = bind;
 				info.MethodName = "GetTypeEntities";
 				// Only the array itself is typed here, and the element types are not checked on
 				// this side.

@@ -73,6 +73,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				// the operation name on IServersService exactly, or the call cannot reach it.
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType tells the helper what type to expect back. It must agree with the
                 // cast on the return line.
@@ -132,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 // This must stay PasswordCredentialsUserContext, matching the cast below. The
                 // declared return type of the method is not enough on its own for the helper.
@@ -177,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 
@@ -218,6 +221,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "Exists";
                 // The return type is bool, a value type.
                 callInfo.ReturnType = typeof(bool);
@@ -267,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetByFolderID";
                 // The array type here must match the cast on the return line.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server[]);
@@ -314,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetByIDs";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server[]);
                 
@@ -359,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server);
                 
@@ -403,6 +410,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server[]);
                 
@@ -446,6 +454,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				// ignored.
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "Save";
                 
                 System.Collections.Generic.List<WCFCallParameterInfo> wcfParams = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -490,6 +499,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // ReturnType is left unset because this operation returns nothing to the caller.
                 callInfo.MethodName = "Delete";
                 
@@ -534,6 +544,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server[]);
                 
@@ -582,6 +593,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "SaveList";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server[]);
                 
@@ -629,6 +641,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				// No ReturnType is set. Success is only signalled by the absence of an exception.
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "RegisterServer";
                 
                 System.Collections.Generic.List<WCFCallParameterInfo> wcfParams = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -673,6 +686,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetCurrentServerType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.ServerType);
                 
@@ -717,6 +731,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "SetCurrentServerType";
                 
                 System.Collections.Generic.List<WCFCallParameterInfo> wcfParams = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -762,6 +777,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetCurrentServer";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server);
                 
@@ -804,6 +820,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetServerByName";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.Server);
                 
@@ -849,6 +866,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetCurrentHostingServerInfo";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServerManagement.HostingServerInfo);
                 
@@ -890,6 +908,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetCurrentDatabaseServerName";
                 callInfo.ReturnType = typeof(string);
                 
@@ -933,6 +952,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // No ReturnType is set because this operation returns nothing to the caller.
                 callInfo.MethodName = "UpdateInfoForAllServers";
                 
@@ -975,6 +995,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "CreateServerGroup";
                 
                 System.Collections.Generic.List<WCFCallParameterInfo> wcfParams = new System.Collections.Generic.List<WCFCallParameterInfo>();

@@ -33,6 +33,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetAllGroupsByPath",
 						ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -81,6 +82,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetAllGroupsIDsByPath",
 						ReturnType = typeof(System.String[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -120,6 +122,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetAllUsersByPath",
 						ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -158,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetAllUsersIDsByPath",
 						ReturnType = typeof(System.String[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -199,6 +203,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "SearchEntities",
 						ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -251,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "SearchPlatformEntity",
 						ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -304,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetSystemFolderID",
 						ReturnType = typeof(System.String),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -343,6 +350,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetFolderViewData",
 						ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -383,6 +391,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetEntityByID",
 						ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -422,6 +431,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				new TorveNor.Net.WCFCallInfo()
 					{
 						ServiceUrl = __serviceUrl,
+						Binding = __binding,
 						MethodName = "GetEntitiesEnsuringPermission",
 						ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]),
 						ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()

@@ -55,6 +55,7 @@ Binding binding;
                 // share none of this state.
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // This literal names the server operation. A typo still compiles and only fails
                 // when the call is made.
                 wCFCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
@@ -121,6 +122,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // This literal is all that separates this method from
                 // GetGroupEffectivePermissionByPath. Both send the same parameters and expect the
                 // same return type.
@@ -177,6 +179,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // Only this name differs from GetGroupPermissionByPath. A wrong name here would
                 // silently query the other operation if it matched that one.
                 wCFCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
@@ -232,6 +235,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllUsersWithAccessByPath";
                 // The cast on the return line succeeds for an Account[] and also, through array
                 // covariance, for an array whose element type derives from Account.
@@ -288,6 +292,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 
@@ -341,6 +346,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
                 wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 
@@ -394,6 +400,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 
@@ -447,6 +454,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersByPath";
                 wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 
@@ -497,6 +505,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 
@@ -548,6 +557,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 // Group[] here must match the cast on the return line. Changing one without the
                 // other makes every call fail at run time.
@@ -603,6 +613,7 @@ Binding binding;
 				
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 

@@ -77,6 +77,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // The untyped result of MakeWCFCall is cast to this type below, so the two must
                 // agree or the cast throws InvalidCastException.
@@ -136,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -182,6 +184,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -224,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(bool);
 
@@ -269,6 +273,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -316,6 +321,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetByIDs";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -364,6 +370,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem);
 
@@ -410,6 +417,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -454,6 +462,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 // No ReturnType is set here, so nothing is cast from the call.
                 callInfo.MethodName = "Save";
 
@@ -503,6 +512,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "Delete";
 
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -549,6 +559,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -601,6 +612,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "SaveList";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -647,6 +659,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetCatalogItemsAndSubfolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.CatalogItemDto[]);
 
@@ -695,6 +708,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "CreateURLServiceCatalogItem";
                 callInfo.ReturnType = typeof(string);
 
@@ -745,6 +759,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "CreateFlowServiceCatalogItem";
                 callInfo.ReturnType = typeof(string);
 
@@ -795,6 +810,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "CreateInternalLinkServiceCatalogItem";
                 callInfo.ReturnType = typeof(string);
 
@@ -846,6 +862,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetServiceCatalogItemsByFolderId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -893,6 +910,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetMobileServiceCatalogItemsByFolderId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ServiceCatalog.ServiceCatalogItem[]);
 
@@ -939,6 +957,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "ExistsItemByCategoryIDAndName";
                 callInfo.ReturnType = typeof(bool);
 
@@ -989,6 +1008,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetCatalogsWithItems";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -1033,6 +1053,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetCatalogsWithItemsForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -1076,6 +1097,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetHeadersForCatalogItems";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 

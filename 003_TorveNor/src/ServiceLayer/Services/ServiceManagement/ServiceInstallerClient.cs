@@ -59,6 +59,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceManagement
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "InstallService";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceManagement
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "UninstallService";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.Statistics
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "GetBusinessMetricData";
                 callInfo.ReturnType = typeof(BusinessMetricData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -116,6 +117,7 @@ namespace TorveNor.ServiceLayer.Services.Statistics
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "GetBusinessMetricDataById";
                 callInfo.ReturnType = typeof(BusinessMetricData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -168,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.Statistics
                 ClientsProfiler.CallingApi(apiCallText);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = service_url;
+                callInfo.Binding = service_binding;
                 callInfo.MethodName = "GetBusinessModelDisplayData";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

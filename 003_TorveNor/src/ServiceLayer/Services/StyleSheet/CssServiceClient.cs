@@ -107,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name is sent as a plain string, so it must match the ICssService
                 // member exactly. Renaming the method here alone does not change what is called.
                 callInfo.MethodName = "GetAllNonDefaultCssDocuments";
@@ -183,6 +184,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllDefaultCssDocuments";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -243,6 +245,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllDefaultCssDocumentIds";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -302,6 +305,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCssByDocumentIds";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -367,6 +371,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetClassesInDocuments";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -432,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDocumentsByDocumentIds";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -495,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MakeDocumentDefault";
                 // No ReturnType is set because the operation returns nothing. Any value the helper
                 // returns is discarded.
@@ -564,6 +571,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UpdateCssDocument";
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
                 
@@ -632,6 +640,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GenrateCssForDocumentsIfNotExist";
                 // This operation takes no parameters, not even a user context, so an empty
                 // parameter array is sent.
@@ -692,6 +701,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFile";
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
                 

@@ -77,6 +77,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType tells the helper what to deserialize into. It must match the cast on
                 // the returned object, or the cast throws InvalidCastException.
@@ -135,6 +136,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -181,6 +183,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddTag";
                 callInfo.ReturnType = typeof(TagData);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -280,6 +284,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "RemoveTag";
                 // Parameters are added in the order userContext, objectID, objectType, tag. That
                 // order follows the remote signature.
@@ -331,6 +336,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "ClearTags";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -381,6 +387,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetTags";
                 callInfo.ReturnType = typeof(string[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -430,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetAllTags";
                 callInfo.ReturnType = typeof(string[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -474,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetAllTagCounts";
                 callInfo.ReturnType = typeof(TagSummary[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -515,6 +524,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetTypeCounts";
                 callInfo.ReturnType = typeof(TagSummary[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -558,6 +568,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetTaggedObjects";
                 callInfo.ReturnType = typeof(TagData[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -605,6 +616,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "CreateTag";
                 callInfo.ReturnType = typeof(string);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -657,6 +669,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "CreateTagList";
                 callInfo.ReturnType = typeof(string);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -700,6 +713,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "DeleteTag";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -742,6 +756,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetAllTagsByExtensionType";
                 callInfo.ReturnType = typeof(string[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -785,6 +800,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetTagItemByTag";
                 callInfo.ReturnType = typeof(TagList);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -832,6 +848,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "CheckUserCanCreateTags";
                 callInfo.ReturnType = typeof(bool);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -879,6 +896,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "RenameTag";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -923,6 +941,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "SaveTag";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -965,6 +984,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetAllTagsForTree";
                 callInfo.ReturnType = typeof(TagForTree[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1006,6 +1026,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetCategoriesAndTagsForTree";
                 callInfo.ReturnType = typeof(TagForTree[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1053,6 +1074,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "CanAddTag";
                 callInfo.ReturnType = typeof(bool);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1105,6 +1127,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "CanBrowseTag";
                 callInfo.ReturnType = typeof(bool);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1154,6 +1177,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddTagNote";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1204,6 +1228,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetNoteForTag";
                 callInfo.ReturnType = typeof(string);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1249,6 +1274,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "DeleteTagNote";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1297,6 +1323,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetTagsByObjectID";
                 callInfo.ReturnType = typeof(TagData[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1346,6 +1373,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetTagsByObjectIDs";
                 callInfo.ReturnType = typeof(TagDataWrapper[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1396,6 +1424,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "SaveTagData";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1441,6 +1470,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "CheckTagExists";
                 callInfo.ReturnType = typeof(bool);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1487,6 +1517,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "AddTagList";
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo pInfo_userContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1532,6 +1563,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetBrowseableTagsForEntity";
                 callInfo.ReturnType = typeof(string[]);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1579,6 +1611,7 @@ namespace TorveNor.ServiceLayer.Services.Tagging
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetHintText";
                 callInfo.ReturnType = typeof(string);
                 var pInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

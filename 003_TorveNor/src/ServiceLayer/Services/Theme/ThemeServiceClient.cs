@@ -85,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				// The method name is sent as a plain string. Renaming this C# method does not
 				// change it, and renaming it on the service breaks the call at run time, not at
 				// compile time.
@@ -132,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeIdByName";
 				callInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -169,6 +171,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "ThemeExists";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -203,6 +206,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeDataById";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Theme.ThemeData);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -235,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeNameById";
 				callInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -271,6 +276,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetDefaultThemeID";
 				callInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -306,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "SetDefaultTheme";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -343,6 +350,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "IsThemeDefault";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -381,6 +389,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "CreateTheme";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -421,6 +430,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "SaveThemeData";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -458,6 +468,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeNames";
 				callInfo.ReturnType = typeof(System.String[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -492,6 +503,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeNameAndIds";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Theme.ThemeNameAndId[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -526,6 +538,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeCss";
 				// GetThemeCss and GetMobileTheme both return ThemeCss. Only the method name string
 				// decides which one the service produces.
@@ -563,6 +576,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetDocumentData";
 				callInfo.ReturnType = typeof(System.Byte[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -597,6 +611,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetSplashScreenSource";
 				callInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -631,6 +646,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetThemeTimestamp";
 				callInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -665,6 +681,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GetMobileTheme";
 				callInfo.ReturnType = typeof(TorveNor.Utilities.ThemeCss);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -700,6 +717,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GenerateCssFromTheme";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("themeName", typeof(System.String), themeName));
@@ -738,6 +756,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "WriteThemeData";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -776,6 +795,7 @@ namespace TorveNor.ServiceLayer.Services.Theme
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = callBinding;
 				callInfo.MethodName = "GenerateThemeCssForMobile";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				// Parameter order here is path first, then theme name. This is the reverse of most

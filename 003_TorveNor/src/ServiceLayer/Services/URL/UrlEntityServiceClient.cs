@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 
@@ -92,6 +93,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -143,6 +145,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -190,6 +193,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"Exists";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -241,6 +245,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetByFolderID";
                 callInfo.ReturnType = typeof(UrlEntity[]);
 
@@ -292,6 +297,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetByIDs";
                 callInfo.ReturnType = typeof(UrlEntity[]);
 
@@ -343,6 +349,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetByID";
                 callInfo.ReturnType = typeof(UrlEntity);
 
@@ -394,6 +401,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"GetAll";
                 callInfo.ReturnType = typeof(UrlEntity[]);
 
@@ -443,6 +451,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"Save";
 
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -492,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"Delete";
 
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> paramInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -541,6 +551,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"Search";
                 callInfo.ReturnType = typeof(UrlEntity[]);
 
@@ -594,6 +605,7 @@ namespace TorveNor.ServiceLayer.Services.URL
                 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = @"SaveList";
                 callInfo.ReturnType = typeof(UrlEntity[]);
 

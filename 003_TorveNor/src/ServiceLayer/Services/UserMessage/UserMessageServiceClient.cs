@@ -81,6 +81,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				// earlier registration.
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				// MethodName and each parameter name are sent as plain strings. They must match
 				// the service operation and its parameter names exactly, because a rename on
 				// either side is not caught at compile time.
@@ -134,6 +135,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [GetPasswordUserContext] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -171,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [GetGuestUserContext] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [CreateMessage] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "CreateMessage";
 				// The string result is returned to the caller without any check or change.
 				info.ReturnType = typeof(string);
@@ -246,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [GetMessages] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "GetMessages";
 				info.ReturnType = typeof(UserMessage[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -284,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [UpdateMessageStatus] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "UpdateMessageStatus";
 				// The parameter order is userContext, messageId, status, matching the operation
 				// signature.
@@ -327,6 +333,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [ArchiveMessage] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "ArchiveMessage";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -365,6 +372,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [GetById] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "GetById";
 				info.ReturnType = typeof(UserMessage);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -403,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [GetMessagesThreadByMessageId] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "GetMessagesThreadByMessageId";
 				info.ReturnType = typeof(UserMessage[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -441,6 +450,7 @@ namespace TorveNor.ServiceLayer.Services.UserMessage
 				this.log.Debug("[CLIENT] [GetMessagesThreadByThreadId] calling");
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				info.ServiceUrl = endpointUrl;
+				info.Binding = encpBinding;
 				info.MethodName = "GetMessagesThreadByThreadId";
 				info.ReturnType = typeof(UserMessage[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> param = new List<TorveNor.Net.WCFCallParameterInfo>();

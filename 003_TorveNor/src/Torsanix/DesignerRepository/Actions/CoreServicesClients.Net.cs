@@ -61,6 +61,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDownloadObjectContextId";
 
                 callInfo.ReturnType = typeof(string);
@@ -106,6 +107,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDownloadObjectByDateContextId";
 
                 callInfo.ReturnType = typeof(string);
@@ -151,6 +153,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDownloadObjectByRevisionContextId";
 
                 callInfo.ReturnType = typeof(string);
@@ -196,6 +199,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDownloadFilePathFromContext";
 
                 callInfo.ReturnType = typeof(string);
@@ -241,6 +245,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetResourcePathByFacadeFolder";
 
                 callInfo.ReturnType = typeof(string);
@@ -289,6 +294,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetBranchFolderIdByFacadeFolder";
 
                 callInfo.ReturnType = typeof(string);
@@ -334,6 +340,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetBranchFolderIdByFolder";
 
                 callInfo.ReturnType = typeof(string);
@@ -379,6 +386,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FindResourceInBranches";
 
                 callInfo.ReturnType = typeof(string[]);
@@ -424,6 +432,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsResourceDeleted";
 
                 callInfo.ReturnType = typeof(bool);
@@ -469,6 +478,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteResourceFromBranches";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -515,6 +525,7 @@ namespace Torsanix.DesignerRepository.Actions
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteRepositoryResourceAtRevision";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

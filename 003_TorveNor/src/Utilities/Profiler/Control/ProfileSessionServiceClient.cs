@@ -32,6 +32,7 @@ namespace TorveNor.Utilities.Profiler.Control
                 ClientsProfiler.CallingApi(apiName);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = LocalURL;
+                callInfo.Binding = LocalBinding;
                 callInfo.MethodName = "GetProfileSessionData";
                 callInfo.ReturnType = typeof(ProfileSession);
                 List<TorveNor.Net.WCFCallParameterInfo> paraInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

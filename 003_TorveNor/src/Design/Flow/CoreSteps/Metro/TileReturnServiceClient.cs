@@ -76,6 +76,7 @@ namespace TorveNor.Design.Flow.CoreSteps.Metro {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "GetTileDataForMetrics";
                     // This type must agree with the cast on the return line. A mismatch surfaces
                     // only at runtime, as InvalidCastException inside the try block, where it is
@@ -141,6 +142,7 @@ namespace TorveNor.Design.Flow.CoreSteps.Metro {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "GetTileDataForBusinessFlow";
                     // This must stay TileReturn[] to match both the cast below and the contract's
                     // declared return type. Declaring AbstractTileReturn[] here would make the
@@ -193,6 +195,7 @@ namespace TorveNor.Design.Flow.CoreSteps.Metro {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "GetTileData";
                     wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.CoreSteps.Metro.AbstractTileReturn[]);
                                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -242,6 +245,7 @@ namespace TorveNor.Design.Flow.CoreSteps.Metro {
                 {
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                     wcfCallInfo.ServiceUrl = tmpWCFServiceUrl;
+                    wcfCallInfo.Binding = tmpBinding;
                     wcfCallInfo.MethodName = "GetTileHandlerNames";
                     // A null reply casts to a null string[], so callers should check for null
                     // before enumerating it.

@@ -40,6 +40,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 // The operation name appears as separate literals in CreateApiCall, every log tag
                 // and here. Renaming the operation means changing all of them together.
                 wcfCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
@@ -107,6 +108,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupPermissionByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -154,6 +156,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
                 // This call shares the FolderPermission result type with the two methods above.
                 // The operation name alone tells the service which lookup to run.
@@ -203,6 +206,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -254,6 +258,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
                 // This must agree with the string[] cast in the return statement. A different
                 // declared type here would surface as an InvalidCastException there.
@@ -303,6 +308,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -352,6 +358,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -399,6 +406,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -446,6 +454,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -490,6 +499,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -539,6 +549,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(__callLogId);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

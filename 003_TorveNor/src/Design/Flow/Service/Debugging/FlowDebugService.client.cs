@@ -39,6 +39,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // The remote operation is chosen by this string, not by the C# method name.
                 // Renaming the method leaves the call unchanged, and editing this string alone
                 // changes which operation is invoked.
@@ -102,6 +103,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
                 callInfo.ReturnType = typeof(System.String[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -148,6 +150,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsers";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -192,6 +195,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDs";
                 callInfo.ReturnType = typeof(System.String[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -236,6 +240,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsWithAccess";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -282,6 +287,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsIDsWithAccess";
                 callInfo.ReturnType = typeof(System.String[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -327,6 +333,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroups";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -369,6 +376,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsIDs";
                 callInfo.ReturnType = typeof(System.String[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -413,6 +421,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsers";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -455,6 +464,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersIDs";
                 callInfo.ReturnType = typeof(System.String[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -498,6 +508,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllFolderPermissions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 List<TorveNor.Net.WCFCallParameterInfo> pi = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -540,6 +551,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(callingID);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountPermissionByPath";
                 // The declared result type is FolderPermission itself. The return statement casts
                 // to the same type, so the two must change together.

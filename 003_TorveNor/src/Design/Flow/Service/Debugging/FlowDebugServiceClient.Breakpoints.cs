@@ -49,6 +49,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name string must equal the service operation name. It is kept
                 // separate from the C# method name, so renaming this method does not change what
                 // is called.
@@ -106,6 +107,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IgnoreBreakpointsInSessionForFlow";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_context = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -145,6 +147,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IgnoreBreakpointsInSessionForFlowStep";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_context = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -186,6 +189,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyBreakpoints";
                 // An array return type must be declared as the array type, so that the result of
                 // MakeWCFCall can be cast to FlowBreakpoint[] on the return line.
@@ -225,6 +229,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyBreakpointsForFlow";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.FlowBreakpoint[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -263,6 +268,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyBreakpointsForFlowStep";
                 // ReturnType and the cast on the return line must name the same type. If they
                 // differ, the call succeeds on the wire and then fails here with an
@@ -308,6 +314,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddBreakpoint";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_context = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -349,6 +356,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearAllBreakpoints";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_context = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -385,6 +393,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearBreakpoint";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_context = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -426,6 +435,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearBreakpointsInFlow";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_context = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -463,6 +473,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "EvaluateUnitTestForFlow";
                 // This declares the single result type that the cast on the return line relies on.
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.UnitTestResult);
@@ -503,6 +514,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(_clientsProfiler_apiCallName);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetUnitTestsForFlow";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.UnitTest[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -56,6 +56,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				// This literal, the one passed to CreateApiCall and the log tags are separate
 				// copies of the operation name. Renaming the C# method changes none of them, and
 				// all must still match the service operation.
@@ -115,6 +116,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ClearMyDefaultFolder";
 					
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -161,6 +163,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ClearGroupDefaultFolder";
 					
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -209,6 +212,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ClearAccountDefaultFolder";
 					
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -258,6 +262,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetNameAndDescription";
 					
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -311,6 +316,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchForActionsForAnyEntity";
 				// ReturnType is set only for operations with a result. It is the same type the
 				// result is cast to below, so the two must change together.
@@ -375,6 +381,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions);
 					
@@ -427,6 +434,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderUrl";
 				callInfo.ReturnType = typeof(System.String);
 					
@@ -477,6 +485,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetHistoryFolderId";
 				callInfo.ReturnType = typeof(System.String);
 					
@@ -528,6 +537,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "HasHistoryFolder";
 				callInfo.ReturnType = typeof(System.Boolean);
 					
@@ -582,6 +592,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolder";
 				callInfo.ReturnType = typeof(System.String);
 					
@@ -635,6 +646,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateDefaultHistoryFolder";
 				callInfo.ReturnType = typeof(System.String);
 					

@@ -65,6 +65,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						// This must match the remote operation name exactly, because the call is
 						// dispatched by this string.
 						callInfo.MethodName = "StartFlowViaRunFlowAction";
@@ -149,6 +150,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						// No ReturnType is set because the operation returns nothing, and the
 						// helper's result is discarded.
 						callInfo.MethodName = "SetDebugOptions";
@@ -218,6 +220,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetCurrentDataDescription";
 						callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DataDescriptionDisplay[]);
 
@@ -285,6 +288,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetAllContainedDataDescription";
 						callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DataDescriptionDisplay[]);
 
@@ -354,6 +358,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetContainedDataDescription";
 						callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DataDescriptionDisplay[]);
 
@@ -427,6 +432,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						// This is a void operation, so ReturnType is left unset.
 						callInfo.MethodName = "StopDebugging";
 
@@ -490,6 +496,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "PauseExecution";
 
 						List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -552,6 +559,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ResumeExecution";
 
 						List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -617,6 +625,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "ExecuteOneStep";
 
 						List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -678,6 +687,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "IsPaused";
 						// This must stay Boolean so the helper yields a boxed bool for the
 						// unboxing below.
@@ -745,6 +755,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetPauseInformation";
 						callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.FlowPauseInfo[]);
 
@@ -807,6 +818,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 						var callInfo = new WCFCallInfo();
 
 						callInfo.ServiceUrl = svcURL;
+						callInfo.Binding = binding;
 						callInfo.MethodName = "GetFlowDebugInfo";
 						callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.FlowDebugInfo);
 

@@ -38,6 +38,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(call_info);
 				WCFCallInfo wcsInfo = new WCFCallInfo();
 				wcsInfo.ServiceUrl = serviceUrl;
+				wcsInfo.Binding = serviceBinding;
 				wcsInfo.MethodName = "DeleteUnitTest";
 				
 				var param_list = new List<WCFCallParameterInfo>();
@@ -88,6 +89,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(call_info);
 				WCFCallInfo wcsInfo = new WCFCallInfo();
 				wcsInfo.ServiceUrl = serviceUrl;
+				wcsInfo.Binding = serviceBinding;
 				wcsInfo.MethodName = "GetFlowInputsForDebug";
 				wcsInfo.ReturnType = typeof(DataDescription[]);
 				
@@ -132,6 +134,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(call_info);
 				WCFCallInfo wcsInfo = new WCFCallInfo();
 				wcsInfo.ServiceUrl = serviceUrl;
+				wcsInfo.Binding = serviceBinding;
 				wcsInfo.MethodName = "FlowHasInputsForDebug";
 				wcsInfo.ReturnType = typeof(Boolean);
 				

@@ -45,6 +45,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 // over into the next.
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -106,6 +107,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDescriptionForAnyEntity";
                 callInfo.ReturnType = typeof(System.String);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -154,6 +156,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetImageForAnyEntity";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Image.ImageInfo);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -204,6 +207,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetActionsForAnyEntity";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -255,6 +259,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetActionByClientActionId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -308,6 +313,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupActionsForEntities";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -355,6 +361,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGlobalActions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -401,6 +408,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGlobalActionHeaders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -447,6 +455,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddSubFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo parameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -496,6 +505,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByParentIDAndName";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -544,6 +554,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ExistsFolderByParentIDAndName";
                 callInfo.ReturnType = typeof(System.Boolean);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -51,6 +51,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // This name must match the operation name on the IFlowDebugService contract. A
                 // renamed C# method keeps working only while this string stays the same.
                 callInfo.MethodName = "GetEntitiesWithFilters";
@@ -134,6 +135,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // This must match the contract operation name exactly.
                 callInfo.MethodName = "GetRootFoldersWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -196,6 +198,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // This must match the contract operation name exactly.
                 callInfo.MethodName = "GetSubFoldersWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -257,6 +260,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "FilterEntity";
                 // The declared return type is the value type bool, and the cast on the return line
                 // must match it.
@@ -319,6 +323,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetActionBySpecifiedGroupAction";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -381,6 +386,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // This must match the contract operation name exactly.
                 callInfo.MethodName = "GetFolderStates";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderState[]);
@@ -438,6 +444,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "ShowFolderInSession";
                 callInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -494,6 +501,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetLookAndFeel";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderLookAndFeelContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -551,6 +559,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 // The suffix is part of the contract operation name and must be kept as it is.
                 callInfo.MethodName = "GetFolderForTreeByIdForMobile";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
@@ -607,6 +616,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetFolderSummary";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -665,6 +675,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apicallid);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = callUrl;
+                callInfo.Binding = callBinding;
                 callInfo.MethodName = "GetFolderStateSummary";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -33,6 +33,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetFlowInputs";
 				info.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -83,6 +84,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"RegisterContextProviderForInputs";
 				info.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -121,6 +123,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"UnRegisterContextProviderForInputs";
 				// ReturnType is left unset because this call returns nothing; the helper's result
 				// is discarded below.
@@ -166,6 +169,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"ClearFlowData";
 				// As in the other void calls, ReturnType is not set and the result of MakeWCFCall
 				// is ignored.
@@ -206,6 +210,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetFlowState";
 				info.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -244,6 +249,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetFlowPercentageComplete";
 				info.ReturnType = typeof(int);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -285,6 +291,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetResult";
 				info.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.AbstractResultState);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -322,6 +329,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"CancelFlow";
 				// CancelFlow sets no ReturnType, so it only reports failure through an exception
 				// from MakeWCFCall.
@@ -362,6 +370,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"RestartAtStep";
 				info.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -408,6 +417,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetInstructionsForStep";
 				info.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -448,6 +458,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetFlowRunUIBehavior";
 				info.ReturnType = typeof(TorveNor.Design.Flow.FlowRunUIBehavior);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -486,6 +497,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(profKey);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = @"GetFlowCompletedMessage";
 				info.ReturnType = typeof(string);
 				List<TorveNor.Net.WCFCallParameterInfo> listParams_0 = new List<TorveNor.Net.WCFCallParameterInfo>();

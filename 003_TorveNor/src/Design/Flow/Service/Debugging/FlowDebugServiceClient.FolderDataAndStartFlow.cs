@@ -44,6 +44,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 // The operation name is sent as text and has to match the operation name on the
                 // service contract exactly. Renaming this C# method does not rename the remote
                 // operation.
@@ -122,6 +123,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 // This name must match the remote operation exactly, in the same way as in
                 // GetEntitiesForFolder.
                 callInfo.MethodName = @"GetElementRegistrationEntitiesForFolder";
@@ -188,6 +190,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = @"Create";
                 // The declared return type is String, so the reply is cast to string below.
                 callInfo.ReturnType = typeof(System.String);
@@ -250,6 +253,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = @"FetchData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowTrackingFolderData);
 
@@ -299,6 +303,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 // No ReturnType is set for this void operation. The helper's result is ignored
                 // below.
                 callInfo.MethodName = @"DeleteFolderWithData";
@@ -353,6 +358,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 // No ReturnType is set, as in DeleteFolderWithData, because the operation returns
                 // nothing.
                 callInfo.MethodName = @"SaveFolderWithData";
@@ -412,6 +418,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = @"StartFlow";
                 // All StartFlow variants declare the same return type, so a caller can handle
                 // their results the same way.
@@ -467,6 +474,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = @"StartFlowWithTrackingId";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 
@@ -522,6 +530,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = @"StartFlowWithData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 
@@ -578,6 +587,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 // This name alone separates the checked start from the unchecked one.
                 callInfo.MethodName = @"StartFlowWithDataAndParameterCheck";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
@@ -633,6 +643,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl; 
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = @"StartFlowWithDataAndTrackingId";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 

@@ -61,6 +61,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 // This string, not the C# method name, picks the remote operation. It is kept
                 // equal to the name given to CreateApiCall and to the log tags, so logs and
                 // profiler entries can be matched to one call.
@@ -127,6 +128,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "EnablePermissionInheritance";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -172,6 +174,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "DisablePermissionInheritance";
                 // The list holds the two entries userContext and folderId, in that order.
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -219,6 +222,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 // ReturnType and the cast below name the same type. If the reply holds some other
                 // type the cast throws InvalidCastException, which is logged and rethrown through
@@ -274,6 +278,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetMyDefaultFolderViewData";
                 // ReturnType and the cast below name the same type, so the two change together.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
@@ -322,6 +327,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetDefaultFolderIDForAccount";
                 callInfo.ReturnType = typeof(System.String);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -367,6 +373,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetMyDefaultFolderID";
                 // ReturnType and the cast below both name String, so the two change together.
                 callInfo.ReturnType = typeof(System.String);
@@ -411,6 +418,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetHomeFolderIDForAccount";
                 callInfo.ReturnType = typeof(System.String);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -455,6 +463,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "GetMyHomeFolderID";
                 callInfo.ReturnType = typeof(System.String);
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -499,6 +508,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "SetMyDefaultFolder";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -543,6 +553,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "SetAccountDefaultFolder";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -591,6 +602,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = endpointUrl;
+                callInfo.Binding = endpointBinding;
                 callInfo.MethodName = "SetGroupDefaultFolder";
                 List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

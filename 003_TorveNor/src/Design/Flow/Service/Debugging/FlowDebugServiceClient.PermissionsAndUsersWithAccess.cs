@@ -70,6 +70,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 // MethodName is a literal, so it does not follow a rename of this C# method and
                 // has to be changed by hand.
                 call.MethodName = "RevokeAccountPermission";
@@ -153,6 +154,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 // Only the literal distinguishes this call from RevokeAccountPermission; the
                 // parameter list differs just in the name of the third entry.
                 call.MethodName = "RevokeGroupPermission";
@@ -223,6 +225,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "SetAccountPermission";
 
                     var parameters = new List<WCFCallParameterInfo>();
@@ -296,6 +299,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "SetGroupPermission";
 
                     var parameters = new List<WCFCallParameterInfo>();
@@ -366,6 +370,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "GetAccountPermission";
                     // ReturnType and the cast on the return line must name the same type. If the
                     // object returned is not a FolderPermission, the cast fails at run time with
@@ -437,6 +442,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 // Keep this literal in step with the one passed to ClientsProfiler.CreateApiCall
                 // above. They are separate strings, and nothing here ties them together.
                 call.MethodName = "GetAccountEffectivePermission";
@@ -505,6 +511,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "GetMyAccountEffectivePermission";
                     call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 
@@ -572,6 +579,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "GetGroupPermission";
                     call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 
@@ -639,6 +647,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "GetGroupEffectivePermission";
                     call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 
@@ -706,6 +715,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "GetAllUsersWithAccess";
                     // The array type here must match the cast on the return line. A result of any
                     // other type fails the cast.
@@ -778,6 +788,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = thisUrl;
+                call.Binding = netBinding;
                 call.MethodName = "GetAllUsersIDsWithAccess";
                     // Must stay string[] to match the cast on the return line.
                     call.ReturnType = typeof(System.String[]);

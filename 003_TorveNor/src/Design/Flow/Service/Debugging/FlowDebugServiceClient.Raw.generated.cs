@@ -46,6 +46,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             // The method name is a plain string and must stay equal to the service operation name;
             // renaming this C# method does not change it.
             callInfo.MethodName = "GetRootFolderByName";
@@ -101,6 +102,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetFolderByPath";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -142,6 +144,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetFolderForTreeByPath";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -183,6 +186,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetFolderForTreeById";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -224,6 +228,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetFolderByPathIfHaveAccess";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -264,6 +269,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
             callInfo.ReturnType = typeof(bool);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -307,6 +313,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "VerifyIHavePermissionToFolder";
             callInfo.ReturnType = typeof(bool);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -354,6 +361,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetFoldersByPath";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderData[]);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -397,6 +405,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "CreateRootFolder";
             callInfo.ReturnType = typeof(string);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -443,6 +452,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "CreateSubFolder";
             callInfo.ReturnType = typeof(string);
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -490,6 +500,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "AddAccountPermission";
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
             TorveNor.Net.WCFCallParameterInfo userContextcallParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -536,6 +547,7 @@ try {
 
             TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "AddGroupPermission";
             System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
             TorveNor.Net.WCFCallParameterInfo userContextcallParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);

@@ -55,6 +55,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				// The operation name is a literal string and is not taken from this method.
 				// Renaming the method leaves the remote operation name unchanged.
 				wCFCallInfo.MethodName = "GetFolderSummaryByVisibility";
@@ -132,6 +133,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetFolderStateSummaryByVisibility";
 				wCFCallInfo.ReturnType = typeof(FolderStateSummary[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -188,6 +190,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetAllMyFolders";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -241,6 +244,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetAllFoldersByAccountId";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -297,6 +301,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetRootFolders";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -346,6 +351,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetMyRootFolders";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -399,6 +405,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetMyRootFoldersForTree";
 				wCFCallInfo.ReturnType = typeof(FolderForTree[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -452,6 +459,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetSubFolders";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -507,6 +515,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "SearchSubFolders";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -569,6 +578,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "SearchForSameFolderBehaviorType";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -624,6 +634,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetSubFoldersForTree";
 				wCFCallInfo.ReturnType = typeof(FolderForTree[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();
@@ -680,6 +691,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(text);
 				global::TorveNor.Net.WCFCallInfo wCFCallInfo = new global::TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text2;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetParentFolders";
 				wCFCallInfo.ReturnType = typeof(ParentFolderData[]);
 				List<global::TorveNor.Net.WCFCallParameterInfo> list = new List<global::TorveNor.Net.WCFCallParameterInfo>();

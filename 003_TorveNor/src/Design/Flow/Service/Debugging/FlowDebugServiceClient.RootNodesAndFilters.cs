@@ -55,6 +55,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "EnsureFolderName";
                 // ReturnType is set only for operations that return a value. The void operations
                 // in this class leave it unset.
@@ -119,6 +120,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 // No ReturnType is set, because the result of MakeWCFCall is discarded for this
                 // operation.
                 callInfo.MethodName = "MoveAsRootFolder";
@@ -170,6 +172,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "SetFolderState";
                 var listOfParameters = new List<WCFCallParameterInfo>();
                 var userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -221,6 +224,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetFolderStateByProcessId";
                 callInfo.ReturnType = typeof(System.String);
                 var listOfParameters = new List<WCFCallParameterInfo>();
@@ -269,6 +273,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetFolderEntitySummaries";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderEntitySummaryData[]);
                 var listOfParameters = new List<WCFCallParameterInfo>();
@@ -317,6 +322,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "AddRootNodeFolder";
                 var listOfParameters = new List<WCFCallParameterInfo>();
                 var userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -368,6 +374,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "AddRootNodeFolderObject";
                 var listOfParameters = new List<WCFCallParameterInfo>();
                 var userContextParameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -417,6 +424,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetRootNodeByFolderId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
                 var listOfParameters = new List<WCFCallParameterInfo>();
@@ -465,6 +473,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetAllEnabledRootNodeFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
                 var listOfParameters = new List<WCFCallParameterInfo>();
@@ -510,6 +519,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetSubFolderInfo";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
                 var listOfParameters = new List<WCFCallParameterInfo>();
@@ -557,6 +567,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetFolderPath";
                 callInfo.ReturnType = typeof(System.String);
                 var listOfParameters = new List<WCFCallParameterInfo>();
@@ -605,6 +616,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(signature);
                 var callInfo  = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "SearchEntitiesWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 var listOfParameters = new List<WCFCallParameterInfo>();

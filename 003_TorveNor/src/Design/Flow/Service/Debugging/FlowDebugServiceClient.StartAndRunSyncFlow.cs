@@ -41,6 +41,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 // This string must match the operation name on the service side. Renaming the C#
                 // method does not change it.
                 callInfo.MethodName = "StartFlowWithEditingData";
@@ -101,6 +102,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithEditingDataAndTrackingId";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -143,6 +145,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithPositionalData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -183,6 +186,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithExternalID";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -222,6 +226,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithDataAndExternalID";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -263,6 +268,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithPositionalDataAndExternalID";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -304,6 +310,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowFromStoredData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -343,6 +350,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithPostData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -383,6 +391,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "StartFlowWithIdAndPostData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -422,6 +431,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "RunSyncFlow";
                 // ReturnType and the cast below use FlowCompletedInstruction. If either one is
                 // changed alone, the cast fails at runtime.
@@ -461,6 +471,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 ClientsProfiler.CallingApi(operationName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url1;
+                callInfo.Binding = binding1;
                 callInfo.MethodName = "RunSyncFlowWithData";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowCompletedInstruction);
                 List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();

@@ -61,6 +61,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 // between calls or threads.
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    // This literal, not the C# method name, is what is sent as the operation name.
                    // Renaming this method leaves the server call unchanged, and editing the
                    // literal changes which server operation is invoked.
@@ -137,6 +138,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "GetFoldersByBehaviorType";
                   // Must stay in step with the Folder[] cast on the return line.
                   wcfCallInfo.ReturnType = typeof(Folder[]);
@@ -191,6 +193,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "GetCreateRootFolderActions";
                   wcfCallInfo.ReturnType = typeof(BaseActionType[]);
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -244,6 +247,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "GetFolderBehaviorEntityDescription";
                   wcfCallInfo.ReturnType = typeof(string);
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -295,6 +299,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "GetCreateSubFolderActions";
                   wcfCallInfo.ReturnType = typeof(BaseActionType[]);
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -349,6 +354,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "CommitAdditionalFolderData";
                       // No ReturnType is set for this call, and the helper's result is discarded
                       // at the invoke line below.
@@ -405,6 +411,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "GetTaggedEntities";
                   wcfCallInfo.ReturnType = typeof(EntityHeaderData[]);
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -456,6 +463,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "SearchTaggedEntities";
                   wcfCallInfo.ReturnType = typeof(EntityHeaderData[]);
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -509,6 +517,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "DeleteFolder";
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
                         WCFCallParameterInfo wcfCallParameterInfoUserContext = new WCFCallParameterInfo("userContext" , typeof(AbstractUserContext), userContext);
@@ -563,6 +572,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "DeleteFolderWithContent";
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
                         WCFCallParameterInfo wcfCallParameterInfoUserContext = new WCFCallParameterInfo("userContext" , typeof(AbstractUserContext), userContext);
@@ -613,6 +623,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "DeleteFolderContent";
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
                         WCFCallParameterInfo wcfCallParameterInfoUserContext = new WCFCallParameterInfo("userContext" , typeof(AbstractUserContext), userContext);
@@ -664,6 +675,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                   wcfCallInfo.ServiceUrl = url;
+                  wcfCallInfo.Binding = binding;
                    wcfCallInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
                       List< WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
                         WCFCallParameterInfo wcfCallParameterInfoUserContext = new WCFCallParameterInfo("userContext" , typeof(AbstractUserContext), userContext);

@@ -72,6 +72,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 // The operation is chosen by this string, not by the C# method name. Renaming the
                 // method does not change what is called on the service, and a typo here is only
                 // caught at run time.
@@ -141,6 +142,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "RunFlowWithEditingDataAndTrackingId";
                 call.ReturnType = typeof(FlowExecutionStateInstruction);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -197,6 +199,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "StartFlowDebug";
                 call.ReturnType = typeof(DebugDataInfo);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -247,6 +250,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 // No ReturnType is set because the operation returns void. The result of
                 // MakeWCFCall is ignored below.
                 call.MethodName = "StopDebugSessions";
@@ -303,6 +307,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetOverrideDebugUIClassName";
                 call.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -353,6 +358,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "RegisterContextForAddUnitTest";
                 call.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -403,6 +409,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "RegisterContextForAddUnitTestWithInputs";
                 call.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -456,6 +463,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "RegisterContextForEditUnitTest";
                 call.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -508,6 +516,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "UnRegisterContextForUnitTest";
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextParam = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -559,6 +568,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "GetEditedUnitTestDynamicObject";
                 call.ReturnType = typeof(DynamicObject);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -611,6 +621,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 call.MethodName = "AddUnitTestFromContextId";
                 call.ReturnType = typeof(UnitTest);
                 List<WCFCallParameterInfo> p = new List<WCFCallParameterInfo>();
@@ -664,6 +675,7 @@ public partial class FlowDebugServiceClient
 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = binding;
                 // This is a void operation, so no ReturnType is set and the helper's result is
                 // discarded.
                 call.MethodName = "SaveUnitTestFromContextId";

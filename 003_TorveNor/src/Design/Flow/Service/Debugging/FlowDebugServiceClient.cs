@@ -75,6 +75,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         // The operation name is a literal, not nameof. Renaming this C# method changes the
         // profiler label but not the remote operation that gets invoked.
         wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -137,6 +138,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetPasswordUserContext";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -182,6 +184,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetGuestUserContext";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Utilities.GuestUserContext);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -225,6 +228,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "Exists";
         wcfCallInfo.ReturnType = typeof (bool);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -273,6 +277,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetByFolderID";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -318,6 +323,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetByIDs";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -365,6 +371,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetByID";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -410,6 +417,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAll";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -454,6 +462,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         // No ReturnType is set because the remote operation returns nothing.
         wcfCallInfo.MethodName = "Save";
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -501,6 +510,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "Delete";
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
         TorveNor.Net.WCFCallParameterInfo parameterInfo1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), (object) userContext);
@@ -547,6 +557,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "Search";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -597,6 +608,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "SaveList";
         wcfCallInfo.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
         System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -643,6 +655,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
         TorveNor.ClientsProfiler.CallingApi(apiCallId);
         TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetTypeEntities";
         // Only the array type is declared here. The runtime type of each element depends on what
         // the service returns.

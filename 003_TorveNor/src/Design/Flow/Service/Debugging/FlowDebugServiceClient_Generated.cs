@@ -57,6 +57,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				// This string, not the C# method name, selects the remote operation. Renaming the
 				// method here does not change what is called on the service.
 				callParams.MethodName = "HasSubFoldersInTree";
@@ -128,6 +129,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetActionByUniqueName";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Actions.BaseActionType);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -186,6 +188,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetMyRecentFolders";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -241,6 +244,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetMyRecentFoldersForTree";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -296,6 +300,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "AddFolderToFavorites";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -354,6 +359,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "RemoveFolderFromFavorites";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -412,6 +418,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "FolderInFavorites";
 				callParams.ReturnType = typeof (bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -470,6 +477,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetMyFavorites";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -525,6 +533,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetMyFavoritesForTree";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -580,6 +589,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetFoldersForTreeForMobile";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -636,6 +646,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "GetMyFavoriteEntities";
 				callParams.ReturnType = typeof (TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -699,6 +710,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "RecentIsEmpty";
 				callParams.ReturnType = typeof (bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -754,6 +766,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
 				TorveNor.Net.WCFCallInfo callParams = new TorveNor.Net.WCFCallInfo();
 				callParams.ServiceUrl = url;
+				callParams.Binding = binding;
 				callParams.MethodName = "FavoritesIsEmpty";
 				callParams.ReturnType = typeof (bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -39,6 +39,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 // The same operation name appears in this string, in the profiler entry and in
                 // every log tag. When an operation is renamed or copied, all of them must change
                 // together, or logs and profiler output will point at the wrong operation.
@@ -106,6 +107,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetAllGroupsIDsByPath";
                 call.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -156,6 +158,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetAllUsersByPath";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -205,6 +208,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetAllUsersIDsByPath";
                 call.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -255,6 +259,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "SearchEntities";
                 call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -347,6 +352,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "SearchPlatformEntity";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -441,6 +447,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetSystemFolderID";
                 call.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -487,6 +494,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetFolderViewData";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -541,6 +549,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetEntityByID";
                 call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -591,6 +600,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetEntitiesEnsuringPermission";
                 call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __ParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -75,6 +75,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				// The operation is chosen by this string and not by the C# method name. It must
 				// match the service contract's operation name exactly, so renaming the method here
 				// does not change what is called.
@@ -136,6 +137,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetPasswordUserContext";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -184,6 +186,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetGuestUserContext";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -226,6 +229,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RunMatrixRule";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -275,6 +279,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RunMatrixRuleWithData";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -324,6 +329,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RunMatrixRuleFromStoredData";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -370,6 +376,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RunMatrixRuleFromInputContext";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -418,6 +425,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetMatrixRuleInputs";
 				__info.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -464,6 +472,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RegisterContextProviderForInputs";
 				__info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -510,6 +519,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RegisterContextProviderForInputData";
 				__info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -556,6 +566,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "UnRegisterContextProviderForInputs";
 				// ReturnType is left unset for operations that return nothing. The result of
 				// MakeWCFCall is ignored below.
@@ -602,6 +613,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetInputDataValues";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -647,6 +659,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetInputDataValuesFromContext";
 				__info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -693,6 +706,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "SaveRuleInputData";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -741,6 +755,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "AddRuleInputData";
 				__info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -794,6 +809,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "StartMatrixRuleDebug";
 				__info.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DebugData.DebugDataInfo);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -842,6 +858,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetMatrixRuleEntities";
 				__info.ReturnType = typeof(MatrixRuleDebugEntities);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -887,6 +904,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "AddUnitTestFromContextId";
 				__info.ReturnType = typeof(UnitTest);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -935,6 +953,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetUnitTests";
 				__info.ReturnType = typeof(UnitTest[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -980,6 +999,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "EvaluateUnitTestForRule";
 				__info.ReturnType = typeof(UnitTestResult);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1028,6 +1048,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RegisterContextForAddUnitTest";
 				__info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1074,6 +1095,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RegisterContextForAddUnitTestWithInputs";
 				__info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1122,6 +1144,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "RegisterContextForEditUnitTest";
 				__info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -1170,6 +1193,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "SaveUnitTestFromContextId";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -1217,6 +1241,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(tracker);
 				TorveNor.Net.WCFCallInfo __info = new TorveNor.Net.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "DeleteUnitTest";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> __infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo __userContextInfo = new TorveNor.Net.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);

@@ -83,6 +83,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             // Plain string, so the compiler does not check it against the contract. Renaming the
             // C# method does not change what is sent.
             callInfo.MethodName = "GetSessionUserContext";
@@ -144,6 +145,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetPasswordUserContext";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -185,6 +187,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetGuestUserContext";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -224,6 +227,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRule";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -270,6 +274,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleWithData";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -315,6 +320,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleFromStoredData";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -356,6 +362,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetRuleInputs";
             // The ReturnType is the array type, and the cast on the return line must use the same
             // array type.
@@ -400,6 +407,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RegisterContextProviderForInputs";
             callInfo.ReturnType = typeof(System.String);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -441,6 +449,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             // No ReturnType is set for void operations. Whatever the helper returns is discarded
             // below.
             callInfo.MethodName = "UnRegisterContextProviderForInputs";    		
@@ -485,6 +494,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetRuleInputDataValues";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -527,6 +537,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "SaveRuleInputData";    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo pInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -571,6 +582,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "AddRuleInputData";
             callInfo.ReturnType = typeof(System.String);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -618,6 +630,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleWithTrackingId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -662,6 +675,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleWithDataAndTrackingId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -708,6 +722,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleWithEditingDataAndTrackingId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -754,6 +769,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleFromStoredDataAndTrackingId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -799,6 +815,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetOverrideDebugUIClassName";
             callInfo.ReturnType = typeof(System.String);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -840,6 +857,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "AddUnitTestFromContextId";
             // "Design.Flow..." is resolved from inside namespace
             // TorveNor.Design.Flow.Service.Debugging. Name lookup walks outward and finds
@@ -886,6 +904,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetUnitTestsForRule";
             callInfo.ReturnType = typeof(Design.Flow.Service.Debugging.UnitTest[]);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -927,6 +946,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "EvaluateUnitTestForRule";
             callInfo.ReturnType = typeof(Design.Flow.Service.Debugging.UnitTestResult);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -971,6 +991,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RunRuleWithUnitTestAndTrackingId";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -1017,6 +1038,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RegisterContextForAddUnitTest";
             callInfo.ReturnType = typeof(System.String);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -1058,6 +1080,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RegisterContextForAddUnitTestWithInputs";
             callInfo.ReturnType = typeof(System.String);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -1101,6 +1124,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RegisterContextForEditUnitTest";
             callInfo.ReturnType = typeof(System.String);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -1144,6 +1168,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "UnRegisterContextForUnitTest";    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo pInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1185,6 +1210,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "SaveUnitTestFromContextId";    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo pInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1228,6 +1254,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "DeleteUnitTest";    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
             WCFCallParameterInfo pInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1269,6 +1296,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "GetRuleInputsForDebug";
             callInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -1310,6 +1338,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "RuleHasInputsForDebug";
             callInfo.ReturnType = typeof(System.Boolean);    		
             List<WCFCallParameterInfo> pInfos = new List<WCFCallParameterInfo>();
@@ -1354,6 +1383,7 @@ public class RuleDebugServiceClient
             
             WCFCallInfo callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = useUrl;
+            callInfo.Binding = useBinding;
             callInfo.MethodName = "StartRuleDebug";
             // Resolved through the enclosing namespace, the same way as the UnitTest types. The
             // cast on the return line uses the same name.

@@ -87,6 +87,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info330169253 = new WCFCallInfo();
                 info330169253.ServiceUrl = u;
+                info330169253.Binding = b;
                 info330169253.MethodName = "GetSessionUserContext";
                 info330169253.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 // The names and order in this list are what the service receives. They must match
@@ -143,6 +144,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info1917531585 = new WCFCallInfo();
                 info1917531585.ServiceUrl = u;
+                info1917531585.Binding = b;
                 info1917531585.MethodName = "GetPasswordUserContext";
                 info1917531585.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> paramList37285184 = new List<WCFCallParameterInfo>();
@@ -191,6 +193,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info1996133332 = new WCFCallInfo();
                 info1996133332.ServiceUrl = u;
+                info1996133332.Binding = b;
                 info1996133332.MethodName = "GetGuestUserContext";
                 info1996133332.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // Left empty on purpose. ParameterInfos becomes a zero-length array, not null.
@@ -234,6 +237,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info41009305 = new WCFCallInfo();
                 info41009305.ServiceUrl = u;
+                info41009305.Binding = b;
                 info41009305.MethodName = "GetDesignerInfo";
                 info41009305.ReturnType = typeof(DesignerInfo);
                 List<WCFCallParameterInfo> paramList95384618 = new List<WCFCallParameterInfo>();
@@ -285,6 +289,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info927329061 = new WCFCallInfo();
                 info927329061.ServiceUrl = u;
+                info927329061.Binding = b;
                 // ReturnType is deliberately not assigned for this void operation.
                 info927329061.MethodName = "SetDesignerInfo";
                 List<WCFCallParameterInfo> paramList621667426 = new List<WCFCallParameterInfo>();
@@ -340,6 +345,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info894110297 = new WCFCallInfo();
                 info894110297.ServiceUrl = u;
+                info894110297.Binding = b;
                 info894110297.MethodName = "GetEditDataDefinitionContext";
                 info894110297.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramList828026816 = new List<WCFCallParameterInfo>();
@@ -398,6 +404,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info2104721809 = new WCFCallInfo();
                 info2104721809.ServiceUrl = u;
+                info2104721809.Binding = b;
                 info2104721809.MethodName = "AddDataDefinitionInContext";
                 info2104721809.ReturnType = typeof(TorveNor.Design.Flow.CoreSteps.PlaceholderData);
                 List<WCFCallParameterInfo> paramList846774521 = new List<WCFCallParameterInfo>();
@@ -449,6 +456,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info908074575 = new WCFCallInfo();
                 info908074575.ServiceUrl = u;
+                info908074575.Binding = b;
                 info908074575.MethodName = "GetDataDefinitionsFromContext";
                 info908074575.ReturnType = typeof(TorveNor.Design.Flow.CoreSteps.PlaceholderData[]);
                 List<WCFCallParameterInfo> paramList754004450 = new List<WCFCallParameterInfo>();
@@ -499,6 +507,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info329919155 = new WCFCallInfo();
                 info329919155.ServiceUrl = u;
+                info329919155.Binding = b;
                 info329919155.MethodName = "SetDataDefinitionsInContext";
                 List<WCFCallParameterInfo> paramList1500477671 = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param391629130;
@@ -556,6 +565,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info801453226 = new WCFCallInfo();
                 info801453226.ServiceUrl = u;
+                info801453226.Binding = b;
                 info801453226.MethodName = "SetDataDefinitionInEditContext";
                 List<WCFCallParameterInfo> paramList1711264365 = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param1899668291;
@@ -618,6 +628,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info805797767 = new WCFCallInfo();
                 info805797767.ServiceUrl = u;
+                info805797767.Binding = b;
                 info805797767.MethodName = "SubmitDataDefinitionsContext";
                 List<WCFCallParameterInfo> paramList2006209051 = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param8397094;
@@ -669,6 +680,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info129047342 = new WCFCallInfo();
                 info129047342.ServiceUrl = u;
+                info129047342.Binding = b;
                 info129047342.MethodName = "CreateReduceDataContext";
                 info129047342.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramList1337111622 = new List<WCFCallParameterInfo>();
@@ -720,6 +732,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info1571523618 = new WCFCallInfo();
                 info1571523618.ServiceUrl = u;
+                info1571523618.Binding = b;
                 info1571523618.MethodName = "SubmitReduceDataContext";
                 info1571523618.ReturnType = typeof(TorveNor.Design.Flow.CoreSteps.PlaceholderData);
                 List<WCFCallParameterInfo> paramList1019556326 = new List<WCFCallParameterInfo>();
@@ -773,6 +786,7 @@ namespace TorveNor.Design.Flow.Service.Edit {
                 ClientsProfiler.CallingApi(apiId);
                 WCFCallInfo info88756181 = new WCFCallInfo();
                 info88756181.ServiceUrl = u;
+                info88756181.Binding = b;
                 info88756181.MethodName = "GetValidationIssuesFromDataDefinitionsContext";
                 info88756181.ReturnType = typeof(TorveNor.ValidationIssue[]);
                 List<WCFCallParameterInfo> paramList43844696 = new List<WCFCallParameterInfo>();

@@ -75,6 +75,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "StartEditSession";
 				// The reply is cast to this type below, so the two must stay in step if the
 				// contract's return type changes.
@@ -130,6 +131,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "SaveEditSession";
 				wcfInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -175,6 +177,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "DisposeEditSession";
 				wcfInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -213,6 +216,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetRootEditContext";
 				wcfInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -251,6 +255,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "EnsureLeftFlowEditingSession";
 				wcfInfo.ReturnType = typeof(EventsAndDataReturn);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -289,6 +294,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "EnsureTopFlowEditingSession";
 				wcfInfo.ReturnType = typeof(EventsAndDataReturn);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -327,6 +333,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetEditContextForIntersection";
 				wcfInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -369,6 +376,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetEditContextForRuleInputData";
 				wcfInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -407,6 +415,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetDataForIntersection";
 				wcfInfo.ReturnType = typeof(Mapping.DataDescription[]);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -447,6 +456,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "SetIntersectionValueAsString";
 				wcfInfo.ReturnType = typeof(EventsReturn);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -490,6 +500,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetAllEntities";
 				wcfInfo.ReturnType = typeof(MatrixRuleSessionData);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -527,6 +538,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetRollBackPointsForSession";
 				wcfInfo.ReturnType = typeof(string[]);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -565,6 +577,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "RollBack";
 				// No ReturnType is set because the contract method returns void, and the call's
 				// result is ignored below.
@@ -605,6 +618,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetRollForwardPointsForSession";
 				wcfInfo.ReturnType = typeof(string[]);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -643,6 +657,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "RollForward";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo item = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -682,6 +697,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "StartSampling";
 				wcfInfo.ReturnType = typeof(FlowProgressData[]);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -722,6 +738,7 @@ namespace TorveNor.Design.Flow.Service.Edit
 				ClientsProfiler.CallingApi(apiUniqueStr);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "StopSampling";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo item = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -44,6 +44,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// The operation is identified only by this string. Renaming the C# method leaves
 				// it unchanged, and editing the string alone points the call at a different
 				// operation.
@@ -109,6 +110,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetGroupPermissionByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 
@@ -159,6 +161,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 
@@ -209,6 +212,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 
@@ -264,6 +268,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -314,6 +319,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 
@@ -363,6 +369,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -411,6 +418,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 
@@ -456,6 +464,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -503,6 +512,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 
@@ -552,6 +562,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 

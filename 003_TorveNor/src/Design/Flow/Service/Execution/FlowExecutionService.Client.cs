@@ -48,6 +48,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 // The operation name is a string literal, not derived from this method's name.
                 // Renaming either one does not update the other.
                 _wcfCallInfo.MethodName = "MoveToFolder";
@@ -123,6 +124,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "EnablePermissionInheritance";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContext_callParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -177,6 +179,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "DisablePermissionInheritance";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContext_callParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -231,6 +234,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 // The expected result type is passed to the helper because it only returns object.
                 // The cast below relies on the helper producing this type.
@@ -294,6 +298,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetMyDefaultFolderViewData";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -348,6 +353,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetDefaultFolderIDForAccount";
                 // The declared return type must match the string cast below; changing one without
                 // the other breaks at runtime.
@@ -406,6 +412,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetMyDefaultFolderID";
                 _wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -460,6 +467,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetHomeFolderIDForAccount";
                 _wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -515,6 +523,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetMyHomeFolderID";
                 _wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -568,6 +577,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "SetMyDefaultFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContext_callParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -623,6 +633,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "SetAccountDefaultFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContext_callParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -681,6 +692,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_profileId);
                 TorveNor.Net.WCFCallInfo _wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _url;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "SetGroupDefaultFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> _parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContext_callParamInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

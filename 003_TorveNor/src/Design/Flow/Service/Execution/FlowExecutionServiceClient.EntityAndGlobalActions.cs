@@ -39,7 +39,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				// failure inside CallingApi still leaves a "calling" line in the log.
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetAllEntities", ReturnType =  typeof( TorveNor.Data.ORMapper.EntityHeaderData[]) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetAllEntities", ReturnType =  typeof( TorveNor.Data.ORMapper.EntityHeaderData[]) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 // Parameter names are string literals, not read from the method signature, so renaming a C#
 // parameter leaves what is sent unchanged. Names, declared types and list order go to MakeWCFCall
@@ -101,7 +101,7 @@ return ( TorveNor.Data.ORMapper.EntityHeaderData[])TorveNor.Net.WCFCallHelper.Ma
 				this.log.Debug("[CLIENT] [GetDescriptionForAnyEntity] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetDescriptionForAnyEntity", ReturnType =  typeof( string) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetDescriptionForAnyEntity", ReturnType =  typeof( string) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -151,7 +151,7 @@ return ( string)TorveNor.Net.WCFCallHelper.MakeWCFCall(__wcfCallInfo);
 				this.log.Debug("[CLIENT] [GetImageForAnyEntity] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetImageForAnyEntity", ReturnType =  typeof( TorveNor.ServiceLayer.Services.Image.ImageInfo) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetImageForAnyEntity", ReturnType =  typeof( TorveNor.ServiceLayer.Services.Image.ImageInfo) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -203,7 +203,7 @@ return ( TorveNor.ServiceLayer.Services.Image.ImageInfo)TorveNor.Net.WCFCallHelp
 				this.log.Debug("[CLIENT] [GetActionsForAnyEntity] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetActionsForAnyEntity", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.BaseActionType[]) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetActionsForAnyEntity", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.BaseActionType[]) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -257,7 +257,7 @@ return ( TorveNor.ServiceLayer.Actions.BaseActionType[])TorveNor.Net.WCFCallHelp
 				this.log.Debug("[CLIENT] [GetActionByClientActionId] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetActionByClientActionId", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.BaseActionType) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetActionByClientActionId", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.BaseActionType) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -311,7 +311,7 @@ return ( TorveNor.ServiceLayer.Actions.BaseActionType)TorveNor.Net.WCFCallHelper
 				this.log.Debug("[CLIENT] [GetGroupActionsForEntities] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetGroupActionsForEntities", ReturnType =  typeof( TorveNor.ServiceLayer.Services.Folder.GroupAction[]) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetGroupActionsForEntities", ReturnType =  typeof( TorveNor.ServiceLayer.Services.Folder.GroupAction[]) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -361,7 +361,7 @@ return ( TorveNor.ServiceLayer.Services.Folder.GroupAction[])TorveNor.Net.WCFCal
 				this.log.Debug("[CLIENT] [GetGlobalActions] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetGlobalActions", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.BaseActionType[]) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetGlobalActions", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.BaseActionType[]) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -409,7 +409,7 @@ return ( TorveNor.ServiceLayer.Actions.BaseActionType[])TorveNor.Net.WCFCallHelp
 				this.log.Debug("[CLIENT] [GetGlobalActionHeaders] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetGlobalActionHeaders", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.ActionHeader[]) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetGlobalActionHeaders", ReturnType =  typeof( TorveNor.ServiceLayer.Actions.ActionHeader[]) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -459,7 +459,7 @@ return ( TorveNor.ServiceLayer.Actions.ActionHeader[])TorveNor.Net.WCFCallHelper
 
 // No ReturnType is set because the operation returns nothing. The result of MakeWCFCall is
 // discarded, so the only sign of failure is an exception.
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "AddSubFolder" };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "AddSubFolder" };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -512,7 +512,7 @@ TorveNor.Net.WCFCallHelper.MakeWCFCall(__wcfCallInfo);
 				this.log.Debug("[CLIENT] [GetFolderByParentIDAndName] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "GetFolderByParentIDAndName", ReturnType =  typeof( TorveNor.ServiceLayer.Services.Folder.Folder) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "GetFolderByParentIDAndName", ReturnType =  typeof( TorveNor.ServiceLayer.Services.Folder.Folder) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);
@@ -562,7 +562,7 @@ return ( TorveNor.ServiceLayer.Services.Folder.Folder)TorveNor.Net.WCFCallHelper
 				this.log.Debug("[CLIENT] [ExistsFolderByParentIDAndName] calling");
 				TorveNor.ClientsProfiler.CallingApi(__key);
 
-var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, MethodName = "ExistsFolderByParentIDAndName", ReturnType =  typeof( bool) };
+var __wcfCallInfo = new TorveNor.Net.WCFCallInfo() { ServiceUrl = __serviceUrl, Binding = __binding, MethodName = "ExistsFolderByParentIDAndName", ReturnType =  typeof( bool) };
 var ___wcfCallParameters = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 var ___wcfCallParameter0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof( TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 	___wcfCallParameters.Add(___wcfCallParameter0);

@@ -46,6 +46,7 @@ public virtual TorveNor.Data.ORMapper.EntityHeaderData[] GetEntitiesWithFilters 
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 // The remote operation is named only by this string, not by the C# method name.
                 // Renaming the method leaves the call unchanged, and the profiler path above uses
                 // the same string.
@@ -119,6 +120,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderForTree[] GetRootFold
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 // Operation name sent to the service. It is separate from the profiler string
                 // above, so change both together.
                 __WCFCallInfo.MethodName = "GetRootFoldersWithFilters";
@@ -178,6 +180,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderForTree[] GetSubFolde
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "GetSubFoldersWithFilters";
                 __WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -237,6 +240,7 @@ public virtual bool FilterEntity (TorveNor.ServiceLayer.Utilities.AbstractUserCo
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "FilterEntity";
                 // The declared return type is a value type, so the response must carry a bool.
                 __WCFCallInfo.ReturnType = typeof(bool);
@@ -295,6 +299,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.GroupAction GetActionBySpec
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "GetActionBySpecifiedGroupAction";
                 // Keep this in step with the GroupAction cast on the return below.
                 __WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction);
@@ -355,6 +360,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderState[] GetFolderStat
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 // Operation name sent to the service, matching the profiler string above.
                 __WCFCallInfo.MethodName = "GetFolderStates";
                 __WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderState[]);
@@ -409,6 +415,7 @@ public virtual bool ShowFolderInSession (TorveNor.ServiceLayer.Utilities.Abstrac
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "ShowFolderInSession";
                 // The declared return type is a value type, so the response must carry a bool.
                 __WCFCallInfo.ReturnType = typeof(bool);
@@ -463,6 +470,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderLookAndFeelContext Ge
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "GetLookAndFeel";
                 __WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderLookAndFeelContext);
 
@@ -516,6 +524,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderForTree GetFolderForT
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "GetFolderForTreeByIdForMobile";
                 // A single object, unlike the FolderForTree[] of GetRootFoldersWithFilters and
                 // GetSubFoldersWithFilters.
@@ -571,6 +580,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderSummary[] GetFolderSu
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "GetFolderSummary";
                 __WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
 
@@ -624,6 +634,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[] GetFol
 
                 TorveNor.Net.WCFCallInfo __WCFCallInfo = new TorveNor.Net.WCFCallInfo();
                 __WCFCallInfo.ServiceUrl = __ServiceUrl;
+                __WCFCallInfo.Binding = __binding;
                 __WCFCallInfo.MethodName = "GetFolderStateSummary";
                 __WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
 

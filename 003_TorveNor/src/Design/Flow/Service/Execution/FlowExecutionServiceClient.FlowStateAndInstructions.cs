@@ -56,6 +56,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     // The operation is chosen by this string, not by the C# method name. Renaming the method
     // leaves this string unchanged, and the string must match the operation on
     // IFlowExecutionService.
@@ -124,6 +125,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "RegisterContextProviderForInputs";
     info.ReturnType = typeof(string);
     
@@ -177,6 +179,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     // No ReturnType is set for this call, and the value MakeWCFCall returns is ignored.
     info.MethodName = "UnRegisterContextProviderForInputs";
     
@@ -232,6 +235,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "ClearFlowData";
     
     List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -285,6 +289,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFlowState";
     info.ReturnType = typeof(System.String);
     
@@ -338,6 +343,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFlowPercentageComplete";
     info.ReturnType = typeof(int);
     
@@ -392,6 +398,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetResult";
     info.ReturnType = typeof(AbstractResultState);
     
@@ -444,6 +451,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "CancelFlow";
     
     List<TorveNor.Net.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -498,6 +506,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "RestartAtStep";
     info.ReturnType = typeof(FlowExecutionStateInstruction);
     
@@ -555,6 +564,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     // This string alone separates this call from RestartAtStep, because both build identical
     // argument lists.
     info.MethodName = "GetInstructionsForStep";
@@ -612,6 +622,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFlowRunUIBehavior";
     info.ReturnType = typeof(TorveNor.Design.Flow.FlowRunUIBehavior);
     
@@ -665,6 +676,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFlowCompletedMessage";
     info.ReturnType = typeof(System.String);
     
@@ -718,6 +730,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
     TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "StartFlowViaRunFlowAction";
     info.ReturnType = typeof(FlowExecutionStateInstruction);
     

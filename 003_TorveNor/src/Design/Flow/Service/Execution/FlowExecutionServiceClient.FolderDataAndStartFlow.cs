@@ -41,6 +41,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "GetEntitiesForFolder";
 				// MakeWCFCall returns an object, and the cast on the return line must match this
 				// ReturnType. If one is changed, the other must change with it.
@@ -102,6 +103,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -157,6 +159,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "Create";
 				// The result is cast straight to string. A null reply from the helper stays null.
 				callInfo.ReturnType = typeof(string);
@@ -209,6 +212,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "FetchData";
 				callInfo.ReturnType = typeof(FlowTrackingFolderData);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -256,6 +260,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				// No ReturnType is set, because this operation returns nothing and the helper's
 				// result is discarded.
 				callInfo.MethodName = "DeleteFolderWithData";
@@ -303,6 +308,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "SaveFolderWithData";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo contextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -350,6 +356,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "StartFlow";
 				callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -395,6 +402,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "StartFlowWithTrackingId";
 				callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -443,6 +451,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "StartFlowWithData";
 				callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -491,6 +500,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				// This operation name is the only thing that selects the checked variant. Copying
 				// the StartFlowWithData method without changing this string would call the
 				// unchecked operation.
@@ -543,6 +553,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				TorveNor.ClientsProfiler.CallingApi(_profilerSessionID);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "StartFlowWithDataAndTrackingId";
 				callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

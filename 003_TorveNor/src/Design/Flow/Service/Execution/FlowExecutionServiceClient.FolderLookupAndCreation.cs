@@ -63,6 +63,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info313 = new WCFCallInfo();
                 _info313.ServiceUrl = _uRL;
+                _info313.Binding = _binding;
                 _info313.MethodName = "GetRootFolderByName";
                 _info313.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 List<WCFCallParameterInfo> _infos313 = new List<WCFCallParameterInfo>();
@@ -129,6 +130,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info314 = new WCFCallInfo();
                 _info314.ServiceUrl = _uRL;
+                _info314.Binding = _binding;
                 // This string, not the C# method name, is what names the remote operation in the
                 // call info.
                 _info314.MethodName = "GetFolderByPath";
@@ -182,6 +184,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info315 = new WCFCallInfo();
                 _info315.ServiceUrl = _uRL;
+                _info315.Binding = _binding;
                 _info315.MethodName = "GetFolderForTreeByPath";
                 _info315.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 List<WCFCallParameterInfo> _infos315 = new List<WCFCallParameterInfo>();
@@ -233,6 +236,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info316 = new WCFCallInfo();
                 _info316.ServiceUrl = _uRL;
+                _info316.Binding = _binding;
                 _info316.MethodName = "GetFolderForTreeById";
                 _info316.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 List<WCFCallParameterInfo> _infos316 = new List<WCFCallParameterInfo>();
@@ -284,6 +288,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info317 = new WCFCallInfo();
                 _info317.ServiceUrl = _uRL;
+                _info317.Binding = _binding;
                 _info317.MethodName = "GetFolderByPathIfHaveAccess";
                 _info317.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 List<WCFCallParameterInfo> _infos317 = new List<WCFCallParameterInfo>();
@@ -335,6 +340,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info318 = new WCFCallInfo();
                 _info318.ServiceUrl = _uRL;
+                _info318.Binding = _binding;
                 _info318.MethodName = "VerifyFolderPathExistsAndHaveAccess";
                 _info318.ReturnType = typeof(System.Boolean);
                 List<WCFCallParameterInfo> _infos318 = new List<WCFCallParameterInfo>();
@@ -387,6 +393,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info319 = new WCFCallInfo();
                 _info319.ServiceUrl = _uRL;
+                _info319.Binding = _binding;
                 _info319.MethodName = "VerifyIHavePermissionToFolder";
                 _info319.ReturnType = typeof(System.Boolean);
                 List<WCFCallParameterInfo> _infos319 = new List<WCFCallParameterInfo>();
@@ -441,6 +448,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info320 = new WCFCallInfo();
                 _info320.ServiceUrl = _uRL;
+                _info320.Binding = _binding;
                 _info320.MethodName = "GetFoldersByPath";
                 _info320.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderData[]);
                 List<WCFCallParameterInfo> _infos320 = new List<WCFCallParameterInfo>();
@@ -492,6 +500,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info321 = new WCFCallInfo();
                 _info321.ServiceUrl = _uRL;
+                _info321.Binding = _binding;
                 _info321.MethodName = "CreateRootFolder";
                 _info321.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> _infos321 = new List<WCFCallParameterInfo>();
@@ -547,6 +556,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info322 = new WCFCallInfo();
                 _info322.ServiceUrl = _uRL;
+                _info322.Binding = _binding;
                 _info322.MethodName = "CreateSubFolder";
                 _info322.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> _infos322 = new List<WCFCallParameterInfo>();
@@ -604,6 +614,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info323 = new WCFCallInfo();
                 _info323.ServiceUrl = _uRL;
+                _info323.Binding = _binding;
                 _info323.MethodName = "AddAccountPermission";
                 List<WCFCallParameterInfo> _infos323 = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _param323 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -661,6 +672,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(API_CALL_KEY);
                 WCFCallInfo _info324 = new WCFCallInfo();
                 _info324.ServiceUrl = _uRL;
+                _info324.Binding = _binding;
                 _info324.MethodName = "AddGroupPermission";
                 List<WCFCallParameterInfo> _infos324 = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _param324 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);

@@ -37,6 +37,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RevokeAccountPermission";
 				// Parameter names and order follow this method's own signature. Each entry carries
 				// its declared type through typeof, so a null argument still goes out with a known
@@ -97,6 +98,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RevokeGroupPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -142,6 +144,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetAccountPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -191,6 +194,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetGroupPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo userContextParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -238,6 +242,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountPermission";
 				// ReturnType tells the helper what type to produce, and it must agree with the
 				// cast on the return line. Changing one without the other makes the cast fail at
@@ -288,6 +293,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountEffectivePermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -332,6 +338,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyAccountEffectivePermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -376,6 +383,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupPermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -419,6 +427,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupEffectivePermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -463,6 +472,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersWithAccess";
 				// The array type must match the cast below. Unlike the enum results, a null reply
 				// casts cleanly to a null array, so callers must allow for null as well as for an
@@ -512,6 +522,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
 				
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersIDsWithAccess";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -71,6 +71,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 // between them.
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetFolderSummaryByVisibility";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
@@ -153,6 +154,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetFolderStateSummaryByVisibility";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
@@ -215,6 +217,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetAllMyFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -274,6 +277,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetAllFoldersByAccountId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -334,6 +338,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetRootFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -391,6 +396,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetMyRootFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -446,6 +452,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetMyRootFoldersForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -505,6 +512,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -568,6 +576,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "SearchSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -635,6 +644,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "SearchForSameFolderBehaviorType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -700,6 +710,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetSubFoldersForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -761,6 +772,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 
                 callInfo.MethodName = "GetParentFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);

@@ -36,6 +36,7 @@ public partial class FlowExecutionServiceClient {
 // exactly. A null result would fail this unboxing cast instead of yielding false.
 return (bool)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "EnsureFolderName",
  ReturnType = typeof(bool), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -75,6 +76,7 @@ return (bool)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInf
       ClientsProfiler.CallingApi(apiCall);
 TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "MoveAsRootFolder", 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
     new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -106,6 +108,7 @@ TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
       ClientsProfiler.CallingApi(apiCall);
 TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "SetFolderState", 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
     new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -139,6 +142,7 @@ TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
       ClientsProfiler.CallingApi(apiCall);
 return (string)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "GetFolderStateByProcessId",
  ReturnType = typeof(string), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -171,6 +175,7 @@ return (string)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallI
       ClientsProfiler.CallingApi(apiCall);
 return (FolderEntitySummaryData[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "GetFolderEntitySummaries",
  ReturnType = typeof(FolderEntitySummaryData[]), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -204,6 +209,7 @@ return (FolderEntitySummaryData[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new To
 // This call returns nothing, so no ReturnType is set.
 TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "AddRootNodeFolder", 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
     new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -237,6 +243,7 @@ TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
       ClientsProfiler.CallingApi(apiCall);
 TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "AddRootNodeFolderObject", 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
     new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -269,6 +276,7 @@ TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
       ClientsProfiler.CallingApi(apiCall);
 return (RootNodeFolder)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "GetRootNodeByFolderId",
  ReturnType = typeof(RootNodeFolder), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -301,6 +309,7 @@ return (RootNodeFolder)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.
       ClientsProfiler.CallingApi(apiCall);
 return (RootNodeFolder[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "GetAllEnabledRootNodeFolders",
  ReturnType = typeof(RootNodeFolder[]), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -328,6 +337,7 @@ return (RootNodeFolder[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Ne
       ClientsProfiler.CallingApi(apiCall);
 return (SubFolderInfo[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "GetSubFolderInfo",
  ReturnType = typeof(SubFolderInfo[]), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -360,6 +370,7 @@ return (SubFolderInfo[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net
       ClientsProfiler.CallingApi(apiCall);
 return (string)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "GetFolderPath",
  ReturnType = typeof(string), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{
@@ -393,6 +404,7 @@ return (string)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallI
       ClientsProfiler.CallingApi(apiCall);
 return (EntityHeaderData[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo {
  ServiceUrl = serviceUrl,
+ Binding = Binding,
  MethodName = "SearchEntitiesWithFilters",
  ReturnType = typeof(EntityHeaderData[]), 
  ParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>{

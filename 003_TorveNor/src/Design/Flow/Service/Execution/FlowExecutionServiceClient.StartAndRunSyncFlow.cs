@@ -73,6 +73,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				// This string is the operation name sent to the remote service and must match the
 				// server operation exactly, including case. Renaming this C# method does not
 				// rename the remote operation.
@@ -155,6 +156,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				// This must match the remote operation name exactly. It differs from
 				// StartFlowWithEditingData only by its suffix, so a copy and paste error here
 				// would silently call the other operation.
@@ -219,6 +221,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				// This must match the server operation name exactly.
 				wcfCallInfo1.MethodName = "StartFlowWithPositionalData";
 				wcfCallInfo1.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
@@ -278,6 +281,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				// The remote operation name ends in "ExternalID", while the parameter sent for it
 				// is named "flowTrackingID". Both strings must match the server as written.
 				wcfCallInfo1.MethodName = "StartFlowWithExternalID";
@@ -336,6 +340,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				// This name is the only thing that tells the server which of the two same-shaped
 				// operations to run, so it must be exact.
 				wcfCallInfo1.MethodName = "StartFlowWithDataAndExternalID";
@@ -396,6 +401,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				// Both this operation and StartFlowWithDataAndExternalID send (context, flowID,
 				// data, flowTrackingID), so this string alone selects the server behaviour.
 				wcfCallInfo1.MethodName = "StartFlowWithPositionalDataAndExternalID";
@@ -454,6 +460,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				wcfCallInfo1.MethodName = "StartFlowFromStoredData";
 				wcfCallInfo1.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 
@@ -508,6 +515,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				wcfCallInfo1.MethodName = "StartFlowWithPostData";
 				wcfCallInfo1.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 
@@ -566,6 +574,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				wcfCallInfo1.MethodName = "StartFlowWithIdAndPostData";
 				wcfCallInfo1.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 
@@ -621,6 +630,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				wcfCallInfo1.MethodName = "RunSyncFlow";
 				// The return type differs from the start operations. This line and the cast on the
 				// return line must change together.
@@ -677,6 +687,7 @@ TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
                 TorveNor.ClientsProfiler.CallingApi(apiName);
 TorveNor.Net.WCFCallInfo wcfCallInfo1 = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo1.ServiceUrl = url;
+				wcfCallInfo1.Binding = binding;
 				wcfCallInfo1.MethodName = "RunSyncFlowWithData";
 				wcfCallInfo1.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowCompletedInstruction);
 

@@ -49,6 +49,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 // This string, not the C# method name, names the remote operation for the helper.
                 // Renaming the method does not rename the call.
                 wcfInfo.MethodName = "CreateHistoryFolderWithId";
@@ -125,6 +126,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "GetFoldersByBehaviorType";
                 // This is an array type, so the helper is told to expect an array of folders. A
                 // null result is returned as null, not as an empty array.
@@ -178,6 +180,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "GetCreateRootFolderActions";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "GetFolderBehaviorEntityDescription";
                 wcfInfo.ReturnType = typeof(System.String);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -277,6 +281,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "GetCreateSubFolderActions";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -328,6 +333,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "CommitAdditionalFolderData";
                 // This operation returns nothing, so no ReturnType is set before the parameters
                 // are built.
@@ -385,6 +391,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "GetTaggedEntities";
                 // Tagged and searched lookups both declare the same array return type. The cast
                 // below must stay in step with this type.
@@ -434,6 +441,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "SearchTaggedEntities";
                 wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -483,6 +491,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "DeleteFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -538,6 +547,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "DeleteFolderWithContent";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -587,6 +597,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "DeleteFolderContent";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -636,6 +647,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiGuid);
                 TorveNor.Net.WCFCallInfo wcfInfo = new TorveNor.Net.WCFCallInfo();
                 wcfInfo.ServiceUrl = urlToUse;
+                wcfInfo.Binding = bindingInstance;
                 wcfInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo userContextParam = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

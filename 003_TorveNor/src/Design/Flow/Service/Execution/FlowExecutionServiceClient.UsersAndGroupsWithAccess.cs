@@ -42,7 +42,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 // itself. The names in CreateApiCall and in the log lines only label profiling and
                 // logging, so changing one of them does not change the others.
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllEffectiveUsersWithAccess", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllEffectiveUsersWithAccess", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[])
                 };
                 // Parameter names are literal strings listed in the same order as the method's
                 // arguments. Renaming a C# parameter leaves the name sent here unchanged, so the
@@ -104,7 +104,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllEffectiveUsersIDsWithAccess", ReturnType = typeof(System.String[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllEffectiveUsersIDsWithAccess", ReturnType = typeof(System.String[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -145,7 +145,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllEffectiveUsers", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllEffectiveUsers", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -183,7 +183,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllEffectiveUsersIDs", ReturnType = typeof(System.String[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllEffectiveUsersIDs", ReturnType = typeof(System.String[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -221,7 +221,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllGroupsWithAccess", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllGroupsWithAccess", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -261,7 +261,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllGroupsIDsWithAccess", ReturnType = typeof(System.String[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllGroupsIDsWithAccess", ReturnType = typeof(System.String[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -300,7 +300,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllGroups", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllGroups", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -337,7 +337,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllGroupsIDs", ReturnType = typeof(System.String[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllGroupsIDs", ReturnType = typeof(System.String[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -375,7 +375,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllUsers", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllUsers", ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -412,7 +412,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllUsersIDs", ReturnType = typeof(System.String[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllUsersIDs", ReturnType = typeof(System.String[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -450,7 +450,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAllFolderPermissions", ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[])
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAllFolderPermissions", ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[])
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -489,7 +489,7 @@ namespace TorveNor.Design.Flow.Service.Execution {
                 TorveNor.ClientsProfiler.CallingApi(dfApiId);
                 
                 var callInfo = new TorveNor.Net.WCFCallInfo {
-                    ServiceUrl = url,  MethodName = @"GetAccountPermissionByPath", ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission)
+                    ServiceUrl = url, Binding = binding,  MethodName = @"GetAccountPermissionByPath", ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission)
                 };
                 var paramList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 var paramInfo0 = new TorveNor.Net.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

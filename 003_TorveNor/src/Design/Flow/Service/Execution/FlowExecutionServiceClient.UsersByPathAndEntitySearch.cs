@@ -45,6 +45,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 // This string, not the C# method name, is what the call uses as the operation
                 // name, so renaming the method leaves the remote call unchanged.
                 callInfo.MethodName = "GetAllGroupsByPath";
@@ -117,6 +118,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetAllGroupsIDsByPath";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -169,6 +171,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetAllUsersByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -221,6 +224,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetAllUsersIDsByPath";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -289,6 +293,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "SearchEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -390,6 +395,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "SearchPlatformEntity";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -473,6 +479,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetSystemFolderID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -527,6 +534,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetFolderViewData";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -581,6 +589,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetEntityByID";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -634,6 +643,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetEntitiesEnsuringPermission";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -62,6 +62,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				// The names and order of these entries mirror the method's own parameters. No
@@ -114,6 +115,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -151,6 +153,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -191,6 +194,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "Exists";
 				// Boolean here matches the bool result unboxed below.
 				callInfo.ReturnType = typeof(Boolean);
@@ -234,6 +238,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -273,6 +278,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetByIDs";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -312,6 +318,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -349,6 +356,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -387,6 +395,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "Save";
 				// No ReturnType is set, and any value the call returns is discarded, because this
 				// method returns void.
@@ -424,6 +433,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
 				paramList.Add(new WCFCallParameterInfo("userContext" , typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -463,6 +473,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -505,6 +516,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "SaveList";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();
@@ -544,6 +556,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(callID);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _Url;
+				callInfo.Binding = usedBinding;
 				callInfo.MethodName = "GetTypeEntities";
 				callInfo.ReturnType = typeof(Object[]);
 				List<WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();

@@ -75,6 +75,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 // This string must match the remote operation name exactly, including case. Renaming the C# method
 // does not change what is called on the service.
 wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -142,6 +143,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 // This must match the remote operation name exactly. It differs from GetSessionUserContext even
 // though the parameters are the same.
 wcfCallInfo.MethodName = "GetPasswordUserContext";
@@ -196,6 +198,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "GetGuestUserContext";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -241,6 +244,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "RunMatrixRule";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -294,6 +298,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "RunMatrixRuleWithData";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -351,6 +356,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "RunMatrixRuleFromStoredData";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -402,6 +408,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "RunMatrixRuleFromInputContext";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -457,6 +464,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "GetMatrixRuleInputs";
 // This must be the array type, not DataDescription, to agree with the cast on the return line.
 wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
@@ -509,6 +517,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "RegisterContextProviderForInputs";
 wcfCallInfo.ReturnType = typeof(string);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -562,6 +571,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "RegisterContextProviderForInputData";
 wcfCallInfo.ReturnType = typeof(string);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -612,6 +622,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "UnRegisterContextProviderForInputs";
 // No ReturnType is set because the operation returns nothing. The helper's result is discarded
 // below.
@@ -665,6 +676,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "GetInputDataValues";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -715,6 +727,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "GetInputDataValuesFromContext";
 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -766,6 +779,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "SaveRuleInputData";
 // No ReturnType is set because the operation is void.
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -824,6 +838,7 @@ DateTime jseStartTime = TorveNor.Utilities.DateUtilities.Now();
 
 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 wcfCallInfo.ServiceUrl = url;
+wcfCallInfo.Binding = binding;
 wcfCallInfo.MethodName = "AddRuleInputData";
 wcfCallInfo.ReturnType = typeof(string);
 List<TorveNor.Net.WCFCallParameterInfo> wcfList = new List<TorveNor.Net.WCFCallParameterInfo>();

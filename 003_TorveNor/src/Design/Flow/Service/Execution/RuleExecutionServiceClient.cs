@@ -87,6 +87,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "GetSessionUserContext";
 				// The reply is converted to this type. It must agree with the cast in the return
 				// statement below.
@@ -155,6 +156,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "GetPasswordUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -207,6 +209,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				// The list stays empty. ToArray still produces a zero-length array rather than
@@ -258,6 +261,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "RunRule";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -314,6 +318,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "RunRuleWithData";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -371,6 +376,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "RunRuleFromStoredData";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -424,6 +430,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "GetRuleInputs";
 				info.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -477,6 +484,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "RegisterContextProviderForInputs";
 				info.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -530,6 +538,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				// No ReturnType is set because the operation returns nothing. This and
 				// SaveRuleInputData are the only operations that leave it unset.
 				info.MethodName = "UnRegisterContextProviderForInputs";
@@ -585,6 +594,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "GetRuleInputDataValues";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -638,6 +648,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "SaveRuleInputData";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> callParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo pinfouserContext = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -694,6 +705,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				TorveNor.ClientsProfiler.CallingApi(apiCallId);
 				TorveNor.Net.WCFCallInfo info = new TorveNor.Net.WCFCallInfo();
 				info.ServiceUrl = localUrl;
+				info.Binding = localBinding;
 				info.MethodName = "AddRuleInputData";
 				// The new id comes back as a string, so the reply is cast to string.
 				info.ReturnType = typeof(string);

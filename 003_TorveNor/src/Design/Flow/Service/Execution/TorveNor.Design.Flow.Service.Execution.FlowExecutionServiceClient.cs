@@ -40,6 +40,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				// client do not share request state.
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = hasSubFoldersInTree__overridenUrl;
+				release_targetParams.Binding = hasSubFoldersInTree__overridenBinding;
 				// This must match the service operation name exactly. A rename on either side is
 				// not caught by the compiler.
 				release_targetParams.MethodName = "HasSubFoldersInTree";
@@ -113,6 +114,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getActionByUniqueName__overridenUrl;
+				release_targetParams.Binding = getActionByUniqueName__overridenBinding;
 				release_targetParams.MethodName = "GetActionByUniqueName";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 
@@ -165,6 +167,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getMyRecentFolders__overridenUrl;
+				release_targetParams.Binding = getMyRecentFolders__overridenBinding;
 				release_targetParams.MethodName = "GetMyRecentFolders";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -212,6 +215,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getMyRecentFoldersForTree__overridenUrl;
+				release_targetParams.Binding = getMyRecentFoldersForTree__overridenBinding;
 				release_targetParams.MethodName = "GetMyRecentFoldersForTree";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -257,6 +261,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = addFolderToFavorites__overridenUrl;
+				release_targetParams.Binding = addFolderToFavorites__overridenBinding;
 				// This operation is void, so ReturnType is left unset and the helper's return
 				// value is discarded below.
 				release_targetParams.MethodName = "AddFolderToFavorites";
@@ -307,6 +312,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = removeFolderFromFavorites__overridenUrl;
+				release_targetParams.Binding = removeFolderFromFavorites__overridenBinding;
 				release_targetParams.MethodName = "RemoveFolderFromFavorites";
 
 				var release_targetMethodParams = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -355,6 +361,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = folderInFavorites__overridenUrl;
+				release_targetParams.Binding = folderInFavorites__overridenBinding;
 				release_targetParams.MethodName = "FolderInFavorites";
 				release_targetParams.ReturnType = typeof(bool);
 
@@ -402,6 +409,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getMyFavorites__overridenUrl;
+				release_targetParams.Binding = getMyFavorites__overridenBinding;
 				release_targetParams.MethodName = "GetMyFavorites";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -447,6 +455,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getMyFavoritesForTree__overridenUrl;
+				release_targetParams.Binding = getMyFavoritesForTree__overridenBinding;
 				release_targetParams.MethodName = "GetMyFavoritesForTree";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -492,6 +501,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getFoldersForTreeForMobile__overridenUrl;
+				release_targetParams.Binding = getFoldersForTreeForMobile__overridenBinding;
 				release_targetParams.MethodName = "GetFoldersForTreeForMobile";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -541,6 +551,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = getMyFavoriteEntities__overridenUrl;
+				release_targetParams.Binding = getMyFavoriteEntities__overridenBinding;
 				release_targetParams.MethodName = "GetMyFavoriteEntities";
 				release_targetParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 
@@ -592,6 +603,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = recentIsEmpty__overridenUrl;
+				release_targetParams.Binding = recentIsEmpty__overridenBinding;
 				release_targetParams.MethodName = "RecentIsEmpty";
 				release_targetParams.ReturnType = typeof(bool);
 
@@ -639,6 +651,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
 				var release_targetParams = new TorveNor.Net.WCFCallInfo();
 				release_targetParams.ServiceUrl = favoritesIsEmpty__overridenUrl;
+				release_targetParams.Binding = favoritesIsEmpty__overridenBinding;
 				release_targetParams.MethodName = "FavoritesIsEmpty";
 				release_targetParams.ReturnType = typeof(bool);
 

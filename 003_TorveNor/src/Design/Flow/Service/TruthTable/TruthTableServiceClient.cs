@@ -90,6 +90,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 // The method name must match the service contract operation exactly. It is a plain
                 // string, so renaming the operation on either side breaks the call at run time,
                 // not at compile time.
@@ -159,6 +160,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "CreateTruthTable";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -219,6 +221,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "StartEditSession";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -275,6 +278,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "SaveRule";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -331,6 +335,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "CancelEdit";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -386,6 +391,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "DeleteTruthTable";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -442,6 +448,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "AddRule";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -511,6 +518,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "RemoveRuleByInput";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -575,6 +583,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "RemoveRuleByPosition";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -635,6 +644,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "AddRuleReturn";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -702,6 +712,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "RemoveRuleReturn";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -762,6 +773,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetRuleReturns";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.RuleParameter[]);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -818,6 +830,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "CreateRuleRow";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -878,6 +891,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "UpdateRuleRow";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -942,6 +956,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "UpdateRuleRowField";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -1006,6 +1021,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetRuleRow";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.RuleStructure[]);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1065,6 +1081,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetRuleRows";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.RuleRowStructure[]);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1120,6 +1137,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetRuleParameters";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.RuleParameter[]);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1176,6 +1194,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetRuleParametersFromSession";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.RuleParameter[]);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1232,6 +1251,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetTruthTableStructure";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.TruthTableStructure);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1289,6 +1309,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "DeleteRuleRow";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -1349,6 +1370,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "RunRule";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.TruthTable.RuleReturnStructure[]);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1412,6 +1434,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "DeleteAllRows";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -1468,6 +1491,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "CreateRuleRows";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 
@@ -1531,6 +1555,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "GetTruthTableType";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.RuleType);
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
@@ -1589,6 +1614,7 @@ namespace TorveNor.Design.Flow.Service.TruthTable {
                 
 				WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = QueryurlLocal;
+                callInfo.Binding = QuerybindingLocal;
                 callInfo.MethodName = "SetTruthTableSpecifiedResultValue";
                 List<WCFCallParameterInfo> paramater = new List<WCFCallParameterInfo>();
                 

@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // Must match the remote operation name exactly, because the call is dispatched by
                 // this string.
                 wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -99,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -131,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // Stays empty. ToArray then yields a zero-length array, not null, so the helper
@@ -162,6 +165,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetListForActiveDirectory";
                 // Set so the helper knows how to read the reply. The cast below must name the same
                 // type.
@@ -204,6 +208,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetLimitedListForActiveDirectory";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -244,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetOrgsForActiveDirectory";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -282,6 +288,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SearchListForActiveDirectory";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -319,6 +326,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SearchADListByEditingContextId";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -355,6 +363,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetActiveDirectoryServerRegistationForUser";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory.ActiveDirectoryServerRegistation);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -386,6 +395,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPortableServerRegistrations";
                 // Declared as an array type, so the reply must deserialize as an array for the
                 // cast to succeed.
@@ -418,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // ReturnType is left unset, unlike the value-returning operations, because nothing
                 // is read back.
                 wcfCallInfo.MethodName = "AddActiveDirectoryAccount";
@@ -453,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetActiveDirectorySettings";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory.ActiveDirectorySettings);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -482,6 +494,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "TestLogin";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory.ActiveDirectoryLoginTestResult);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -519,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SyncFoundUsers";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -556,6 +570,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetUserIdentifiersForADLDAPServerId";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -589,6 +604,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory {
                 TorveNor.ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "DeactivateADLDAPUsers";
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo agentUserContext_parameterInfo = new TorveNor.Net.WCFCallParameterInfo("agentUserContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), agentUserContext);

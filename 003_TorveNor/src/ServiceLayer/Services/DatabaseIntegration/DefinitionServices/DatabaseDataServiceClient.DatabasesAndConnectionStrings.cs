@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetIdentityColumnByRequest";
 				// ReturnType tells the helper what type to produce from the reply. It must agree
 				// with the cast on the return line, or the cast fails at runtime with an
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CreateDatabaseData";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -161,6 +163,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetDataBaseData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -204,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "ExistsDatabaseByName";
 				wcfCallInfo.ReturnType = typeof(System.Boolean);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -248,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CheckDatabaseName";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -291,6 +296,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetDatabaseTypeNames";
 				// The dictionary is keyed by DataBaseTypeEnum. Keys arrive as the service sent
 				// them, and none are added or removed here.
@@ -332,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetConnectionStringTemplates";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -374,6 +381,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CreateConnectionString";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -420,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetDriver";
 				wcfCallInfo.ReturnType = typeof(System.Object);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -463,6 +472,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetDynamicTypeName";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -506,6 +516,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetODBCMetadataFlowContextId";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -550,6 +561,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetODBCMetadataFlowIdFromContextId";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var parameterList = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -34,6 +34,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				// The operation is addressed by this string, not by a typed contract call.
 				// Renaming the method here does not change what is invoked on the service.
 				wCFCallInfo.MethodName = "SetAccountDefaultFolder";
@@ -91,6 +92,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "SetGroupDefaultFolder";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -131,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "SetPortalDefaultFolder";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -169,6 +172,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "ClearMyDefaultFolder";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -204,6 +208,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "ClearGroupDefaultFolder";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -241,6 +246,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "ClearAccountDefaultFolder";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -279,6 +285,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "SetNameAndDescription";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
 				TorveNor.Net.WCFCallParameterInfo wCFCallParameterInfo = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -321,6 +328,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "SearchForActionsForAnyEntity";
 				// ReturnType has to agree with the cast below. If the two differ, the cast fails
 				// after the remote call has already completed.
@@ -372,6 +380,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -416,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetFolderUrl";
 				wCFCallInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -454,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "GetHistoryFolderId";
 				wCFCallInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -494,6 +505,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
 				TorveNor.Net.WCFCallInfo wCFCallInfo = new TorveNor.Net.WCFCallInfo();
 				wCFCallInfo.ServiceUrl = text;
+				wCFCallInfo.Binding = binding;
 				wCFCallInfo.MethodName = "HasHistoryFolder";
 				wCFCallInfo.ReturnType = typeof(bool);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -40,6 +40,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             // The remote operation is selected only by this string. Renaming the C# method does
             // not change which operation is called.
             callInfo_.MethodName = "DeleteFolderWithContent";
@@ -95,6 +96,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "DeleteFolderContent";
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
 var userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -136,6 +138,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
 var userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -181,6 +184,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "EnsureFolderName";
             // ReturnType is set only where the operation returns a value. The void methods leave
             // it unset and discard whatever MakeWCFCall returns.
@@ -231,6 +235,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "MoveAsRootFolder";
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
 var userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -273,6 +278,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "SetFolderState";
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
 var userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -316,6 +322,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "GetFolderStateByProcessId";
             callInfo_.ReturnType = typeof(String);
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
@@ -360,6 +367,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "GetFolderEntitySummaries";
             // The array type, not the element type, is declared here, matching the cast in the
             // return statement.
@@ -404,6 +412,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "AddRootNodeFolder";
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
 var userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -447,6 +456,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "AddRootNodeFolderObject";
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
 var userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -488,6 +498,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "GetRootNodeByFolderId";
             callInfo_.ReturnType = typeof(RootNodeFolder);
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();
@@ -532,6 +543,7 @@ string serviceUrl_ = Url == null ? ServiceClientFactory.BaseUrl + "DatabaseDataS
 				ClientsProfiler.CallingApi(at_);		  	
             WCFCallInfo callInfo_ = new WCFCallInfo();
             callInfo_.ServiceUrl = serviceUrl_;
+            callInfo_.Binding = binding_;
             callInfo_.MethodName = "GetAllEnabledRootNodeFolders";
             callInfo_.ReturnType = typeof(RootNodeFolder[]);
             List<WCFCallParameterInfo> callParameterInfos_ = new List<WCFCallParameterInfo>();

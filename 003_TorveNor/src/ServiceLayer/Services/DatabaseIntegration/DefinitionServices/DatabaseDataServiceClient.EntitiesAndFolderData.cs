@@ -66,6 +66,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchPlatformEntity";
                 callInfo.ReturnType = typeof(PlatformEntityData[]);
                 // The parameter list mirrors the IDatabaseDataService operation. Each entry's
@@ -169,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSystemFolderID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -225,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderViewData";
                 callInfo.ReturnType = typeof(FolderViewData);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -283,6 +286,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntityByID";
                 callInfo.ReturnType = typeof(EntityHeaderData);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -339,6 +343,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesEnsuringPermission";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -397,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesForFolder";
                 callInfo.ReturnType = typeof(EntitySearchReturn);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -457,6 +463,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                 callInfo.ReturnType = typeof(EntitySearchReturn);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -519,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Create";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -583,6 +591,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FetchData";
                 callInfo.ReturnType = typeof(DatabaseData);
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -639,6 +648,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallID);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderWithData";
                 // No ReturnType is set, because this operation returns nothing.
                 System.Collections.Generic.List<WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();

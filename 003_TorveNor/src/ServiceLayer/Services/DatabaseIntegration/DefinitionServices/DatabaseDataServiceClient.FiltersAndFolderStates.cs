@@ -48,6 +48,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 // This name must match the remote operation name exactly. It is a string literal,
                 // so renaming this method does not update it.
                 callInfo.MethodName = "GetSubFolderInfo";
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetFolderPath";
                 callInfo.ReturnType = typeof(System.String);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -144,6 +146,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "SearchEntitiesWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -190,6 +193,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetEntitiesWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -233,6 +237,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetRootFoldersWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -275,6 +280,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetSubFoldersWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -319,6 +325,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "FilterEntity";
                 callInfo.ReturnType = typeof(System.Boolean);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -364,6 +371,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetActionBySpecifiedGroupAction";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -409,6 +417,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetFolderStates";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderState[]);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -452,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "ShowFolderInSession";
                 callInfo.ReturnType = typeof(System.Boolean);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -496,6 +506,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetLookAndFeel";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderLookAndFeelContext);
                 List<TorveNor.Net.WCFCallParameterInfo> parameters = new List<TorveNor.Net.WCFCallParameterInfo>();

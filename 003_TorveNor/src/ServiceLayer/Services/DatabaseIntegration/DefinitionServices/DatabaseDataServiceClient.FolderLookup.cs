@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The remote operation is named by this literal and not by the C# method, so
                 // renaming the method leaves the call unchanged. The same holds for the parameter
                 // name literals below.
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByParentIDAndName";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -152,6 +154,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ExistsFolderByParentIDAndName";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -202,6 +205,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRootFolderByName";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -247,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -292,6 +297,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderForTreeByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -337,6 +343,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderForTreeById";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -382,6 +389,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByPathIfHaveAccess";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -427,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -473,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "VerifyIHavePermissionToFolder";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -524,6 +534,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFoldersByPath";
                 // The declared return type is an array type, and the cast below must name the same
                 // type.
@@ -572,6 +583,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateRootFolder";
                 callInfo.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 // This is a plain string, so nothing checks it at compile time. It has to match
                 // the service operation name and the name given to CreateApiCall above.
                 info.MethodName = "GetFolderForTreeByIdForMobile";
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetFolderSummary";
                 info.ReturnType = typeof(FolderSummary[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -141,6 +143,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetFolderStateSummary";
                 info.ReturnType = typeof(FolderStateSummary[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -180,6 +183,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetFolderSummaryByVisibility";
                 info.ReturnType = typeof(FolderSummary[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -222,6 +226,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetFolderStateSummaryByVisibility";
                 info.ReturnType = typeof(FolderStateSummary[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -263,6 +268,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetAllMyFolders";
                 info.ReturnType = typeof(Folder[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -300,6 +306,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetAllFoldersByAccountId";
                 info.ReturnType = typeof(Folder[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -339,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetRootFolders";
                 info.ReturnType = typeof(Folder[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -376,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetMyRootFolders";
                 info.ReturnType = typeof(Folder[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -413,6 +422,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetMyRootFoldersForTree";
                 info.ReturnType = typeof(FolderForTree[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -450,6 +460,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "GetSubFolders";
                 info.ReturnType = typeof(Folder[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 
@@ -489,6 +500,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = responseUrl;
+                info.Binding = responseBinding;
                 info.MethodName = "SearchSubFolders";
                 info.ReturnType = typeof(Folder[]);
                 var parameterInfos = new List<WCFCallParameterInfo>(); 

@@ -40,6 +40,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// The operation is chosen by this string literal, not by the C# method name.
 				// Renaming the method does not change which operation is called.
 				wcfCallInfo.MethodName = "CreateHistoryFolder";                
@@ -123,6 +124,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CreateDefaultHistoryFolder";                
 				wcfCallInfo.ReturnType = typeof(string);
 				
@@ -184,6 +186,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CreateHistoryFolderWithId";                
 				wcfCallInfo.ReturnType = typeof(string);
 				
@@ -258,6 +261,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFoldersByBehaviorType";                
 				// ReturnType must name the same type as the cast on the return statement. Change
 				// both together.
@@ -319,6 +323,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetCreateRootFolderActions";                
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				
@@ -375,6 +380,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderBehaviorEntityDescription";                
 				wcfCallInfo.ReturnType = typeof(string);
 				
@@ -427,6 +433,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetCreateSubFolderActions";                
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				
@@ -484,6 +491,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// No ReturnType is set for this call, because the method returns nothing.
 				wcfCallInfo.MethodName = "CommitAdditionalFolderData";                
 				
@@ -546,6 +554,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetTaggedEntities";                
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				
@@ -600,6 +609,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchTaggedEntities";                
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				
@@ -652,6 +662,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(callLogEntry);
 				TorveNor.Net.WCFCallInfo wcfCallInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "DeleteFolder";                
 				
 				List<TorveNor.Net.WCFCallParameterInfo> paramInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

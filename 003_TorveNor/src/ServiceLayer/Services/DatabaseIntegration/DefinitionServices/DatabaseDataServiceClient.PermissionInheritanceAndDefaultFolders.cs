@@ -38,6 +38,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 // The remote operation is chosen by this string, not by the C# method name.
                 // Renaming RecentIsEmpty leaves this string, and so the operation called,
                 // unchanged.
@@ -94,6 +95,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "FavoritesIsEmpty";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -135,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 // No ReturnType is set because this operation returns no value.
                 callInfo.MethodName = "MoveToFolder";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -184,6 +187,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "EnablePermissionInheritance";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfo;
@@ -225,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "DisablePermissionInheritance";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfo;
@@ -265,6 +270,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 callInfo.ReturnType = typeof(FolderViewData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -312,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "GetMyDefaultFolderViewData";
                 callInfo.ReturnType = typeof(FolderViewData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -355,6 +362,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "GetDefaultFolderIDForAccount";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -398,6 +406,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "GetMyDefaultFolderID";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -438,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "GetHomeFolderIDForAccount";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -480,6 +490,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "GetMyHomeFolderID";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -519,6 +530,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = client;
                 callInfo.MethodName = "SetMyDefaultFolder";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfo;

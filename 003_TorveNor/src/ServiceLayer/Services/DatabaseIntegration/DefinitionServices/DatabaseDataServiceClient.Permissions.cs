@@ -21,6 +21,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "CreateSubFolder";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -71,6 +72,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "AddAccountPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -119,6 +121,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "AddGroupPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -167,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "RevokeAccountPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -213,6 +217,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "RevokeGroupPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -259,6 +264,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "SetAccountPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "SetGroupPermission";
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
                 TorveNor.Net.WCFCallParameterInfo info1 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -355,6 +362,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "GetAccountPermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -401,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "GetAccountEffectivePermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -447,6 +456,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "GetMyAccountEffectivePermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -491,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(apiName);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "GetGroupPermission";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> infos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -43,6 +43,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        // The remote operation is chosen by this string, not by the C# method name.
 		        // Renaming the method leaves the call unchanged, and renaming the operation needs
 		        // this literal edited too.
@@ -99,6 +100,7 @@ public virtual string[] GetAllUsersIDs(AbstractUserContext userContext, string f
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAllUsersIDs";
 		        // String[] here is the same type as the string[] in the signature, so the cast
 		        // below matches the declared return type.
@@ -141,6 +143,7 @@ public virtual DataPair[] GetAllFolderPermissions(AbstractUserContext userContex
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAllFolderPermissions";
 		        _wcfCallInfo.ReturnType = typeof(DataPair[]);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -178,6 +181,7 @@ public virtual FolderPermission GetAccountPermissionByPath(AbstractUserContext u
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAccountPermissionByPath";
 		        _wcfCallInfo.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -223,6 +227,7 @@ public virtual FolderPermission GetAccountEffectivePermissionByPath(AbstractUser
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
 		        _wcfCallInfo.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -266,6 +271,7 @@ public virtual FolderPermission GetGroupPermissionByPath(AbstractUserContext use
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetGroupPermissionByPath";
 		        _wcfCallInfo.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -310,6 +316,7 @@ public virtual FolderPermission GetGroupEffectivePermissionByPath(AbstractUserCo
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
 		        _wcfCallInfo.ReturnType = typeof(FolderPermission);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -353,6 +360,7 @@ public virtual Account[] GetAllUsersWithAccessByPath(AbstractUserContext userCon
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
 		        _wcfCallInfo.ReturnType = typeof(Account[]);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -398,6 +406,7 @@ public virtual String[] GetAllUsersIDsWithAccessByPath(AbstractUserContext userC
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
 		        _wcfCallInfo.ReturnType = typeof(String[]);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -441,6 +450,7 @@ public virtual Account[] GetAllEffectiveUsersWithAccessByPath(AbstractUserContex
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
 		        _wcfCallInfo.ReturnType = typeof(Account[]);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();
@@ -484,6 +494,7 @@ public virtual String[] GetAllEffectiveUsersIDsWithAccessByPath(AbstractUserCont
 
 WCFCallInfo _wcfCallInfo = new WCFCallInfo();
 		        _wcfCallInfo.ServiceUrl = _url;
+		        _wcfCallInfo.Binding = _binding;
 		        _wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 		        _wcfCallInfo.ReturnType = typeof(String[]);
 				List<WCFCallParameterInfo> _wcfParams = new List<WCFCallParameterInfo>();

@@ -43,6 +43,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 // The operation name is matched by text against the remote service. Renaming this
                 // method without changing the string keeps the wire call the same. Changing the
                 // string alone points the call at a different operation.
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartGetAllProcedureDefinitions";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -163,6 +165,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetGetAllProcedureDefinitionsResult";
                 callInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -211,6 +214,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartGetAllTableFields";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -262,6 +266,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartGetAllTableFieldsByConnection";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -313,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetGetAllTableFieldsResult";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.ParameterDefinition[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -359,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartGetAllKeyFieldNames";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -409,6 +416,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartGetAllKeyFieldNamesByConnection";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -458,6 +466,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetGetAllKeyFieldNamesResult";
                 callInfo.ReturnType = typeof(string[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -505,6 +514,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetIdentityColumn";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -556,6 +566,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(__apiCallKey);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartGetIdentityColumn";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

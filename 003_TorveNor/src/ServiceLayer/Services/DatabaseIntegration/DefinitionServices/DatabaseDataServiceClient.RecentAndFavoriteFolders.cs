@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 return ((object[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetTypeEntities"
 ,ReturnType=typeof(object[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -101,6 +102,7 @@ ServiceUrl=url
                 return ((bool)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="HasSubFoldersInTree"
 ,ReturnType=typeof(bool)
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -140,6 +142,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Actions.BaseActionType)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetActionByUniqueName"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Actions.BaseActionType)
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -179,6 +182,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Services.Folder.Folder[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetMyRecentFolders"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Services.Folder.Folder[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -217,6 +221,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Services.Folder.FolderForTree[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetMyRecentFoldersForTree"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -257,6 +262,7 @@ ServiceUrl=url
                 TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="AddFolderToFavorites"
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
 {new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext)
@@ -298,6 +304,7 @@ ServiceUrl=url
                 TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="RemoveFolderFromFavorites"
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
 {new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext)
@@ -338,6 +345,7 @@ ServiceUrl=url
                 return ((bool)(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="FolderInFavorites"
 ,ReturnType=typeof(bool)
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -377,6 +385,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Services.Folder.Folder[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetMyFavorites"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Services.Folder.Folder[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -414,6 +423,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Services.Folder.FolderForTree[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetMyFavoritesForTree"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -452,6 +462,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Services.Folder.FolderForTree[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetFoldersForTreeForMobile"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()
@@ -492,6 +503,7 @@ ServiceUrl=url
                 return ((TorveNor.ServiceLayer.Services.FavoriteReturn[])(TorveNor.Net.WCFCallHelper.MakeWCFCall(new TorveNor.Net.WCFCallInfo()
 {
 ServiceUrl=url
+,Binding=binding
 ,MethodName="GetMyFavoriteEntities"
 ,ReturnType=typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[])
 ,ParameterInfos=new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>()

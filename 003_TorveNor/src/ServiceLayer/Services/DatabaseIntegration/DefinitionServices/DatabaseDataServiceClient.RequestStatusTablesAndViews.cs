@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_SaveFolderWithData = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_SaveFolderWithData.ServiceUrl = url;
+				wcfCallInfo_SaveFolderWithData.Binding = binding;
 				wcfCallInfo_SaveFolderWithData.MethodName = "SaveFolderWithData";
 				// The service matches parameters by the string names given here. Each name must
 				// equal the contract's parameter name, and the list keeps the order of the method
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetRequestStatus = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetRequestStatus.ServiceUrl = url;
+				wcfCallInfo_GetRequestStatus.Binding = binding;
 				wcfCallInfo_GetRequestStatus.MethodName = "GetRequestStatus";
 				// ReturnType tells the call helper what type to deserialize the reply into. It
 				// must match the cast in the return statement below, or the cast fails at runtime.
@@ -171,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetRequestStatusWithTimeout = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetRequestStatusWithTimeout.ServiceUrl = url;
+				wcfCallInfo_GetRequestStatusWithTimeout.Binding = binding;
 				wcfCallInfo_GetRequestStatusWithTimeout.MethodName = "GetRequestStatusWithTimeout";
 				wcfCallInfo_GetRequestStatusWithTimeout.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_GetRequestStatusWithTimeout = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -229,6 +232,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetRequestError = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetRequestError.ServiceUrl = url;
+				wcfCallInfo_GetRequestError.Binding = binding;
 				wcfCallInfo_GetRequestError.MethodName = "GetRequestError";
 				wcfCallInfo_GetRequestError.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_GetRequestError = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_StartTestConnection = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_StartTestConnection.ServiceUrl = url;
+				wcfCallInfo_StartTestConnection.Binding = binding;
 				wcfCallInfo_StartTestConnection.MethodName = "StartTestConnection";
 				wcfCallInfo_StartTestConnection.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_StartTestConnection = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -350,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_StartGetAllTableDefinitions = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_StartGetAllTableDefinitions.ServiceUrl = url;
+				wcfCallInfo_StartGetAllTableDefinitions.Binding = binding;
 				wcfCallInfo_StartGetAllTableDefinitions.MethodName = "StartGetAllTableDefinitions";
 				wcfCallInfo_StartGetAllTableDefinitions.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_StartGetAllTableDefinitions = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -416,6 +422,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetGetAllTableDefinitionsResult = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetGetAllTableDefinitionsResult.ServiceUrl = url;
+				wcfCallInfo_GetGetAllTableDefinitionsResult.Binding = binding;
 				wcfCallInfo_GetGetAllTableDefinitionsResult.MethodName = "GetGetAllTableDefinitionsResult";
 				// The ReturnType array type must match the cast below, or deserialization and the
 				// cast disagree and the call throws.
@@ -471,6 +478,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_StartGetAllViewDefinitions = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_StartGetAllViewDefinitions.ServiceUrl = url;
+				wcfCallInfo_StartGetAllViewDefinitions.Binding = binding;
 				wcfCallInfo_StartGetAllViewDefinitions.MethodName = "StartGetAllViewDefinitions";
 				wcfCallInfo_StartGetAllViewDefinitions.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_StartGetAllViewDefinitions = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -536,6 +544,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetGetAllViewDefinitionsResult = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetGetAllViewDefinitionsResult.ServiceUrl = url;
+				wcfCallInfo_GetGetAllViewDefinitionsResult.Binding = binding;
 				wcfCallInfo_GetGetAllViewDefinitionsResult.MethodName = "GetGetAllViewDefinitionsResult";
 				wcfCallInfo_GetGetAllViewDefinitionsResult.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.DatabaseViewDefinition[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_GetGetAllViewDefinitionsResult = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -589,6 +598,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_StartGetAllTableInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_StartGetAllTableInfo.ServiceUrl = url;
+				wcfCallInfo_StartGetAllTableInfo.Binding = binding;
 				wcfCallInfo_StartGetAllTableInfo.MethodName = "StartGetAllTableInfo";
 				wcfCallInfo_StartGetAllTableInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_StartGetAllTableInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -644,6 +654,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_GetGetAllTableInfoResult = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_GetGetAllTableInfoResult.ServiceUrl = url;
+				wcfCallInfo_GetGetAllTableInfoResult.Binding = binding;
 				wcfCallInfo_GetGetAllTableInfoResult.MethodName = "GetGetAllTableInfoResult";
 				wcfCallInfo_GetGetAllTableInfoResult.ReturnType = typeof(TorveNor.Data.DataTypes.DBTableInfo[]);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_GetGetAllTableInfoResult = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -697,6 +708,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(__AlphaTestIdentifier);
 				TorveNor.Net.WCFCallInfo wcfCallInfo_StartGetAllViewInfo = new TorveNor.Net.WCFCallInfo();
 				wcfCallInfo_StartGetAllViewInfo.ServiceUrl = url;
+				wcfCallInfo_StartGetAllViewInfo.Binding = binding;
 				wcfCallInfo_StartGetAllViewInfo.MethodName = "StartGetAllViewInfo";
 				wcfCallInfo_StartGetAllViewInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> parameterInfos_StartGetAllViewInfo = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();

@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 // A string literal, so renaming this C# method does not change the operation
                 // requested. Keep it equal to the service's operation name.
                 call.MethodName = "SearchForSameFolderBehaviorType";
@@ -118,6 +119,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetSubFoldersForTree";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -168,6 +170,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetParentFolders";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -216,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetAllEntities";
                 call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -262,6 +266,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetDescriptionForAnyEntity";
                 // ReturnType is string, so a null reply reaches the caller as null, not as an
                 // empty string.
@@ -314,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetImageForAnyEntity";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Image.ImageInfo);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -367,6 +373,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetActionsForAnyEntity";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -419,6 +426,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetActionByClientActionId";
                 // Unlike GetActionsForAnyEntity, this reads a single BaseActionType, not an array.
                 // A null reply is returned as null.
@@ -475,6 +483,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetGroupActionsForEntities";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -528,6 +537,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetGlobalActions";
                 call.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo> list = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -576,6 +586,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profilerID);
                 TorveNor.Net.WCFCallInfo call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = currentUrl;
+                call.Binding = b;
                 call.MethodName = "GetGlobalActionHeaders";
                 // Reads ActionHeader[], not BaseActionType[]; the cast below must name the same
                 // type.

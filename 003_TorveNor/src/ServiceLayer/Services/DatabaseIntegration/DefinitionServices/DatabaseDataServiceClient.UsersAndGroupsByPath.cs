@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllEffectiveUsersByPath";
                 // The result is cast to this same type on return, so the two must change together.
                 // A non-null result of another type throws InvalidCastException at the cast, while
@@ -105,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 // The ID variants use string[] both here and in the cast on return.
                 callInfo.ReturnType = typeof(String[]);
@@ -153,6 +155,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -204,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 callInfo.ReturnType = typeof(String[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -253,6 +257,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllGroupsByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -299,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllGroupsIDsByPath";
                 callInfo.ReturnType = typeof(String[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -346,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllUsersByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -392,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAllUsersIDsByPath";
                 callInfo.ReturnType = typeof(String[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -440,6 +448,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "SearchEntities";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

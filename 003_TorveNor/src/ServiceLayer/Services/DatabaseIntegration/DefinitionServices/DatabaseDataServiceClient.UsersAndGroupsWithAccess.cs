@@ -70,6 +70,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 // This must equal the operation name the service exposes. It is a literal and is
                 // not checked against IDatabaseDataService at compile time.
                 __wcfCallInfo__.MethodName = "GetGroupEffectivePermission";
@@ -165,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllUsersWithAccess";
                 // The reply is expected as an account array; a reply of another array type fails
                 // the cast on the return line.
@@ -242,6 +244,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllUsersIDsWithAccess";
                 // The ID variants expect a string array; the declared return type here and the
                 // cast below must stay the same.
@@ -317,6 +320,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 // This literal alone selects this operation rather than GetAllUsersWithAccess,
                 // because both send the same parameters and expect the same return type.
                 __wcfCallInfo__.MethodName = "GetAllEffectiveUsersWithAccess";
@@ -389,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 // This literal is the only thing that separates this call from
                 // GetAllUsersIDsWithAccess.
                 __wcfCallInfo__.MethodName = "GetAllEffectiveUsersIDsWithAccess";
@@ -462,6 +467,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllEffectiveUsers";
                 __wcfCallInfo__.ReturnType = typeof(Account[]);
 
@@ -532,6 +538,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllEffectiveUsersIDs";
                 __wcfCallInfo__.ReturnType = typeof(System.String[]);
 
@@ -601,6 +608,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllGroupsWithAccess";
                 // The declared return type and the cast both name Group[]; an Account[] reply
                 // would fail the cast.
@@ -675,6 +683,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllGroupsIDsWithAccess";
                 __wcfCallInfo__.ReturnType = typeof(System.String[]);
 
@@ -747,6 +756,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllGroups";
                 __wcfCallInfo__.ReturnType = typeof(Group[]);
 
@@ -817,6 +827,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.Net.WCFCallInfo __wcfCallInfo__ = new TorveNor.Net.WCFCallInfo();
 
                 __wcfCallInfo__.ServiceUrl = __runServiceUrl__;
+                __wcfCallInfo__.Binding = __binding__;
                 __wcfCallInfo__.MethodName = "GetAllGroupsIDs";
                 __wcfCallInfo__.ReturnType = typeof(System.String[]);
 

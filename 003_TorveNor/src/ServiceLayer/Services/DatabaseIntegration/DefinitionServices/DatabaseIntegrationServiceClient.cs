@@ -110,6 +110,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This string must equal the server operation name exactly. It is not checked
                 // against the local method name.
                 callInfo.MethodName = "GetDatabaseSettingsContextId";
@@ -174,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDatabaseSettingsContextIdByObjectId";
                 callInfo.ReturnType = typeof (System.String);
 
@@ -227,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "TestConnection";
                 callInfo.ReturnType = typeof (System.String);
 
@@ -281,6 +284,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDependentDefinitions";
                 // The cast below requires the helper to return exactly an EntityHeaderData array,
                 // or null. Any other runtime type throws an InvalidCastException, which the catch
@@ -333,6 +337,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ReloadConnectionInfo";
 
                 List<TorveNor.Net.WCFCallParameterInfo> wCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -385,6 +390,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name is spelled "ObectId" on both the method and the wire.
                 // Changing one spelling without the other breaks the call.
                 callInfo.MethodName = "GetDatabaseObjectContextIdByObectId";
@@ -445,6 +451,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDatabaseObjectContextId";
                 callInfo.ReturnType = typeof (System.String);
 
@@ -501,6 +508,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetConnectionStringByContextId";
                 callInfo.ReturnType = typeof (System.String);
 
@@ -551,6 +559,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetConnectionByContextId";
                 // The reply must be a DatabaseData or null. A null reply is returned as null.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.DatabaseData);
@@ -602,6 +611,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnRegisterContext";
 
                 List<TorveNor.Net.WCFCallParameterInfo> wCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -650,6 +660,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StoreDatabaseObjectFromContext";
 
                 List<TorveNor.Net.WCFCallParameterInfo> wCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -698,6 +709,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCreateConnectionContextId";
                 callInfo.ReturnType = typeof (System.String);
 
@@ -746,6 +758,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateConnection";
 
                 List<TorveNor.Net.WCFCallParameterInfo> wCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -794,6 +807,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteConnection";
 
                 List<TorveNor.Net.WCFCallParameterInfo> wCFCallParameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -843,6 +857,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallStat);
                 TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "TestConnectionByConnectionString";
                 // Because the return type is a value type, a null reply makes the unboxing cast
                 // below throw a NullReferenceException. That exception is logged and rethrown like

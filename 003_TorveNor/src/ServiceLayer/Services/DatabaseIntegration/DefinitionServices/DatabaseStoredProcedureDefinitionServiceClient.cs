@@ -73,6 +73,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetSessionUserContext";
 				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -122,6 +123,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetPasswordUserContext";
 				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetGuestUserContext";
 				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -191,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "Exists";
 				wcpInfo.ReturnType = typeof(System.Boolean);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -228,6 +232,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetByFolderID";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -263,6 +268,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetByIDs";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -298,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetByID";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -332,6 +339,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetAll";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -365,6 +373,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "Save";
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -400,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "Delete";
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -434,6 +444,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "Search";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -471,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "SaveList";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -506,6 +518,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetRequestStatus";
 				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -541,6 +554,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetRequestStatusWithTimeout";
 				wcpInfo.ReturnType = typeof(TorveNor.ServiceLayer.RequestStatus);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -580,6 +594,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetRequestError";
 				wcpInfo.ReturnType = typeof(System.String);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -615,6 +630,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "AddProcedure";
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -651,6 +667,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "EditProcedure";
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -686,6 +703,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "GetProcedures";
 				wcpInfo.ReturnType = typeof(DatabaseStoredProcedureDefinition[]);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -721,6 +739,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "DeleteProcedures";
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
 				var parameterInfo0 = new TorveNor.Net.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -759,6 +778,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(apiName);
 				var wcpInfo = new WCFCallInfo();
 				wcpInfo.ServiceUrl = url;
+				wcpInfo.Binding = binding;
 				wcpInfo.MethodName = "DoesDBProcedureExist";
 				wcpInfo.ReturnType = typeof(System.Boolean);
 				var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();

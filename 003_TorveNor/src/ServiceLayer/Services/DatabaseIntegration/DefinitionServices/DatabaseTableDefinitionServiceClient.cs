@@ -92,6 +92,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 // The service operation is matched by this string, not by the C# method name.
                 // Renaming the method here does not change which operation is called.
                 call.MethodName = "GetSessionUserContext";
@@ -140,6 +141,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetPasswordUserContext";
                 call.ReturnType = typeof( PasswordCredentialsUserContext );
 
@@ -177,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetGuestUserContext";
                 call.ReturnType = typeof( GuestUserContext );
 
@@ -212,6 +215,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "Exists";
                 call.ReturnType = typeof( bool );
 
@@ -252,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetByFolderID";
                 // The array type must be given exactly, because the cast in the return statement
                 // expects the same array type.
@@ -292,6 +297,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetByIDs";
                 call.ReturnType = typeof( DatabaseTableDefinition[] );
 
@@ -332,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetByID";
                 call.ReturnType = typeof( DatabaseTableDefinition );
 
@@ -369,6 +376,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetAll";
                 call.ReturnType = typeof( DatabaseTableDefinition[] );
 
@@ -405,6 +413,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 // No ReturnType is set, because the result of a void operation is discarded.
                 call.MethodName = "Save";
 
@@ -443,6 +452,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "Delete";
 
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -479,6 +489,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "Search";
                 call.ReturnType = typeof( DatabaseTableDefinition[] );
 
@@ -521,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "SaveList";
                 call.ReturnType = typeof( DatabaseTableDefinition[] );
 
@@ -559,6 +571,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "GetTables";
                 call.ReturnType = typeof( DatabaseTableDefinition[] );
 
@@ -597,6 +610,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "AddTable";
 
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -637,6 +651,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "UpdateTable";
 
                 var parameterInfos = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -673,6 +688,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "DoesDBTableExist";
                 call.ReturnType = typeof( bool );
 
@@ -714,6 +730,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 TorveNor.ClientsProfiler.CallingApi(profileId);
                 var call = new TorveNor.Net.WCFCallInfo();
                 call.ServiceUrl = callUrl;
+                call.Binding = callBinding;
                 call.MethodName = "DoesTableExist";
                 call.ReturnType = typeof( bool );
 

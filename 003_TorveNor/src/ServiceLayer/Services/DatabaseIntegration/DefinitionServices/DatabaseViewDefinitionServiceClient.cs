@@ -84,6 +84,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				// This must equal the operation name on the server contract, because the helper
 				// dispatches by this string and a rename on either side breaks the call at run
 				// time.
@@ -145,6 +146,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -188,6 +190,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "Exists";
 				// A value-type return. Unboxing a null reply to bool throws
 				// NullReferenceException, which is then logged and rethrown like any other
@@ -274,6 +278,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -316,6 +321,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetByIDs";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -360,6 +366,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -401,6 +408,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -441,6 +449,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				// ReturnType is deliberately left unset here, because the result of the call is
 				// never read.
 				callInfo.MethodName = "Save";
@@ -484,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "Delete";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
 				
@@ -525,6 +535,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -571,6 +582,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "SaveList";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -613,6 +625,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetViews";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -657,6 +670,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "AddView";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
 				
@@ -702,6 +716,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "UpdateView";
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
 				
@@ -743,6 +758,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "DoesDBViewExist";
 				callInfo.ReturnType = typeof(bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -787,6 +803,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				ClientsProfiler.CallingApi(__METHOD_ID__);
 				TorveNor.Net.WCFCallInfo callInfo = new TorveNor.Net.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = b;
 				callInfo.MethodName = "DoesViewExist";
 				callInfo.ReturnType = typeof(bool);
 				List<TorveNor.Net.WCFCallParameterInfo> parameterInformation = new List<TorveNor.Net.WCFCallParameterInfo>();

@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = methodName;
                 // A null returnType marks a void operation such as Save or Delete. ReturnType is
                 // then left at whatever WCFCallInfo holds by default.

@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					// This string names the remote operation. It must match the operation name on
 					// ITableRelationshipService exactly, because it is not checked at compile
 					// time.
@@ -153,6 +154,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetPasswordUserContext";
 					wcfCallInfo.ReturnType = typeof(ServiceLayer.Utilities.PasswordCredentialsUserContext);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -201,6 +203,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetGuestUserContext";
 					wcfCallInfo.ReturnType = typeof(ServiceLayer.Utilities.GuestUserContext);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -250,6 +253,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "Exists";
 					wcfCallInfo.ReturnType = typeof(bool);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -300,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetByFolderID";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -347,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetByIDs";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -396,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetByID";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -443,6 +450,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetAll";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -488,6 +496,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "Save";
 					var parameterInfos = new List<WCFCallParameterInfo>();
 					parameterInfos.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -536,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "Delete";
 					var parameterInfos = new List<WCFCallParameterInfo>();
 					parameterInfos.Add(new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext));
@@ -585,6 +595,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "Search";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -637,6 +648,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "SaveList";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -686,6 +698,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "ExistsRelationship";
 					wcfCallInfo.ReturnType = typeof(bool);
 					var parameterInfos = new List<WCFCallParameterInfo>();
@@ -737,6 +750,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					
 					WCFCallInfo wcfCallInfo = new WCFCallInfo();
 					wcfCallInfo.ServiceUrl = url;
+					wcfCallInfo.Binding = binding;
 					wcfCallInfo.MethodName = "GetRelationships";
 					wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
 					var parameterInfos = new List<WCFCallParameterInfo>();

@@ -32,6 +32,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 
@@ -82,6 +83,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -130,6 +132,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -176,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Exists";
 				callInfo.ReturnType = typeof(bool);
 
@@ -226,6 +230,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(FolderUserAction[]);
 
@@ -276,6 +281,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByIDs";
 				callInfo.ReturnType = typeof(FolderUserAction[]);
 
@@ -326,6 +332,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(FolderUserAction);
 
@@ -375,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(FolderUserAction[]);
 
@@ -422,6 +430,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Save";
 
 				var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -470,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Delete";
 
 				var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.Net.WCFCallParameterInfo>();
@@ -520,6 +530,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(FolderUserAction[]);
 
@@ -572,6 +583,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SaveList";
 				callInfo.ReturnType = typeof(FolderUserAction[]);
 

@@ -83,6 +83,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "StartInstallApplicationSession";
 				// The return value is cast to this type below. Keep the two in step, or the cast
 				// fails at run time.
@@ -136,6 +137,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				// No ReturnType is set for void operations, and the result of the call below is
 				// ignored.
 				info.MethodName = "FinishSession";
@@ -178,6 +180,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetModulesNameForTree";
 				info.ReturnType = typeof(System.String[]);
 				
@@ -222,6 +225,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetDescriptionUrl";
 				info.ReturnType = typeof(System.String);
 				
@@ -268,6 +272,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetRequiredProjects";
 				info.ReturnType = typeof(System.String[]);
 				
@@ -314,6 +319,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetRequiredProjectsBySelectedNode";
 				info.ReturnType = typeof(System.String[]);
 				
@@ -358,6 +364,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetModuleNameBySelectedNode";
 				info.ReturnType = typeof(System.String);
 				
@@ -402,6 +409,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetStorageNameBySelectedNode";
 				info.ReturnType = typeof(System.String);
 				
@@ -446,6 +454,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetDescriptionURLBySelectedNode";
 				info.ReturnType = typeof(System.String);
 				
@@ -489,6 +498,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetDescriptionBySelectedNode";
 				info.ReturnType = typeof(System.String);
 				
@@ -532,6 +542,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetModuleCreatedBy";
 				info.ReturnType = typeof(System.String);
 				
@@ -576,6 +587,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetModuleCreatedOn";
 				// Must stay Nullable<DateTime>. With plain DateTime, a null reply would throw when
 				// unboxed by the cast below.
@@ -622,6 +634,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "ForceCopy";
 				info.ReturnType = typeof(System.Boolean);
 				
@@ -668,6 +681,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "CanInstall";
 				info.ReturnType = typeof(System.Boolean);
 				
@@ -711,6 +725,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetModuleWithDescription";
 				info.ReturnType = typeof(ModuleDetails);
 				
@@ -757,6 +772,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetProjectCopyContextId";
 				info.ReturnType = typeof(System.String);
 				
@@ -803,6 +819,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "CopyAppFolderByContextId";
 				
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -845,6 +862,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetModuleResources";
 				info.ReturnType = typeof(CheckoutResources);
 				
@@ -891,6 +909,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetAccessInfo";
 				info.ReturnType = typeof(AbstractRepositoryProxyAccessInfo);
 				
@@ -932,6 +951,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetAppStores";
 				// The fully qualified array type is used because the cast below must name exactly
 				// the same type.
@@ -973,6 +993,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetAppsFromAppStore";
 				info.ReturnType = typeof(ModuleDetails[]);
 				
@@ -1013,6 +1034,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "GetMyApps";
 				info.ReturnType = typeof(ModuleDetails[]);
 				
@@ -1055,6 +1077,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "StartInstallApp";
 				
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1101,6 +1124,7 @@ namespace Torsanix.DesignerRepository.Client.Service
 				ClientsProfiler.CallingApi(id);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = tempUrl;
+				info.Binding = tempBinding;
 				info.MethodName = "CreateInstallAppContext";
 				info.ReturnType = typeof(System.String);
 				

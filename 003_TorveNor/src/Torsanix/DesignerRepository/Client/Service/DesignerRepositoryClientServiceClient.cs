@@ -86,6 +86,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 // The resolved local is sent rather than the Url property, so the endpoint stays
                 // fixed for the whole call.
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This string selects the remote operation, not the C# method name. Renaming the
                 // method leaves the call unchanged; editing the string invokes a different
                 // operation.
@@ -149,6 +150,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetBranches";
                 callInfo.ReturnType = typeof(System.String[]);
 
@@ -192,6 +194,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsEntityFromModule";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -234,6 +237,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsModuleCheckout";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -276,6 +280,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetBranchForModule";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -318,6 +323,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ModuleExistsOnServer";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -360,6 +366,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDetailDisplayLimit";
                 callInfo.ReturnType = typeof(System.Int32);
 
@@ -400,6 +407,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInfoFiles";
                 callInfo.ReturnType = typeof(ModuleInfoFile[]);
 
@@ -444,6 +452,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInfoFilesByDate";
                 callInfo.ReturnType = typeof(ModuleInfoFile[]);
 
@@ -489,6 +498,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInfoFilesByRevision";
                 callInfo.ReturnType = typeof(ModuleInfoFile[]);
 
@@ -536,6 +546,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInfoFileCount";
                 callInfo.ReturnType = typeof(System.Int32);
 
@@ -580,6 +591,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInfoFileCountByDate";
                 callInfo.ReturnType = typeof(System.Int32);
 
@@ -626,6 +638,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInfoFileCountByRevision";
                 callInfo.ReturnType = typeof(System.Int32);
 
@@ -672,6 +685,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckoutResources";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckoutResources);
 
@@ -715,6 +729,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckoutResourceCounts";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckoutResourceCounts);
 
@@ -757,6 +772,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckoutResourcesForCheckout";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckoutResources);
 
@@ -800,6 +816,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartCheckout";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -849,6 +866,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartCheckoutofDate";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -895,6 +913,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CommitCheckout";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -939,6 +958,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CancelCheckout";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -984,6 +1004,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartImportResources";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -1034,6 +1055,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartImportResourcesForCheckout";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -1079,6 +1101,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsCheckoutCompleted";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -1120,6 +1143,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckoutRepositoryResourcesStats";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckoutRepositoryResourcesStats);
 
@@ -1162,6 +1186,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckoutRepositoryResourcesCounts";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckoutRepositoryResourcesStats);
 
@@ -1204,6 +1229,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RetryCheckoutResources";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -1251,6 +1277,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddMergedIssues";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -1293,6 +1320,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRemovedIssues";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -1336,6 +1364,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FinishImportResources";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportResult);
 
@@ -1385,6 +1414,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FinishImportResourcesForCheckout";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportResult);
 
@@ -1429,6 +1459,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ForceCheckout";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportResult);
 
@@ -1477,6 +1508,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetModuleDataForFolder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ExportModuleData[]);
 
@@ -1527,6 +1559,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckinInfos";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.ResourceCheckinInfo[]);
 
@@ -1570,6 +1603,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckinInfoStats";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckinTypeStats);
 
@@ -1613,6 +1647,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRecentChanges";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.ResourceCheckinInfo[]);
 
@@ -1652,6 +1687,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Checkin";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckinResult);
 
@@ -1699,6 +1735,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ForceCheckin";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckinResult);
 
@@ -1746,6 +1783,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMissingParents";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ExportModuleData[]);
 
@@ -1788,6 +1826,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddExtraResourceToModule";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.ResourceCheckinInfo[]);
 
@@ -1834,6 +1873,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartCheckin";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -1884,6 +1924,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsCheckinCompleted";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -1925,6 +1966,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCheckinRepositoryResourcesStats";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckinRepositoryResourcesStats);
 
@@ -1966,6 +2008,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RetryCheckinResources";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2007,6 +2050,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CommitCheckin";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckinResultStats);
 
@@ -2048,6 +2092,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CancelCheckin";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.CheckinResult);
 
@@ -2090,6 +2135,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetResourcesToRevert";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.ResourceCheckinInfo[]);
 
@@ -2134,6 +2180,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Revert";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ImportExport.ImportResult);
 
@@ -2182,6 +2229,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetChekinLogs";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.ModuleCheckinInfo[]);
 
@@ -2228,6 +2276,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CalculateDifferences";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2268,6 +2317,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "NotifyOnNewerRevision";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2309,6 +2359,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetLastModuleDifferences";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.DiffModuleClientInfo);
 
@@ -2348,6 +2399,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsRepositoryServerConfigured";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -2388,6 +2440,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsRepositoryServerAccessible";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -2427,6 +2480,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UserHasValidCredentialsForRepository";
                 callInfo.ReturnType = typeof(System.Boolean);
 
@@ -2467,6 +2521,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UpdateUserCredentials";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2511,6 +2566,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRepositoryUser";
                 callInfo.ReturnType = typeof(System.String);
 
@@ -2550,6 +2606,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ResetCachedCredentials";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2588,6 +2645,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetServerRemovedResources";
                 callInfo.ReturnType = typeof(Torsanix.DesignerRepository.Client.Service.ResourceCheckinInfo[]);
 
@@ -2630,6 +2688,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetClientRemovedResources";
                 callInfo.ReturnType = typeof(RenroNix.ModuleResource[]);
 
@@ -2673,6 +2732,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveFromClient";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2714,6 +2774,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveModule";
 
                 var @paramList = new List<WCFCallParameterInfo>();
@@ -2755,6 +2816,7 @@ namespace Torsanix.DesignerRepository.Client.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerActionId);
                 var callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RemoveModuleLocalOnly";
 
                 var @paramList = new List<WCFCallParameterInfo>();

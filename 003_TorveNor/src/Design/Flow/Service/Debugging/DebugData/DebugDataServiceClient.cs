@@ -108,6 +108,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // This must equal the remote operation name exactly. Renaming the C# method does
                 // not change what is sent.
                 wcfCallInfo.MethodName = "GetFlowProgress";
@@ -184,6 +185,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetRuleProgress";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DebugData.RuleProgressDataHolder);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -243,6 +245,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMatrixRuleProgress";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DebugData.FlowProgressData[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -304,6 +307,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFlowDebugPages";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -360,6 +364,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFormDebugPages";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -416,6 +421,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetRuleDebugPages";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -472,6 +478,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSessionDebugPages";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -528,6 +535,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetInputDataForNode";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -585,6 +593,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LoadNodes";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DebugData.DebugTreeEvent[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -648,6 +657,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "LoadAllNodes";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DebugData.DebugTreeEvent[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -705,6 +715,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "KeepSessionsAlive";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -763,6 +774,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "DisposeSessions";
                 // ReturnType is not set here, which fits the void operation. The helper's result
                 // is ignored below.
@@ -821,6 +833,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetViewFormInstruction";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.ViewOnlyFormInstruction);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();
@@ -878,6 +891,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 TorveNor.ClientsProfiler.CallingApi(key);
                 var wcfCallInfo = new TorveNor.Net.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "ProcessAssignedForm";
                 wcfCallInfo.ReturnType = typeof(bool);
                 var parameterInfoList = new List<TorveNor.Net.WCFCallParameterInfo>();

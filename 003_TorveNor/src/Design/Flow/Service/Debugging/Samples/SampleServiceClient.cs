@@ -50,6 +50,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSampleEntityById";
 
                 callInfo.ReturnType = typeof(SampleForTree);
@@ -103,6 +104,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSampleCategories";
 
                 callInfo.ReturnType = typeof(string[]);
@@ -156,6 +158,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSamples";
 
                 callInfo.ReturnType = typeof(SampleForTree[]);
@@ -212,6 +215,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSampleCategory";
 
                 callInfo.ReturnType = typeof(string);
@@ -268,6 +272,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchSamples";
 
                 callInfo.ReturnType = typeof(SampleForTree[]);
@@ -324,6 +329,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterContextToAddSample";
 
                 callInfo.ReturnType = typeof(string);
@@ -380,6 +386,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterContextToEditSample";
 
                 callInfo.ReturnType = typeof(string);
@@ -436,6 +443,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddSampleFromContextId";
 
                 callInfo.ReturnType = typeof(string);
@@ -489,6 +497,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveSampleFromContextId";
 
                 List<WCFCallParameterInfo> parametersInfo = new List<WCFCallParameterInfo>();
@@ -543,6 +552,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteSample";
 
                 List<WCFCallParameterInfo> parametersInfo = new List<WCFCallParameterInfo>();
@@ -594,6 +604,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnRegisterContextProvider";
 
                 List<WCFCallParameterInfo> parametersInfo = new List<WCFCallParameterInfo>();
