@@ -80,6 +80,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 // array type.
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
                 wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -151,6 +152,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 // Must stay string[] to match the cast on the return line.
                 wCFCallInfo.ReturnType = typeof(string[]);
@@ -211,6 +213,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersByPath";
                 wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -267,6 +270,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -322,6 +326,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 // Group[] is used here and in the cast below. Putting Account[] in only one of the
                 // two places would make the cast fail at run time.
@@ -381,6 +386,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 // string[] here matches the cast on the return line.
                 wCFCallInfo.ReturnType = typeof(string[]);
@@ -438,6 +444,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllGroupsByPath";
                 wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -494,6 +501,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllGroupsIDsByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -550,6 +558,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllUsersByPath";
                 wCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -605,6 +614,7 @@ using System.ServiceModel.Activation;namespace TorveNor.Design.Flow.Service.Exec
                 ClientsProfiler.CallingApi(lname);
                 TorveNor.SL.WCFCallInfo wCFCallInfo = new TorveNor.SL.WCFCallInfo();
                 wCFCallInfo.ServiceUrl = callAddress;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllUsersIDsByPath";
                 wCFCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -65,6 +65,7 @@ namespace TorveNor
                 var wcfClientCall = new WCFCallInfo()
                 {
                     ServiceUrl = urlTmp, 
+                    Binding = bindingTmp,
                     MethodName = "UploadConvertedProject", 
                     ReturnType = typeof(TorveNor.ProjectConversion.ConversionResult),
                     ParameterInfos = new List<WCFCallParameterInfo>()
@@ -107,6 +108,7 @@ namespace TorveNor
                 var wcfClientCall = new WCFCallInfo()
                 {
                     ServiceUrl = urlTmp, 
+                    Binding = bindingTmp,
                     MethodName = "GenerateReportForFlow", 
                     ReturnType = typeof(string),
                     ParameterInfos = new List<WCFCallParameterInfo>()
@@ -143,6 +145,7 @@ namespace TorveNor
                 var wcfClientCall = new WCFCallInfo()
                 {
                     ServiceUrl = urlTmp, 
+                    Binding = bindingTmp,
                     MethodName = "GenerateReportForRule", 
                     ReturnType = typeof(string),
                     ParameterInfos = new List<WCFCallParameterInfo>()
@@ -180,6 +183,7 @@ namespace TorveNor
                 var wcfClientCall = new WCFCallInfo()
                 {
                     ServiceUrl = urlTmp, 
+                    Binding = bindingTmp,
                     MethodName = "GenerateReportForProject", 
                     ReturnType = typeof(TorveNor.Data.DataTypes.FileData),
                     ParameterInfos = new List<WCFCallParameterInfo>()
@@ -217,6 +221,7 @@ namespace TorveNor
                 var wcfClientCall = new WCFCallInfo()
                 {
                     ServiceUrl = urlTmp, 
+                    Binding = bindingTmp,
                     MethodName = "GenerateReportForModule", 
                     ReturnType = typeof(TorveNor.Data.DataTypes.FileData),
                     ParameterInfos = new List<WCFCallParameterInfo>()

@@ -78,6 +78,7 @@ namespace TorveNor.Data.Messaging {
 				ClientsProfiler.CallingApi(profilerKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				// The remote operation is picked by this literal, not by the C# method name.
 				// Renaming the method leaves the call unchanged, but editing the string changes
 				// which operation is invoked.
@@ -152,6 +153,7 @@ namespace TorveNor.Data.Messaging {
 				ClientsProfiler.CallingApi(profilerKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				// This must stay identical to the operation name the service exposes. It is not
 				// derived from the method, so a spelling change here alone alters the call.
 				wcfCallInfo.MethodName = "RenewLessageLease";
@@ -205,6 +207,7 @@ namespace TorveNor.Data.Messaging {
 				ClientsProfiler.CallingApi(profilerKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "ReleaseMessageLease";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfoTempList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameter_context = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -256,6 +259,7 @@ namespace TorveNor.Data.Messaging {
 				ClientsProfiler.CallingApi(profilerKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "CompleteMessageLease";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfoTempList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameter_context = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -307,6 +311,7 @@ namespace TorveNor.Data.Messaging {
 				ClientsProfiler.CallingApi(profilerKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "AddMessage";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfoTempList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameter_context = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);

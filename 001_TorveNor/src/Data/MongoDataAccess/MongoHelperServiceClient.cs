@@ -428,6 +428,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();
@@ -479,6 +480,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();
@@ -530,6 +532,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();
@@ -577,6 +580,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MoveEntityToMongo";
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo p1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -628,6 +632,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MoveArchivedDataToMongo";
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo p1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -679,6 +684,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SaveArchivedDataFromMongo";
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo p1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -734,6 +740,7 @@ namespace TorveNor.Data.MongoDataAccess
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllMongoEntityData";
                 callInfo.ReturnType = typeof(TorveNor.Data.MongoDataAccess.MongoEntityData[]);
                 List<WCFCallParameterInfo> ps = new List<WCFCallParameterInfo>();

@@ -57,6 +57,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // Must match the server operation name exactly. It is a plain string, so the
                 // compiler does not check it against the interface.
                 callInfo.MethodName = "CreateEntityBeforeSaveFlow";
@@ -138,6 +139,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityAfterSaveFlow";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -201,6 +203,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityBeforeDeleteFlow";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -264,6 +267,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityAfterDeleteFlow";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -327,6 +331,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityValidationSimpleRule";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -390,6 +395,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateEntityValidationAdvanceRule";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -452,6 +458,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateGenerateDescriptionFlow";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -519,6 +526,7 @@ namespace TorveNor.Design.EntityActions {
 	            ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateGenerateDescriptionTextMerge";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -49,6 +49,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// This string is the operation name the helper calls. Renaming the C# method
 				// leaves it unchanged, so the two must be kept in step by hand.
 				__info.MethodName = "GetMyDefaultFolderViewData";
@@ -118,6 +119,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// This must equal the service operation name exactly.
 				__info.MethodName = "GetDefaultFolderIDForAccount";
 				__info.ReturnType = typeof(System.String);
@@ -169,6 +171,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// This must equal the service operation name exactly.
 				__info.MethodName = "GetMyDefaultFolderID";
 				__info.ReturnType = typeof(System.String);
@@ -217,6 +220,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// The only difference from the default-folder lookup is this operation name, so
 				// mixing the two up here swaps home and default silently.
 				__info.MethodName = "GetHomeFolderIDForAccount";
@@ -266,6 +270,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// This must equal the service operation name exactly.
 				__info.MethodName = "GetMyHomeFolderID";
 				__info.ReturnType = typeof(System.String);
@@ -313,6 +318,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// No ReturnType is set for void operations. The helper's result is ignored below.
 				__info.MethodName = "SetMyDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -364,6 +370,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				__info.MethodName = "SetAccountDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext); 
@@ -416,6 +423,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				__info.MethodName = "SetGroupDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext); 
@@ -466,6 +474,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// This must equal the service operation name exactly.
 				__info.MethodName = "SetPortalDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -513,6 +522,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				// This must equal the service operation name exactly.
 				__info.MethodName = "ClearMyDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -558,6 +568,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				__info.MethodName = "ClearGroupDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext); 
@@ -605,6 +616,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = __url;
+				__info.Binding = __b;
 				__info.MethodName = "ClearAccountDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext); 

@@ -64,6 +64,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The call is dispatched by this name, so it must match the service operation's
 				// name exactly. A typo here fails at runtime, not at compile time.
 				callInfo.MethodName = "SetNameAndDescription";
@@ -129,6 +130,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchForActionsForAnyEntity";
 				// This ReturnType must agree with the cast on the return line. If they differ, the
 				// cast fails with an InvalidCastException after the call has already completed on
@@ -190,6 +192,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				// The declared return type tells the helper what to deserialize the response into,
 				// and it has to name the same type as the cast on the return line.
@@ -242,6 +245,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderUrl";
 				// The folder URL comes back as a plain string, with no parsing or validation on
 				// this side.
@@ -286,6 +290,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetHistoryFolderId";
 				// A null result from the service is returned as null. The cast to string does not
 				// turn it into an empty string.
@@ -336,6 +341,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "HasHistoryFolder";
 				// This is declared as bool so the helper produces a boxed Boolean that the
 				// unboxing cast on the return line accepts.
@@ -386,6 +392,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolder";
 				// The returned string is the identifier the service assigns to the new folder.
 				callInfo.ReturnType = typeof(string);
@@ -439,6 +446,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateDefaultHistoryFolder";
 				callInfo.ReturnType = typeof(string);
 				var parametersList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -484,6 +492,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolderWithId";
 				callInfo.ReturnType = typeof(string);
 				var parametersList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -540,6 +549,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallName);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFoldersByBehaviorType";
 				// The result is an array of Folder, and a null response is returned to the caller
 				// as null.

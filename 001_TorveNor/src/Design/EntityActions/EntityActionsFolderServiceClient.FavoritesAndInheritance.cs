@@ -55,6 +55,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 // This must name the remote operation exactly. It is a literal, independent of the
                 // C# method name.
                 info.MethodName = "RemoveFolderFromFavorites";
@@ -115,6 +116,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "FolderInFavorites";
                 // Keep this type in step with the cast on the return line; a mismatch only shows
                 // up at run time.
@@ -167,6 +169,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetMyFavorites";
                 // Keep this array type in step with the cast on the return line.
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -215,6 +218,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetMyFavoritesForTree";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -264,6 +268,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetMyFavoriteEntities";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 
@@ -317,6 +322,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "RecentIsEmpty";
                 info.ReturnType = typeof(System.Boolean);
 
@@ -364,6 +370,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "FavoritesIsEmpty";
                 info.ReturnType = typeof(System.Boolean);
 
@@ -413,6 +420,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "MoveToFolder";
 
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -472,6 +480,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "EnablePermissionInheritance";
 
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -521,6 +530,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "DisablePermissionInheritance";
 
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -572,6 +582,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiCallId);
                 var info = new WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetDefaultFolderViewDataForAccount";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 

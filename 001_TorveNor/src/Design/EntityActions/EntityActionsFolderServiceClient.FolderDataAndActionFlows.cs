@@ -68,6 +68,7 @@ namespace TorveNor.Design.EntityActions
                 // step by hand.
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetTypeEntities";
                 info.ReturnType = typeof(object[]);
                 // Parameters are added in the order of the method signature, and ParameterInfos
@@ -134,6 +135,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "HasSubFoldersInTree";
                 info.ReturnType = typeof(bool);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -191,6 +193,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetActionByUniqueName";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -245,6 +248,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "GetMyRecentFolders";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -297,6 +301,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "Create";
                 info.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -361,6 +366,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "FetchData";
                 info.ReturnType = typeof(EntityActionsFolderExtention);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -415,6 +421,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 // ReturnType is left unset for this call, and the helper's result is discarded.
                 info.MethodName = "DeleteFolderWithData";
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -469,6 +476,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "SaveFolderWithData";
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param0 = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -524,6 +532,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "CreateEntityActionFlow";
                 info.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -582,6 +591,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "CreateEntityGroupActionFlow";
                 info.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -640,6 +650,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = binding;
                 info.MethodName = "CreateValidationEntityActionFlow";
                 info.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> infoList = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -52,6 +52,7 @@ namespace TorveNor.Design.EntityActions
 				// method, the string must be changed to match.
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetSubFoldersWithFilters";
 				wcfCallInfo.ReturnType = typeof( TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				
@@ -117,6 +118,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "FilterEntity";
 				// The return type is the value type bool. The cast below unboxes the result, so a
 				// null result throws NullReferenceException instead of giving false.
@@ -166,6 +168,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetActionBySpecifiedGroupAction";
 				// The result is a single GroupAction object, not an array. It is cast directly
 				// below.
@@ -219,6 +222,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetFolderSummary";
 				// The return type is FolderSummary[]. GetFolderSummaryByVisibility declares the
 				// same type.
@@ -267,6 +271,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetFolderStateSummary";
 				// The return type is FolderStateSummary[], not FolderSummary[]. The cast below
 				// depends on the service returning this exact array type.
@@ -312,6 +317,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetFolderSummaryByVisibility";
 				wcfCallInfo.ReturnType = typeof( TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
 				
@@ -359,6 +365,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetFolderStateSummaryByVisibility";
 				wcfCallInfo.ReturnType = typeof( TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
 				
@@ -406,6 +413,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetAllMyFolders";
 				wcfCallInfo.ReturnType = typeof( TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				
@@ -449,6 +457,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetAllFoldersByAccountId";
 				wcfCallInfo.ReturnType = typeof( TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				
@@ -494,6 +503,7 @@ namespace TorveNor.Design.EntityActions
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetRootFolders";
 				wcfCallInfo.ReturnType = typeof( TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				

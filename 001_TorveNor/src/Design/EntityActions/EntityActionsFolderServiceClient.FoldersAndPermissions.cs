@@ -57,6 +57,7 @@ namespace TorveNor.Design.EntityActions
                 // expected return type and arguments.
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
                 // The result is cast to this type below. If the helper returns null, unboxing it
                 // to bool throws NullReferenceException instead of returning false.
@@ -121,6 +122,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "VerifyIHavePermissionToFolder";
                 callingInfo.ReturnType = typeof (bool);
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();
@@ -176,6 +178,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "GetFoldersByPath";
                 // The declared return type must be the array type so the cast below matches what
                 // the helper produces.
@@ -230,6 +233,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "CreateRootFolder";
                 // A reference cast follows, so a null string from the service is returned as null.
                 callingInfo.ReturnType = typeof (string);
@@ -285,6 +289,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "CreateSubFolder";
                 callingInfo.ReturnType = typeof (string);
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();
@@ -343,6 +348,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 // No ReturnType is set, because nothing is read back from this call.
                 callingInfo.MethodName = "AddAccountPermission";
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();
@@ -402,6 +408,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "AddGroupPermission";
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextPara = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), userContext);
@@ -457,6 +464,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "RevokeAccountPermission";
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextPara = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), userContext);
@@ -509,6 +517,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 callingInfo.MethodName = "RevokeGroupPermission";
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextPara = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), userContext);
@@ -562,6 +571,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 // This operation name is what separates set from add, since the argument lists are
                 // identical.
                 callingInfo.MethodName = "SetAccountPermission";
@@ -618,6 +628,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
+                callingInfo.Binding = currentBinding;
                 // This operation name is what distinguishes set from add for groups.
                 callingInfo.MethodName = "SetGroupPermission";
                 List<WCFCallParameterInfo> parameterInfo = new List<WCFCallParameterInfo>();

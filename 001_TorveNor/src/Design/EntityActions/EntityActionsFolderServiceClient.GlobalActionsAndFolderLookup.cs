@@ -44,6 +44,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 // MethodName and each parameter name below are matched against the service
                 // operation by string. Renaming a C# parameter here without also changing its
                 // string literal would send a name the service does not know.
@@ -113,6 +114,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetGlobalActions";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -166,6 +168,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetGlobalActionHeaders";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -219,6 +222,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 // No ReturnType is set here because the operation returns nothing, and the call's
                 // result is not passed on.
                 request.MethodName = "AddSubFolder";
@@ -275,6 +279,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetFolderByParentIDAndName";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -329,6 +334,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "ExistsFolderByParentIDAndName";
                 request.ReturnType = typeof(System.Boolean);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -385,6 +391,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetRootFolderByName";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -438,6 +445,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetFolderByPath";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -491,6 +499,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetFolderForTreeByPath";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -543,6 +552,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetFolderForTreeById";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -597,6 +607,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(methodHistoryId);
                 TorveNor.SL.WCFCallInfo request = new TorveNor.SL.WCFCallInfo();
                 request.ServiceUrl = url;
+                request.Binding = binding;
                 request.MethodName = "GetFolderByPathIfHaveAccess";
                 request.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var requestParameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

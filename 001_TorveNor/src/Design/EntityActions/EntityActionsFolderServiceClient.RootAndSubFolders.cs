@@ -59,6 +59,7 @@ namespace TorveNor.Design.EntityActions
 		        		        				// Binding takes effect on the next call.
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetMyRootFolders";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -132,6 +133,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetMyRootFoldersForTree";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -192,6 +194,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetSubFolders";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -251,6 +254,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "SearchSubFolders";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -317,6 +321,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "SearchForSameFolderBehaviorType";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -380,6 +385,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetSubFoldersForTree";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -439,6 +445,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetParentFolders";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -497,6 +504,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetAllEntities";
         								info.ReturnType = typeof(global::TorveNor.Data.ORMapper.EntityHeaderData[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -556,6 +564,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetDescriptionForAnyEntity";
         								info.ReturnType = typeof(System.String);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -620,6 +629,7 @@ namespace TorveNor.Design.EntityActions
 						
 		        		        				var info = new TorveNor.SL.WCFCallInfo();
         				info.ServiceUrl = Url; 
+        				info.Binding = b;
         				info.MethodName = "GetActionsForAnyEntity";
         								info.ReturnType = typeof(global::TorveNor.ServiceLayer.Actions.BaseActionType[]);
 						var paraminfos = new List<TorveNor.SL.WCFCallParameterInfo>();

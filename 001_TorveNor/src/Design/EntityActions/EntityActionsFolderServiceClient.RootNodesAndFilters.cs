@@ -41,6 +41,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name is a string literal, so renaming this C# method does not
                 // rename the server call. The two must be kept in step by hand.
                 callInfo.MethodName = "SetFolderState";
@@ -102,6 +103,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderEntitySummaries";
                 // ReturnType tells the helper what to produce. It must match the cast on the
                 // return line, or the cast throws InvalidCastException.
@@ -153,6 +155,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRootNodeFolder";
                 
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRootNodeFolderObject";
                 
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -254,6 +258,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRootNodeByFolderId";
                 // This must stay the single RootNodeFolder type, not an array, to match the cast
                 // below.
@@ -302,6 +307,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEnabledRootNodeFolders";
                 // The array type here has to match the cast on the return line.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
@@ -347,6 +353,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFolderInfo";
                 // The element type must match the cast below.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
@@ -394,6 +401,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderPath";
                 // typeof(string) pairs with the string cast on the return line.
                 callInfo.ReturnType = typeof(string);
@@ -442,6 +450,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchEntitiesWithFilters";
                 // ReturnType uses the ORMapper entity header array, which matches the cast below.
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
@@ -501,6 +510,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesWithFilters";
                 // This return type must match the cast below.
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
@@ -552,6 +562,7 @@ namespace TorveNor.Design.EntityActions
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRootFoldersWithFilters";
                 // FolderForTree[] here has to agree with the cast on the return line.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);

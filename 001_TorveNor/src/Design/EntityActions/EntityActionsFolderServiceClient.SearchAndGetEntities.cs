@@ -49,6 +49,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "SearchEntities",
 					ReturnType = typeof (TorveNor.Data.ORMapper.EntityHeaderData[])
 				};
@@ -140,6 +141,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "SearchPlatformEntity",
 					ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[])
 				};
@@ -220,6 +222,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetSystemFolderID",
 					ReturnType = typeof (string)
 				};
@@ -270,6 +273,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetFolderViewData",
 					ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderViewData)
 				};
@@ -321,6 +325,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetEntityByID",
 					ReturnType = typeof (TorveNor.Data.ORMapper.EntityHeaderData)
 				};
@@ -372,6 +377,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetEntitiesEnsuringPermission",
 					ReturnType = typeof (TorveNor.Data.ORMapper.EntityHeaderData[])
 				};
@@ -423,6 +429,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetEntitiesForFolder",
 					ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn)
 				};
@@ -478,6 +485,7 @@ namespace TorveNor.Design.EntityActions
 				var callInfo = new TorveNor.SL.WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetElementRegistrationEntitiesForFolder",
 					ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn)
 				};

@@ -54,6 +54,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // MethodName must match the operation name on IEntityActionsFolderService exactly;
                 // WCFCallHelper gets only this string and the url to find the operation.
                 callInfo.MethodName = "GetCreateRootFolderActions";
@@ -127,6 +128,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetCreateSubFolderActions";
                 callInfo.ReturnType = typeof(BaseActionType[]);
 
@@ -185,6 +187,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CommitAdditionalFolderData";
 
                 List<TorveNor.SL.WCFCallParameterInfo> callParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -243,6 +246,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetTaggedEntities";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
 
@@ -297,6 +301,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchTaggedEntities";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
 
@@ -351,6 +356,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolder";
 
                 List<TorveNor.SL.WCFCallParameterInfo> callParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -408,6 +414,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderWithContent";
 
                 List<TorveNor.SL.WCFCallParameterInfo> callParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -461,6 +468,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderContent";
 
                 List<TorveNor.SL.WCFCallParameterInfo> callParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -514,6 +522,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 
                 List<TorveNor.SL.WCFCallParameterInfo> callParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -569,6 +578,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "EnsureFolderName";
                 // ReturnType is a value type here, so the unboxing cast below throws
                 // NullReferenceException if the helper returns null, and InvalidCastException if
@@ -632,6 +642,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(PROFILEKEY);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MoveAsRootFolder";
 
                 List<TorveNor.SL.WCFCallParameterInfo> callParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();

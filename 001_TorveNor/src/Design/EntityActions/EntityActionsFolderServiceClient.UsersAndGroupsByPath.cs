@@ -60,6 +60,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
                 // ReturnType describes the expected result to the call helper, and the cast on the
                 // return line relies on it.
@@ -134,6 +135,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -198,6 +200,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -257,6 +260,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -316,6 +320,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -374,6 +379,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -435,6 +441,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -493,6 +500,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -551,6 +559,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllGroupsIDsByPath";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -608,6 +617,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -666,6 +676,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(pc);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllUsersIDsByPath";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wCFCallParameterInfoList = new List<WCFCallParameterInfo>();

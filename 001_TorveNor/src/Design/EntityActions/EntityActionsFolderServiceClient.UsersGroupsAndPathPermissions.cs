@@ -42,6 +42,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // The method name is a plain string, so a rename of this client method leaves the
                 // remote operation unchanged, and a typo surfaces only at call time.
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccess";
@@ -98,6 +99,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccess";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -141,6 +143,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroups";
                 wcfCallInfo.ReturnType = typeof(Group[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -183,6 +186,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDs";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -224,6 +228,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsers";
                 wcfCallInfo.ReturnType = typeof(Account[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -265,6 +270,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDs";
                 wcfCallInfo.ReturnType = typeof(String[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -308,6 +314,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountPermissionByPath";
                 wcfCallInfo.ReturnType = typeof(FolderPermission);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -352,6 +359,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
                 wcfCallInfo.ReturnType = typeof(FolderPermission);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -395,6 +403,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupPermissionByPath";
                 wcfCallInfo.ReturnType = typeof(FolderPermission);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -439,6 +448,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
                 wcfCallInfo.ReturnType = typeof(FolderPermission);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -483,6 +493,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(Account[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

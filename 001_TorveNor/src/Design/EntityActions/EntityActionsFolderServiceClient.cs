@@ -95,6 +95,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         // The request is described only by strings and types: the method name and each parameter's
         // name, type and position. The compiler does not check these against
         // IEntityActionsFolderService, so a renamed or reordered service operation is not caught
@@ -156,6 +157,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetPasswordUserContext";
         callInfo.ReturnType = typeof (PasswordCredentialsUserContext);
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
@@ -200,6 +202,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetGuestUserContext";
         callInfo.ReturnType = typeof (GuestUserContext);
         // With no arguments, an empty array is handed on rather than null, so ParameterInfos is
@@ -242,6 +245,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "Exists";
         callInfo.ReturnType = typeof (bool);
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
@@ -291,6 +295,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetByFolderID";
         // The result is declared as an array of Folder even though a single folder ID is passed,
         // so callers should expect any number of entries, including none.
@@ -337,6 +342,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetByID";
         callInfo.ReturnType = typeof (Folder);
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
@@ -382,6 +388,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetAll";
         callInfo.ReturnType = typeof (Folder[]);
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
@@ -425,6 +432,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         // No ReturnType is set for this void operation, and whatever the helper returns is
         // discarded. Delete and AddFolderToFavorites do the same.
         callInfo.MethodName = "Save";
@@ -471,6 +479,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "Delete";
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
         WCFCallParameterInfo callParameterInfo1 = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), (object) userContext);
@@ -513,6 +522,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "Search";
         callInfo.ReturnType = typeof (Folder[]);
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
@@ -565,6 +575,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "GetMyRecentFoldersForTree";
         callInfo.ReturnType = typeof (FolderForTree[]);
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
@@ -612,6 +623,7 @@ namespace TorveNor.Design.EntityActions
         ClientsProfiler.CallingApi(keyString);
         WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = endpoint;
+        callInfo.Binding = binding;
         callInfo.MethodName = "AddFolderToFavorites";
         List<WCFCallParameterInfo> callParameterInfoList = new List<WCFCallParameterInfo>();
         WCFCallParameterInfo callParameterInfo1 = new WCFCallParameterInfo("userContext", typeof (AbstractUserContext), (object) userContext);

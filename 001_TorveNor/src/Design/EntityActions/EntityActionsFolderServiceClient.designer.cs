@@ -30,6 +30,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAccountPermission";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 			    List<WCFCallParameterInfo> parameterInfos_f16cf4ce83824edbaed53ac8dd2f78c9 = new List<WCFCallParameterInfo>();
@@ -62,6 +63,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAccountEffectivePermission";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 			    List<WCFCallParameterInfo> parameterInfos_ba6b4dd1a1b744d4b47e742baf62d567 = new List<WCFCallParameterInfo>();
@@ -94,6 +96,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetGroupPermission";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 			    List<WCFCallParameterInfo> parameterInfos_9fdd632595014d5299f020126ce46b29 = new List<WCFCallParameterInfo>();
@@ -126,6 +129,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetGroupEffectivePermission";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 			    List<WCFCallParameterInfo> parameterInfos_eabc00cc07da46ac9d21ca724c106cf1 = new List<WCFCallParameterInfo>();
@@ -158,6 +162,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAllUsersWithAccess";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 			    List<WCFCallParameterInfo> parameterInfos_585d72b7f4d744f392075fcc876de437 = new List<WCFCallParameterInfo>();
@@ -190,6 +195,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAllUsersIDsWithAccess";
 			    info.ReturnType = typeof(System.String[]);
 			    List<WCFCallParameterInfo> parameterInfos_e57bc79a76ea4cbc9f235fea7dc56c57 = new List<WCFCallParameterInfo>();
@@ -222,6 +228,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAllEffectiveUsersWithAccess";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 			    List<WCFCallParameterInfo> parameterInfos_4a1202fabbe144aba4b5b0f92820d3fb = new List<WCFCallParameterInfo>();
@@ -254,6 +261,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAllEffectiveUsersIDsWithAccess";
 			    info.ReturnType = typeof(System.String[]);
 			    List<WCFCallParameterInfo> parameterInfos_5322f6085c8c4b5c9f791c9e0a118c84 = new List<WCFCallParameterInfo>();
@@ -286,6 +294,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAllEffectiveUsers";
 			    info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 			    List<WCFCallParameterInfo> parameterInfos_429479404a354a3cb8edb7bc5316828e = new List<WCFCallParameterInfo>();
@@ -317,6 +326,7 @@ namespace TorveNor.Design.EntityActions
                 
 			    WCFCallInfo info = new WCFCallInfo();
 			    info.ServiceUrl = tempUrl;
+			    info.Binding = tempBinding;
 			    info.MethodName = @"GetAllEffectiveUsersIDs";
 			    info.ReturnType = typeof(System.String[]);
 			    List<WCFCallParameterInfo> parameterInfos_dc86b57a3e5d4cce96f54249a2b50804 = new List<WCFCallParameterInfo>();

@@ -45,6 +45,7 @@ namespace TorveNor.Design.EntityActions
 				// callUrl goes in the call info as well, so the call goes to the same endpoint
 				// that the fallback above resolved.
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "ClearGroupDefaultFolder";
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
 				// Each parameter name must match the server operation's parameter name exactly.
@@ -98,6 +99,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "ClearAccountDefaultFolder";
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
 				var methodParameter0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -139,6 +141,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "SetNameAndDescription";
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
 				var methodParameter0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -184,6 +187,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "SearchForActionsForAnyEntity";
 				// Setting ReturnType tells the helper which type to expect in the reply. It must
 				// agree with the cast in the return statement, or the cast throws
@@ -239,6 +243,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				methodInfo.ReturnType = typeof(EntityDescriptionAndActions);
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
@@ -283,6 +288,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "GetFolderUrl";
 				methodInfo.ReturnType = typeof(string);
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
@@ -323,6 +329,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "GetHistoryFolderId";
 				methodInfo.ReturnType = typeof(string);
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
@@ -363,6 +370,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "HasHistoryFolder";
 				methodInfo.ReturnType = typeof(bool);
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
@@ -406,6 +414,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "CreateHistoryFolder";
 				methodInfo.ReturnType = typeof(string);
 				var methodParameterInfos = new List<WCFCallParameterInfo>();
@@ -451,6 +460,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(createdAPICall);
 				var methodInfo = new WCFCallInfo();
 				methodInfo.ServiceUrl = callUrl;
+				methodInfo.Binding = callBinding;
 				methodInfo.MethodName = "CreateDefaultHistoryFolder";
 				methodInfo.ReturnType = typeof(string);
 				var methodParameterInfos = new List<WCFCallParameterInfo>();

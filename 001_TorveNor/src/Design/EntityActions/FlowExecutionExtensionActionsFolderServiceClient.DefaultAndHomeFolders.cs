@@ -55,6 +55,7 @@ namespace TorveNor.Design.EntityActions
                 	 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
         		// ReturnType tells the call helper what to deserialize the reply into, and it must
         		// agree with the cast on the return line.
@@ -136,6 +137,7 @@ namespace TorveNor.Design.EntityActions
                 	 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "GetMyDefaultFolderViewData";
         		callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
         		
@@ -194,6 +196,7 @@ namespace TorveNor.Design.EntityActions
                 	 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "GetDefaultFolderIDForAccount";
         		callInfo.ReturnType = typeof(System.String);
         		
@@ -253,6 +256,7 @@ namespace TorveNor.Design.EntityActions
                 	 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "GetMyDefaultFolderID";
         		callInfo.ReturnType = typeof(System.String);
         		
@@ -308,6 +312,7 @@ namespace TorveNor.Design.EntityActions
                 	 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "GetHomeFolderIDForAccount";
         		callInfo.ReturnType = typeof(System.String);
         		
@@ -368,6 +373,7 @@ namespace TorveNor.Design.EntityActions
                 	 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "GetMyHomeFolderID";
         		callInfo.ReturnType = typeof(System.String);
         		
@@ -426,6 +432,7 @@ namespace TorveNor.Design.EntityActions
         		// Void operations set no ReturnType, and the helper's result is discarded.
         		TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "SetMyDefaultFolder";
         		
         
@@ -482,6 +489,7 @@ namespace TorveNor.Design.EntityActions
                 	 
         		TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "SetAccountDefaultFolder";
         		
         
@@ -541,6 +549,7 @@ namespace TorveNor.Design.EntityActions
                 	 
         		TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "SetGroupDefaultFolder";
         		
         
@@ -601,6 +610,7 @@ namespace TorveNor.Design.EntityActions
                 	 
         		TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "SetPortalDefaultFolder";
         		
         
@@ -655,6 +665,7 @@ namespace TorveNor.Design.EntityActions
                 	 
         		TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         		callInfo.ServiceUrl = effectiveUrl;
+        		callInfo.Binding = effectiveBinding;
         		callInfo.MethodName = "ClearMyDefaultFolder";
         		
         

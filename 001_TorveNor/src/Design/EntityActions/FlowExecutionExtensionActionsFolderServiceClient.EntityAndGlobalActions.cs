@@ -42,6 +42,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetParentFolders";
 				wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -98,6 +99,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetAllEntities";
 				wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -138,6 +140,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetDescriptionForAnyEntity";
 				wcfInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -183,6 +186,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetActionsForAnyEntity";
 				wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -228,6 +232,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetGroupActionsForEntities";
 				wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -272,6 +277,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetGlobalActions";
 				wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -313,6 +319,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetGlobalActionHeaders";
 				wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -354,6 +361,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "AddSubFolder";
 				// No ReturnType is set on this call, unlike the methods that return a value.
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -399,6 +407,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "GetFolderByParentIDAndName";
 				wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -442,6 +451,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(cachingDecoratorId);
 				WCFCallInfo wcfInfo = new WCFCallInfo();
 				wcfInfo.ServiceUrl = url;
+				wcfInfo.Binding = binding;
 				wcfInfo.MethodName = "ExistsFolderByParentIDAndName";
 				wcfInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();

@@ -38,6 +38,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "AddFolderToFavorites";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				// The declared type is passed explicitly because a null argument has no runtime
@@ -93,6 +94,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "RemoveFolderFromFavorites";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -135,6 +137,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "FolderInFavorites";
 				// Only methods that read a result set ReturnType; the void methods leave it unset.
 				callInfo.ReturnType = typeof(Boolean);
@@ -181,6 +184,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetMyFavorites";
 				// Must name the same array type as the cast below. Otherwise the cast fails even
 				// when the call succeeds.
@@ -227,6 +231,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetMyFavoritesForTree";
 				callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -270,6 +275,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetMyFavoriteEntities";
 				callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -318,6 +324,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "RecentIsEmpty";
 				callInfo.ReturnType = typeof(Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -360,6 +367,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "FavoritesIsEmpty";
 				callInfo.ReturnType = typeof(Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -403,6 +411,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "MoveToFolder";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -452,6 +461,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "EnablePermissionInheritance";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -495,6 +505,7 @@ namespace TorveNor.Design.EntityActions
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "DisablePermissionInheritance";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -46,6 +46,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				// The operation is identified by this string, not by the calling method. Keep it
 				// in step with the method name.
 				callInfo.MethodName = "GetActionByUniqueName";
@@ -93,6 +94,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "GetMyRecentFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -130,6 +132,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "Create";
 				// The returned string is passed through to the caller as-is. A null from the call
 				// yields null here.
@@ -175,6 +178,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "FetchData";
 				callInfo.ReturnType = typeof(FlowExecutionExtensionActionsFolderExtention);
 
@@ -212,6 +216,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				// No ReturnType is set because the operation returns nothing. DeleteFolderWithData
 				// and SaveFolderWithData both leave it unset.
 				callInfo.MethodName = "DeleteFolderWithData";
@@ -255,6 +260,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				callInfo.MethodName = "SaveFolderWithData";
 
 				var parameterList = new List<WCFCallParameterInfo>();
@@ -300,6 +306,7 @@ namespace TorveNor.Design.EntityActions
 
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = serviceEndpoint;
+				callInfo.Binding = useBinding;
 				// Must match the spelling of the method name exactly, including "Extention".
 				callInfo.MethodName = "CreateFlowExecutionExtentionActionFlow";
 				callInfo.ReturnType = typeof(System.String);

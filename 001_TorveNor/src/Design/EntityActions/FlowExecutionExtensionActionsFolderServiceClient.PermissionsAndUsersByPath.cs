@@ -44,6 +44,7 @@ namespace TorveNor.Design.EntityActions
 				// operation exactly, or the call cannot be bound on the server.
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAllUsers";
 				// ReturnType tells the helper what to deserialize into. It must agree with the
 				// cast in the return statement, or that cast throws InvalidCastException.
@@ -98,6 +99,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAllUsersIDs";
 				method.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -142,6 +144,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAccountPermissionByPath";
 				method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -188,6 +191,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAccountEffectivePermissionByPath";
 				method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -232,6 +236,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetGroupPermissionByPath";
 				method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -276,6 +281,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetGroupEffectivePermissionByPath";
 				method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -320,6 +326,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAllUsersWithAccessByPath";
 				method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -366,6 +373,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAllUsersIDsWithAccessByPath";
 				method.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -410,6 +418,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAllEffectiveUsersWithAccessByPath";
 				method.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -454,6 +463,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallToken);
 				TorveNor.SL.WCFCallInfo method = new TorveNor.SL.WCFCallInfo();
 				method.ServiceUrl = url;
+				method.Binding = binding;
 				method.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 				method.ReturnType = typeof(System.String[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.Design.EntityActions
                 // The helper is given the resolved URL, not the instance Url, so the same fallback
                 // rule as above decides where the call goes.
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetFolderStateSummaryByVisibility";
                 // ReturnType must match the cast on the return line. If the helper hands back any
                 // other type, the cast throws InvalidCastException, which is logged and rethrown
@@ -113,6 +114,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetAllMyFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -160,6 +162,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetAllFoldersByAccountId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -209,6 +212,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 // MethodName is the remote operation name and must match the profiler label above
                 // and the log tags for traces to line up.
                 callInfo.MethodName = "GetRootFolders";
@@ -256,6 +260,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetMyRootFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -301,6 +306,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetMyRootFoldersForTree";
                 // This ReturnType is FolderForTree[], not Folder[]. Copying the Folder[] version
                 // from a neighbouring method would make the cast on the return line fail.
@@ -348,6 +354,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -395,6 +402,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "SearchSubFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -451,6 +459,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "SearchForSameFolderBehaviorType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -503,6 +512,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(profilerCallPoint);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = theUrl;
+                callInfo.Binding = theBinding;
                 callInfo.MethodName = "GetSubFoldersForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
             

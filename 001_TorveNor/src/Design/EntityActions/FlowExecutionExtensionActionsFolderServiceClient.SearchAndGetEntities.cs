@@ -49,6 +49,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "SearchPlatformEntity";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -134,6 +135,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetSystemFolderID";
 				callInfo.ReturnType = typeof(string);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -178,6 +180,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetFolderViewData";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -223,6 +226,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetEntityByID";
 				callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -270,6 +274,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetEntitiesEnsuringPermission";
 				callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -313,6 +318,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -364,6 +370,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -417,6 +424,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "GetTypeEntities";
 				callInfo.ReturnType = typeof(object[]);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -460,6 +468,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileItemId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = newUrl;
+				callInfo.Binding = newBinding;
 				callInfo.MethodName = "HasSubFoldersInTree";
 				callInfo.ReturnType = typeof(bool);
 				var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

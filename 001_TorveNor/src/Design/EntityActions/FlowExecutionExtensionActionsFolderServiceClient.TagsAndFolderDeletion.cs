@@ -59,6 +59,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 // MethodName must match the operation name on the service contract exactly.
                 // Renaming this method without changing the string would still call the old
                 // operation.
@@ -147,6 +148,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "GetFoldersByBehaviorType";
                 // This must stay an array type to match the cast on the return line.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -211,6 +213,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "GetCreateRootFolderActions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 
@@ -274,6 +277,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "GetCreateSubFolderActions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 
@@ -337,6 +341,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 // No ReturnType is set because the operation returns nothing. The helper's result
                 // is ignored.
                 callInfo.MethodName = "CommitAdditionalFolderData";
@@ -404,6 +409,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "GetTaggedEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 
@@ -465,6 +471,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "SearchTaggedEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 
@@ -526,6 +533,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "DeleteFolder";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -591,6 +599,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 callInfo.MethodName = "DeleteFolderWithContent";
 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -653,6 +662,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedServiceUrl;
+                callInfo.Binding = usedServiceBinding;
                 // This string alone selects between this operation and DeleteFolderWithContent, so
                 // a mistyped name here would call the wrong delete.
                 callInfo.MethodName = "DeleteFolderContent";

@@ -52,6 +52,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 // Must equal the operation name on the service contract. WCFCallHelper dispatches
                 // by this string, so renaming the C# method alone does not rename the remote
                 // operation.
@@ -117,6 +118,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 // Must stay string[] to match the cast on the return line.
                 callInfo.ReturnType = typeof(System.String[]);
@@ -166,6 +168,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -217,6 +220,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 callInfo.ReturnType = typeof(System.String[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -266,6 +270,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllGroupsByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -312,6 +317,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllGroupsIDsByPath";
                 callInfo.ReturnType = typeof(System.String[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -359,6 +365,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllUsersByPath";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -405,6 +412,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "GetAllUsersIDsByPath";
                 callInfo.ReturnType = typeof(System.String[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -453,6 +461,7 @@ namespace TorveNor.Design.EntityActions
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlToUse;
+                callInfo.Binding = bindingToUse;
                 callInfo.MethodName = "SearchEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 var parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -105,6 +105,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 // The operation name and each parameter name are passed as literal strings, so
                 // renaming this C# method or its parameters does not change what is sent.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -175,6 +176,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetPasswordUserContext";
                 
 				                callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
@@ -235,6 +237,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetGuestUserContext";
                 
 				                callInfo.ReturnType = typeof(GuestUserContext);
@@ -296,6 +299,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Exists";
                 
 				                callInfo.ReturnType = typeof(bool);
@@ -359,6 +363,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetByFolderID";
                 
 				                callInfo.ReturnType = typeof(Folder []);
@@ -420,6 +425,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetByID";
                 
 				                callInfo.ReturnType = typeof(Folder);
@@ -480,6 +486,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetAll";
                 
 				                callInfo.ReturnType = typeof(Folder []);
@@ -540,6 +547,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Save";
                 
 				                callInfo.ParameterInfos = new List<WCFCallParameterInfo>
@@ -599,6 +607,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Delete";
                 
 				                callInfo.ParameterInfos = new List<WCFCallParameterInfo>
@@ -658,6 +667,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Search";
                 
 				                callInfo.ReturnType = typeof(Folder []);
@@ -720,6 +730,7 @@ namespace TorveNor.Design.EntityActions
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetMyRecentFoldersForTree";
                 
 				                callInfo.ReturnType = typeof(FolderForTree []);

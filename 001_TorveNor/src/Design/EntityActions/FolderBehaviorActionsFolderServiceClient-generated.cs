@@ -42,6 +42,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFolderForTreeById";
                 // This must name the same type as the cast on the return line. If one is changed
                 // without the other, the cast fails at run time.
@@ -98,6 +99,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFolderByPathIfHaveAccess";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -141,6 +143,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
                 wcfCallInfo.ReturnType = typeof(Boolean);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -184,6 +187,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "VerifyIHavePermissionToFolder";
                 wcfCallInfo.ReturnType = typeof(Boolean);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -230,6 +234,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetFoldersByPath";
                 wcfCallInfo.ReturnType = typeof(SubFolderData[]);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -273,6 +278,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CreateRootFolder";
                 wcfCallInfo.ReturnType = typeof(String);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -318,6 +324,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CreateSubFolder";
                 wcfCallInfo.ReturnType = typeof(String);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -367,6 +374,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddAccountPermission";
                 // No ReturnType is set because the operation returns nothing. The helper's result
                 // is discarded below.
@@ -415,6 +423,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddGroupPermission";
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -461,6 +470,7 @@ namespace TorveNor.Design.EntityActions
 
                 var wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "RevokeAccountPermission";
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

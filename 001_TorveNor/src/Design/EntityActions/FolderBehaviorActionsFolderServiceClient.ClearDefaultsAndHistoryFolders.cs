@@ -44,6 +44,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // The method name must match the operation name on the service contract exactly,
                 // because it is sent as a string and nothing here checks it at compile time.
                 wcfCallInfo.MethodName = "ClearGroupDefaultFolder";
@@ -100,6 +101,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // This string must equal the contract operation name.
                 wcfCallInfo.MethodName = "ClearAccountDefaultFolder";
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -143,6 +145,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "SetNameAndDescription";
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfoList = new List<WCFCallParameterInfo>();
@@ -189,6 +192,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "SearchForActionsForAnyEntity";
                 // ReturnType tells the helper what to deserialize the reply into. It must agree
@@ -242,6 +246,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
                 // Must agree with the cast on the return line below.
@@ -287,6 +292,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "GetFolderUrl";
                 // Must agree with the string cast on the return line below.
@@ -329,6 +335,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "GetHistoryFolderId";
                 wcfCallInfo.ReturnType = typeof(System.String);
@@ -373,6 +380,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "HasHistoryFolder";
                 // ReturnType must be Boolean so the helper yields a boxed bool that the unboxing
@@ -420,6 +428,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "CreateHistoryFolder";
                 wcfCallInfo.ReturnType = typeof(System.String);
@@ -467,6 +476,7 @@ namespace TorveNor.Design.EntityActions
                 ClientsProfiler.CallingApi(profilerRef);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = currentUrl;
+                wcfCallInfo.Binding = currentBinding;
                 // Must match the contract operation name.
                 wcfCallInfo.MethodName = "CreateDefaultHistoryFolder";
                 wcfCallInfo.ReturnType = typeof(System.String);

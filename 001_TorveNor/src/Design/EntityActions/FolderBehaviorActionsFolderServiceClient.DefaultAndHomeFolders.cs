@@ -56,6 +56,7 @@ namespace TorveNor.Design.EntityActions
 				// The helper receives the address as a plain string, the same one passed to the
 				// EndpointAddress above.
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				// The operation is identified by this string, not by the C# method name. It must
 				// match the remote operation exactly.
 				wCallInfo.MethodName = "GetDefaultFolderViewDataForAccount";
@@ -123,6 +124,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "GetMyDefaultFolderViewData";
 				wCallInfo.ReturnType = typeof(FolderViewData);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -173,6 +175,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "GetDefaultFolderIDForAccount";
 				wCallInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -223,6 +226,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "GetMyDefaultFolderID";
 				wCallInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -271,6 +275,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "GetHomeFolderIDForAccount";
 				wCallInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -317,6 +322,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "GetMyHomeFolderID";
 				wCallInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -365,6 +371,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				// No ReturnType is set for operations that return nothing, unlike the lookups
 				// above.
 				wCallInfo.MethodName = "SetMyDefaultFolder";
@@ -416,6 +423,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "SetAccountDefaultFolder";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameterInfo0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -467,6 +475,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "SetGroupDefaultFolder";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameterInfo0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -517,6 +526,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "SetPortalDefaultFolder";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameterInfo0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -566,6 +576,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(apiCallHash);
 				WCFCallInfo wCallInfo = new WCFCallInfo();
 				wCallInfo.ServiceUrl = url;
+				wCallInfo.Binding = binding;
 				wCallInfo.MethodName = "ClearMyDefaultFolder";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo parameterInfo0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

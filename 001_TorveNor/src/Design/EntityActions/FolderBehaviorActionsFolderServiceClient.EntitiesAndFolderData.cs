@@ -63,6 +63,7 @@ namespace TorveNor.Design.EntityActions
 				// name is a string literal, so renaming the method does not update it.
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetEntitiesEnsuringPermission";
 				callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -126,6 +127,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -183,6 +185,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -243,6 +246,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetTypeEntities";
 				callInfo.ReturnType = typeof(System.Object[]);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -294,6 +298,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "HasSubFoldersInTree";
 				// The return type here is a value type; see the unboxing note on the return line.
 				callInfo.ReturnType = typeof(System.Boolean);
@@ -348,6 +353,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetActionByUniqueName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -399,6 +405,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyRecentFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -447,6 +454,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Create";
 				callInfo.ReturnType = typeof(System.String);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -508,6 +516,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "FetchData";
 				callInfo.ReturnType = typeof(TorveNor.Design.EntityActions.FolderBehaviorActionsFolderExtention);
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -559,6 +568,7 @@ namespace TorveNor.Design.EntityActions
 
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DeleteFolderWithData";
 				var parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
 				// As in Create and FetchData, the first argument is named "context" to match this

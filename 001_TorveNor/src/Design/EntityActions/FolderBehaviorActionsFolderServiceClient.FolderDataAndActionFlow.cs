@@ -55,7 +55,7 @@ namespace TorveNor.Design.EntityActions {
 				log.Debug("[CLIENT] [SaveFolderWithData] calling", new object []{});
 				ClientsProfiler.CallingApi(profileId);
 				// Call the method
-				WCFCallInfo wcfCallInfo = new WCFCallInfo();				wcfCallInfo.ServiceUrl = serviceUrl; wcfCallInfo.MethodName = "SaveFolderWithData";
+				WCFCallInfo wcfCallInfo = new WCFCallInfo();				wcfCallInfo.ServiceUrl = serviceUrl; wcfCallInfo.Binding = binding; wcfCallInfo.MethodName = "SaveFolderWithData";
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				// Each parameter carries its declared type next to its value, so a null argument
 				// is still described fully.
@@ -115,7 +115,7 @@ return;
 				log.Debug("[CLIENT] [CreateFolderBehaviorActionFlow] calling", new object []{});
 				ClientsProfiler.CallingApi(profileId);
 				// Call the method
-				WCFCallInfo wcfCallInfo = new WCFCallInfo();				wcfCallInfo.ServiceUrl = serviceUrl; wcfCallInfo.MethodName = "CreateFolderBehaviorActionFlow";  wcfCallInfo.ReturnType = typeof(String);
+				WCFCallInfo wcfCallInfo = new WCFCallInfo();				wcfCallInfo.ServiceUrl = serviceUrl; wcfCallInfo.Binding = binding; wcfCallInfo.MethodName = "CreateFolderBehaviorActionFlow";  wcfCallInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo info1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
 				_parameterInfos.Add(info1);

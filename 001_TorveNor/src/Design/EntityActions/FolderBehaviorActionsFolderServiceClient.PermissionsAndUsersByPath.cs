@@ -45,6 +45,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetGroupPermissionByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             // Must match the server's operation name exactly. Renaming the C# method alone leaves
             // this string unchanged.
             info.MethodName = "GetGroupPermissionByPath";
@@ -114,6 +115,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetGroupEffectivePermissionByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             // Must match the server's operation name. It is the only part of the request that
             // differs from GetGroupPermissionByPath.
             info.MethodName = "GetGroupEffectivePermissionByPath";
@@ -173,6 +175,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllUsersWithAccessByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllUsersWithAccessByPath";
             // Must agree with the Account[] cast below. A null reply comes back as null, not as an
             // empty array.
@@ -233,6 +236,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllUsersIDsWithAccessByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllUsersIDsWithAccessByPath";
             // Must agree with the string[] cast below.
             info.ReturnType = typeof(string[]);
@@ -290,6 +294,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllEffectiveUsersWithAccessByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             // The word "Effective" is the only thing that tells this operation apart from
             // GetAllUsersWithAccessByPath on the server.
             info.MethodName = "GetAllEffectiveUsersWithAccessByPath";
@@ -348,6 +353,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllEffectiveUsersIDsWithAccessByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
             info.ReturnType = typeof(string[]);
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -404,6 +410,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllEffectiveUsersByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllEffectiveUsersByPath";
             info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -461,6 +468,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllEffectiveUsersIDsByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllEffectiveUsersIDsByPath";
             info.ReturnType = typeof(string[]);
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -515,6 +523,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllGroupsWithAccessByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllGroupsWithAccessByPath";
             // Must agree with the Group[] cast below. Group and Account replies are not
             // interchangeable.
@@ -573,6 +582,7 @@ public partial class FolderBehaviorActionsFolderServiceClient
             TorveNor.ClientsProfiler.CallingApi(apiNameGetAllGroupsIDsWithAccessByPath);
             TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
             info.ServiceUrl = url;
+            info.Binding = binding;
             info.MethodName = "GetAllGroupsIDsWithAccessByPath";
             // Must agree with the string[] cast below.
             info.ReturnType = typeof(string[]);

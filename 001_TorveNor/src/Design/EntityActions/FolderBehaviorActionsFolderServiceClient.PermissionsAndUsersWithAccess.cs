@@ -56,6 +56,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             // This string alone chooses the remote operation. Renaming the C# method leaves the
             // call unchanged, and the string must keep matching the operation name on the service
             // contract.
@@ -117,6 +118,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "SetAccountPermission";
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -166,6 +168,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "SetGroupPermission";
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -215,6 +218,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetAccountPermission";
             // This is set only on operations that return a value; the void methods leave
             // ReturnType unset.
@@ -269,6 +273,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetAccountEffectivePermission";
             theCallInfo.ReturnType = typeof(FolderPermission);
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
@@ -317,6 +322,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetGroupPermission";
             theCallInfo.ReturnType = typeof(FolderPermission);
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
@@ -365,6 +371,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetGroupEffectivePermission";
             theCallInfo.ReturnType = typeof(FolderPermission);
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
@@ -413,6 +420,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetAllUsersWithAccess";
             theCallInfo.ReturnType = typeof(Account[]);
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
@@ -463,6 +471,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetAllUsersIDsWithAccess";
             theCallInfo.ReturnType = typeof(string[]);
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();
@@ -511,6 +520,7 @@ DateTime start = DateUtilities.Now();
         {
             var theCallInfo = new WCFCallInfo();
             theCallInfo.ServiceUrl = theUrl;
+            theCallInfo.Binding = theBinding;
             theCallInfo.MethodName = "GetAllEffectiveUsersWithAccess";
             theCallInfo.ReturnType = typeof(Account[]);
             List<WCFCallParameterInfo> theParameterInfos = new List<WCFCallParameterInfo>();

@@ -53,6 +53,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				// The remote operation is chosen by this string, not by the C# method name.
 				// Renaming the method here does not change which operation is called.
 				info.MethodName = "EnsureFolderName";
@@ -123,6 +124,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "MoveAsRootFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -172,6 +174,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "SetFolderState";
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -222,6 +225,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "GetFolderEntitySummaries";
 				info.ReturnType = typeof(FolderEntitySummaryData[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -274,6 +278,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "AddRootNodeFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -327,6 +332,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "AddRootNodeFolderObject";
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -377,6 +383,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "GetRootNodeByFolderId";
 				info.ReturnType = typeof(RootNodeFolder);
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -426,6 +433,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "GetAllEnabledRootNodeFolders";
 				info.ReturnType = typeof(RootNodeFolder[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -473,6 +481,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "GetSubFolderInfo";
 				info.ReturnType = typeof(SubFolderInfo[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -522,6 +531,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "GetFolderPath";
 				info.ReturnType = typeof(string);
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -572,6 +582,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(profilerId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointAddress;
+				info.Binding = binding;
 				info.MethodName = "SearchEntitiesWithFilters";
 				info.ReturnType = typeof(EntityHeaderData[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -51,6 +51,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					// This string must match the remote operation name exactly. It is the only
 					// thing tying this method to the server operation, so renaming the C# method
 					// alone changes nothing on the wire.
@@ -122,6 +123,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "GetFoldersByBehaviorType";
 					wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[])
 					;
@@ -177,6 +179,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "GetCreateRootFolderActions";
 					wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[])
 					;
@@ -231,6 +234,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "GetCreateSubFolderActions";
 					wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[])
 					;
@@ -284,6 +288,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "CommitAdditionalFolderData";
 					// No ReturnType is set because the operation returns nothing.
 					wcfInfo.ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -339,6 +344,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "GetTaggedEntities";
 					wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[])
 					;
@@ -393,6 +399,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "SearchTaggedEntities";
 					wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[])
 					;
@@ -445,6 +452,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "DeleteFolder";
 					wcfInfo.ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
 					{
@@ -499,6 +507,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "DeleteFolderWithContent";
 					wcfInfo.ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
 					{
@@ -550,6 +559,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "DeleteFolderContent";
 					wcfInfo.ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
 					{
@@ -601,6 +611,7 @@ namespace TorveNor.Design.EntityActions
 					TorveNor.ClientsProfiler.CallingApi(profileCallId);
 					TorveNor.SL.WCFCallInfo wcfInfo = new TorveNor.SL.WCFCallInfo();
 					wcfInfo.ServiceUrl = url;
+					wcfInfo.Binding = binding;
 					wcfInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 					wcfInfo.ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
 					{

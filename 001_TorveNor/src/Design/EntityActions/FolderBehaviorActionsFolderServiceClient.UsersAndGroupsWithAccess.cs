@@ -38,6 +38,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
 				wcfCallInfo.ReturnType = typeof(string[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -80,6 +81,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsers";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -120,6 +122,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersIDs";
 				wcfCallInfo.ReturnType = typeof(string[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -160,6 +163,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllGroupsWithAccess";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -202,6 +206,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccess";
 				wcfCallInfo.ReturnType = typeof(string[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -244,6 +249,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllGroups";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -284,6 +290,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllGroupsIDs";
 				wcfCallInfo.ReturnType = typeof(string[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -324,6 +331,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllUsers";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -364,6 +372,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAllUsersIDs";
 				wcfCallInfo.ReturnType = typeof(string[]);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -404,6 +413,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAccountPermissionByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -446,6 +456,7 @@ namespace TorveNor.Design.EntityActions
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = currentBinding;
 				wcfCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 								var wcfParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -64,6 +64,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsByPath";
 				// This ReturnType must name the same type as the cast on the return line below. If
 				// one is changed without the other, the result cannot be used as the declared
@@ -124,6 +125,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsIDsByPath";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 				
@@ -168,6 +170,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllUsersByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				
@@ -211,6 +214,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllUsersIDsByPath";
 				wcfCallInfo.ReturnType = typeof(System.String[]);
 				
@@ -256,6 +260,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchEntities";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				
@@ -333,6 +338,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchPlatformEntity";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
 				
@@ -405,6 +411,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetSystemFolderID";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				
@@ -448,6 +455,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderViewData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 				
@@ -494,6 +502,7 @@ namespace TorveNor.Design.EntityActions
 				ClientsProfiler.CallingApi(profileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetEntityByID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 				

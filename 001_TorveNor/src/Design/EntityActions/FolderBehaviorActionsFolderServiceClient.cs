@@ -50,6 +50,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "AddFolderToFavorites";
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				// Each entry carries the name, the declared type and the value, and they reach the
@@ -103,6 +104,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "RemoveFolderFromFavorites";
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var p0 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -148,6 +150,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "FolderInFavorites";
 				// ReturnType tells the helper which type to produce for the result.
 				info.ReturnType = typeof(bool);
@@ -195,6 +198,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyFavorites";
 				// The result is expected as an array of Folder, not a list.
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -239,6 +243,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyFavoritesForTree";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -284,6 +289,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyFavoriteEntities";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -332,6 +338,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "RecentIsEmpty";
 				info.ReturnType = typeof(bool);
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -374,6 +381,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "FavoritesIsEmpty";
 				info.ReturnType = typeof(bool);
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -419,6 +427,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "MoveToFolder";
 				var paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var p0 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -470,6 +479,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				// Enabling and disabling inheritance are separate operations rather than one call
 				// with a flag. Only the operation name differs from DisablePermissionInheritance.
 				info.MethodName = "EnablePermissionInheritance";
@@ -515,6 +525,7 @@ namespace TorveNor.Design.EntityActions
 				
 				var info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				// Only the operation name differs from EnablePermissionInheritance, so keep the
 				// two methods in step when either changes.
 				info.MethodName = "DisablePermissionInheritance";

@@ -44,6 +44,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // This string picks the server operation, and the compiler does not check it, so a
                 // typo only shows up when the call runs.
                 info.MethodName = "GetSubDataDescriptionsWithValueForStep";
@@ -115,6 +116,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // Several operations in this part share a shape, so this name alone decides which
                 // one the server runs.
                 info.MethodName = "SearchDataDescriptions";
@@ -166,6 +168,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // The parameter types and the return type match SearchDataDescriptions, so nothing
                 // in the types would catch a mixed-up name.
                 info.MethodName = "SearchDataDescriptionsWithValue";
@@ -215,6 +218,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "SearchDataDescriptionsForStep";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -267,6 +271,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetOutboundDataForStep";
                 info.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
                 var parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -326,6 +331,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetOutboundDataWithValueForStep";
                 // This differs from GetOutboundDataForStep, which expects DataDescription[]. It
                 // must stay in step with the cast below.
@@ -384,6 +390,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPreviousSteps";
                 info.ReturnType = typeof(TorveNor.Design.Flow.PreviousStepInformation[]);
                 var parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -433,6 +440,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPreviousStepsAndSelf";
                 info.ReturnType = typeof(TorveNor.Design.Flow.PreviousStepInformation[]);
                 var parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -482,6 +490,7 @@ namespace TorveNor.Design.Flow
                 ClientsProfiler.CallingApi(profileStepGuid);
                 var info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetDataUsageInformation";
                 info.ReturnType = typeof(TorveNor.Design.Flow.StepDataInformation[]);
                 var parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();

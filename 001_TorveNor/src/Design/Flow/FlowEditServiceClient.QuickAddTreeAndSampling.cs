@@ -54,6 +54,7 @@ namespace TorveNor.Design.Flow
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UpdateFlowStepText";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -122,6 +123,7 @@ namespace TorveNor.Design.Flow
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetQuickAddTreeNodes";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -187,6 +189,7 @@ namespace TorveNor.Design.Flow
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetQuickAddDataTreeNodes";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -249,6 +252,7 @@ namespace TorveNor.Design.Flow
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchQuickAddTree";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 
@@ -311,6 +315,7 @@ namespace TorveNor.Design.Flow
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartSampling";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 

@@ -73,6 +73,7 @@ namespace TorveNor.Design.Flow
 				// rename the operation it calls.
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "GetSessionUserContext";
 				// This must name the same type as the cast in the return statement. The two are
 				// kept in step by hand, so a mismatch only shows up at run time.
@@ -131,6 +132,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				// This sends the same two parameters as GetSessionUserContext. Only the operation
 				// name and the expected return type differ.
 				info.MethodName = "GetPasswordUserContext";
@@ -179,6 +181,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "GetGuestUserContext";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
@@ -222,6 +225,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "StopSampling";
 				// No ReturnType is set for this void operation, and whatever the helper returns is
 				// discarded.
@@ -271,6 +275,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "GetRollForwardPointsForSession";
 				info.ReturnType = typeof(string[]);
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
@@ -319,6 +324,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "GetRollBackPointsForSession";
 				info.ReturnType = typeof(string[]);
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
@@ -366,6 +372,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "RollBack";
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _userContext_parameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -415,6 +422,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "RollForward";
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _userContext_parameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -465,6 +473,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "OpenFlowForEditing";
 				// This must agree with the FlowEditSession cast in the return statement.
 				info.ReturnType = typeof(FlowEditSession);
@@ -512,6 +521,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "SaveFlow";
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _userContext_parameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -559,6 +569,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "SaveFlowWithPreview";
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _userContext_parameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -610,6 +621,7 @@ namespace TorveNor.Design.Flow
 				ClientsProfiler.CallingApi(_profilerApiCall);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = _url;
+				info.Binding = _binding;
 				info.MethodName = "DisableStartupScreen";
 				List<WCFCallParameterInfo> _parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _userContext_parameterInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

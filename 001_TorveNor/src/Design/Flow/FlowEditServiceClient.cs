@@ -58,6 +58,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "EnableStartupScreen";
 
                 var invokeInputs = new List<WCFCallParameterInfo>();
@@ -140,6 +141,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "CancelFlowEdit";
 
                 var invokeInputs = new List<WCFCallParameterInfo>();
@@ -208,6 +210,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "RollbackFlowEdits";
 
                 var invokeInputs = new List<WCFCallParameterInfo>();
@@ -276,6 +279,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "PublishFlow";
 
                 var invokeInputs = new List<WCFCallParameterInfo>();
@@ -352,6 +356,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "CreateFlowStepTemplate";
 
                 var invokeInputs = new List<WCFCallParameterInfo>();
@@ -454,6 +459,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "GetDataDescriptionsWithValue";
 
                 // ReturnType and the cast in the return statement name the same array type; change
@@ -545,6 +551,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "GetSubDataDescriptionsWithValue";
 
                 // Must name the same array type as the cast in the return statement.
@@ -645,6 +652,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "GetDataDescriptionsForStep";
 
                 // Names Mapping.DataDescription[], matching the cast in the return statement.
@@ -743,6 +751,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "GetDataDescriptionsWithValueForStep";
 
                 // Must match the cast in the return statement. This is the WithValue type, unlike
@@ -845,6 +854,7 @@ namespace TorveNor.Design.Flow
 
                 var invokeInfo = new WCFCallInfo();
                 invokeInfo.ServiceUrl = endpoint;
+                invokeInfo.Binding = binding;
                 invokeInfo.MethodName = "GetSubDataDescriptionsForStep";
 
                 // Must name the same array type as the cast in the return statement.

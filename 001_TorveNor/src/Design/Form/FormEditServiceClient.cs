@@ -98,6 +98,7 @@ namespace TorveNor.Design.Form
                 // The resolved URL is passed along, so a call made with a null Url still records
                 // the full fallback address.
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetSessionUserContext";
                 // The declared return type is sent with the call info and must match the cast at
                 // the end of the method.
@@ -173,6 +174,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof (PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -227,6 +229,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof (GuestUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -283,6 +286,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetToolboxCategories";
                 wcfCallInfo.ReturnType = typeof (String[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -352,6 +356,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetToolboxInformation";
                 wcfCallInfo.ReturnType = typeof (FormToolboxInformation[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -415,6 +420,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "SearchToolboxInformation";
                 wcfCallInfo.ReturnType = typeof (FormToolboxInformation[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -481,6 +487,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetToolboxFavoriteSteps";
                 wcfCallInfo.ReturnType = typeof (FormToolboxInformation[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -540,6 +547,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetEditObjectContext";
                 wcfCallInfo.ReturnType = typeof (String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -596,6 +604,7 @@ namespace TorveNor.Design.Form
                 ClientsProfiler.CallingApi(__profKey);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = realUrl;
+                wcfCallInfo.Binding = realBinding;
                 wcfCallInfo.MethodName = "GetEditedObject";
                 wcfCallInfo.ReturnType = typeof (DataPair);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

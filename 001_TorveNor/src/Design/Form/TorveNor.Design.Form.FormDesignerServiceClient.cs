@@ -88,6 +88,7 @@ namespace TorveNor.Design.Form
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				// The helper receives the address resolved above through callInfo.
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Load";
 				// The declared return type travels with the call description. Methods that return
 				// nothing leave ReturnType unset.
@@ -171,6 +172,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Close";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -228,6 +230,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Save";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -282,6 +285,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDesignerSurface";
 				callInfo.ReturnType = typeof(byte[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -339,6 +343,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDesignerTree";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormElementInfo[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -394,6 +399,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetEditObjectContext";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -452,6 +458,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddFormInputData";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -507,6 +514,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetQuickEditObjectContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -568,6 +576,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetComponentQuickEditValue";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -626,6 +635,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ReplaceComponent";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -684,6 +694,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetComponentEditors";
 				callInfo.ReturnType = typeof(TorveNor.Design.Properties.EditorInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -742,6 +753,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddGridRow";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -797,6 +809,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddGridColumn";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -853,6 +866,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddComponent";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -910,6 +924,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateLabelForComponent";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -971,6 +986,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "MoveComponent";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1029,6 +1045,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "UpdateComponent";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1084,6 +1101,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RemoveComponent";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1140,6 +1158,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxCategories";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1199,6 +1218,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1256,6 +1276,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxRecent";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1311,6 +1332,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchToolboxInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1368,6 +1390,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxFavoriteSteps";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1426,6 +1449,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetToolboxDataInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1483,6 +1507,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchToolboxDataInformation";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormToolboxInformation[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1540,6 +1565,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRollBackPointsForSession";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1595,6 +1621,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RollBack";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1653,6 +1680,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRollForwardPointsForSession";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1708,6 +1736,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RollForward";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1764,6 +1793,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CanPaste";
 				callInfo.ReturnType = typeof(bool);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1823,6 +1853,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Copy";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1879,6 +1910,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Cut";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo parameterInfo1 = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -1935,6 +1967,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Paste";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1992,6 +2025,7 @@ namespace TorveNor.Design.Form
 				TorveNor.ClientsProfiler.CallingApi(calledApi);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = baseAddress;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetComponentTabOrder";
 				callInfo.ReturnType = typeof(TorveNor.Design.Form.FormElementInfo[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -39,6 +39,7 @@ namespace TorveNor.Design.Hints {
 						// The call info is rebuilt on each attempt.
 						TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 						callInfo.ServiceUrl = finalUrl;
+						callInfo.Binding = finalBinding;
 						callInfo.MethodName = "HideHint";
 						System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 						// Parameter names are sent by string and must match the service
@@ -91,6 +92,7 @@ namespace TorveNor.Design.Hints {
 						TorveNor.ClientsProfiler.CallingApi(callName);
 						TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 						callInfo.ServiceUrl = finalUrl;
+						callInfo.Binding = finalBinding;
 						callInfo.MethodName = "HideAllHints";
 						System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 						TorveNor.SL.WCFCallParameterInfo contextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -131,6 +133,7 @@ namespace TorveNor.Design.Hints {
 						TorveNor.ClientsProfiler.CallingApi(callName);
 						TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 						callInfo.ServiceUrl = finalUrl;
+						callInfo.Binding = finalBinding;
 						callInfo.MethodName = "GetHints";
 						// Only GetHints sets ReturnType. The void operations leave it unset.
 						callInfo.ReturnType = typeof(HintsSearchResult);

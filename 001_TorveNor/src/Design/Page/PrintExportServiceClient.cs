@@ -75,6 +75,7 @@ namespace TorveNor.Design.Page
                 // build time.
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
 				// ReturnType and the cast on the return line must name the same type. If they
 				// drift apart, the cast throws InvalidCastException only after the service has
@@ -124,6 +125,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -165,6 +167,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -203,6 +206,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartExportJob";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -246,6 +250,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartExportJobEx";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -291,6 +296,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "BuildRuntimePrintContext";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -332,6 +338,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "IsJobCompleted";
 				callInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -375,6 +382,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetJobResult";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -416,6 +424,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetJobResultEx";
 				callInfo.ReturnType = typeof(TorveNor.Design.Page.PrintExportJobResult);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -459,6 +468,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetExportedFileSize";
 				callInfo.ReturnType = typeof(long);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -503,6 +513,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SendExportedFileInEmail";
 				// Void operations leave ReturnType unset. Whatever MakeWCFCall returns is
 				// discarded.
@@ -548,6 +559,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SendPrintContextOutputFileInEmail";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo contextParam = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -596,6 +608,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SendPrintNotification";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo contextParam = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -643,6 +656,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SendPrintCompletedNotification";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo contextParam = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -687,6 +701,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SendExportCompletedNotification";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo contextParam = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -728,6 +743,7 @@ namespace TorveNor.Design.Page
                 ClientsProfiler.CallingApi(apiCallKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPrintContextEx";
 				callInfo.ReturnType = typeof(TorveNor.Design.Page.PrintContextEx);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -38,6 +38,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 // The server operation is looked up by this string, not by the C# method name.
                 // Renaming the method here leaves the remote operation unchanged, and renaming the
                 // operation on the service side needs this string changed as well.
@@ -117,6 +118,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 // Must match the service operation name exactly; it is independent of the C#
                 // method name.
                 __callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
@@ -168,6 +170,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 __callInfo.MethodName = "GetFolderUrl";
                 __callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -210,6 +213,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 // Must match the service operation name exactly.
                 __callInfo.MethodName = "GetHistoryFolderId";
                 __callInfo.ReturnType = typeof(string);
@@ -256,6 +260,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 __callInfo.MethodName = "HasHistoryFolder";
                 __callInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -303,6 +308,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 __callInfo.MethodName = "CreateHistoryFolder";
                 __callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -353,6 +359,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 // Must match the service operation name exactly.
                 __callInfo.MethodName = "CreateDefaultHistoryFolder";
                 __callInfo.ReturnType = typeof(string);
@@ -399,6 +406,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 __callInfo.MethodName = "CreateHistoryFolderWithId";
                 __callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -452,6 +460,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 __callInfo.MethodName = "GetFoldersByBehaviorType";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -498,6 +507,7 @@ namespace TorveNor.ServiceLayer.Agent {
                 ClientsProfiler.CallingApi(__profilerKey);
                 TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
                 __callInfo.ServiceUrl = __proxyUrl;
+                __callInfo.Binding = __proxyBinding;
                 __callInfo.MethodName = "GetCreateRootFolderActions";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

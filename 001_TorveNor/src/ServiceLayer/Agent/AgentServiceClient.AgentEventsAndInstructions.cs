@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Agent
                 // The resolved url is passed on explicitly, so an instance Url override reaches
                 // the call the helper makes.
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "DeRegisterClientEventWakeupForEvents";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 // Each parameter is described by name, declared type and value. The name strings
@@ -111,6 +112,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetEventsForAgent";
                 // Tells the helper which type to produce. It must agree with the cast on the
                 // return line.
@@ -154,6 +156,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "RegisterAgentForEvent";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextCallInfo = new WCFCallParameterInfo("userContext",typeof(AbstractUserContext),userContext);
@@ -195,6 +198,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "RequestAgentDownload";
                 wcfCall.ReturnType = typeof(FileData);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -235,6 +239,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetAgentInstructionsById";
                 wcfCall.ReturnType = typeof(AgentInstructions);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -276,6 +281,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetAgentInstructionsData";
                 // With ReturnType Object any result is accepted and the cast below can never fail.
                 // Callers must check the actual type of the value themselves.
@@ -323,6 +329,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetAgentInstructionsError";
                 wcfCall.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -370,6 +377,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(profilerReference);
                 WCFCallInfo wcfCall = new WCFCallInfo();
                 wcfCall.ServiceUrl = url;                
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetAllAgents";
                 wcfCall.ReturnType = typeof(Folder[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

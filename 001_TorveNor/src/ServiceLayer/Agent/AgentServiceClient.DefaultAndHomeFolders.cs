@@ -81,6 +81,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				// This string must match the operation name on the service exactly; it is not
 				// checked against the method name at compile time.
 				info.MethodName = @"GetDefaultFolderIDForAccount";
@@ -154,6 +155,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"GetMyDefaultFolderID";
 				info.ReturnType = typeof(string);
 
@@ -214,6 +216,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"GetHomeFolderIDForAccount";
 				info.ReturnType = typeof(string);
 
@@ -270,6 +273,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"GetMyHomeFolderID";
 				info.ReturnType = typeof(string);
 
@@ -324,6 +328,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				// No ReturnType is set because the operation returns nothing; setting one here
 				// would not match the service.
 				info.MethodName = @"SetMyDefaultFolder";
@@ -383,6 +388,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"SetAccountDefaultFolder";
 
 
@@ -443,6 +449,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"SetGroupDefaultFolder";
 
 
@@ -502,6 +509,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"SetPortalDefaultFolder";
 
 
@@ -556,6 +564,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"ClearMyDefaultFolder";
 
 
@@ -608,6 +617,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"ClearGroupDefaultFolder";
 
 
@@ -662,6 +672,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"ClearAccountDefaultFolder";
 
 
@@ -720,6 +731,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(methodProfileId);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = endpointUrl;
+				info.Binding = endpointBinding;
 				info.MethodName = @"SetNameAndDescription";
 
 

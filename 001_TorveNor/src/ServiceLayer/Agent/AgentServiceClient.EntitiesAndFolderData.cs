@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetFolderViewData";
 				// ReturnType has to agree with the cast on the return line. A result of any other
 				// type fails that cast with InvalidCastException, which is logged and rethrown.
@@ -129,6 +130,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetEntityByID";
 				call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -186,6 +188,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetEntitiesEnsuringPermission";
 				call.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -244,6 +247,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetEntitiesForFolder";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -306,6 +310,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetElementRegistrationEntitiesForFolder";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -368,6 +373,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetTypeEntities";
 				call.ReturnType = typeof(object[]);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -426,6 +432,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "HasSubFoldersInTree";
 				call.ReturnType = typeof(bool);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -485,6 +492,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetActionByUniqueName";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -541,6 +549,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "GetMyRecentFolders";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -597,6 +606,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "Create";
 				call.ReturnType = typeof(string);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -662,6 +672,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(apiName);
 				TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
 				call.ServiceUrl = baseUrl;
+				call.Binding = binding;
 				call.MethodName = "FetchData";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Agent.AgentData);
 				List<TorveNor.SL.WCFCallParameterInfo> lstParamInfo = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -54,6 +54,7 @@ namespace TorveNor.ServiceLayer.Agent
 				// The call is sent to the same url resolved above, so the Url and Binding
 				// overrides both affect where the request goes.
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 // The method name is a plain string, so renaming this C# method does not change
                 // which service operation is invoked.
@@ -123,6 +124,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "FolderInFavorites";
                 
@@ -183,6 +185,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "GetMyFavorites";
                 
@@ -238,6 +241,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "GetMyFavoritesForTree";
                 
@@ -293,6 +297,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "GetMyFavoriteEntities";
                 
@@ -354,6 +359,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "RecentIsEmpty";
                 
@@ -409,6 +415,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "FavoritesIsEmpty";
                 
@@ -463,6 +470,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "MoveToFolder";
                 
@@ -525,6 +533,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "EnablePermissionInheritance";
                 
@@ -579,6 +588,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "DisablePermissionInheritance";
                 
@@ -634,6 +644,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 
@@ -695,6 +706,7 @@ namespace TorveNor.ServiceLayer.Agent
 
                 WCFCallInfo callInfo = new WCFCallInfo();				
 				callInfo.ServiceUrl = url;             
+				callInfo.Binding = callBinding;
 			
                 callInfo.MethodName = "GetMyDefaultFolderViewData";
                 

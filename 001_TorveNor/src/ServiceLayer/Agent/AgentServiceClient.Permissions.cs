@@ -107,6 +107,7 @@ namespace TorveNor.ServiceLayer.Agent
 				// operation exactly, because they are matched by string.
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "CreateSubFolder";
 				// The cast at the return relies on this type. The helper is told to produce a
 				// string, and ReturnType is set only on operations that return a value.
@@ -174,6 +175,7 @@ namespace TorveNor.ServiceLayer.Agent
 				// returns is discarded.
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "AddAccountPermission";
 				var paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -232,6 +234,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "AddGroupPermission";
 				var paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -284,6 +287,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "RevokeAccountPermission";
 				// Three parameters only. Adding a permissionType here would no longer match the
 				// service operation.
@@ -333,6 +337,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "RevokeGroupPermission";
 				var paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -382,6 +387,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "SetAccountPermission";
 				var paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -433,6 +439,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "SetGroupPermission";
 				var paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParam = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -483,6 +490,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "GetAccountPermission";
 				// Required so the helper returns a FolderPermission. The unboxing cast at the
 				// return needs a boxed value of exactly this enum type.
@@ -537,6 +545,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "GetAccountEffectivePermission";
 				// Same return-type rule as the other Get operations. The cast below depends on it.
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
@@ -587,6 +596,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "GetGroupPermission";
 				// ReturnType must name the enum so the boxed result can be unboxed at the return.
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
@@ -638,6 +648,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(newClientCallID);
 				WCFCallInfo info = new WCFCallInfo();
 				info.ServiceUrl = currentUrl;
+				info.Binding = currentBinding;
 				info.MethodName = "GetGroupEffectivePermission";
 				info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
 				var paramInfos = new List<WCFCallParameterInfo>();

@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Agent {
         // The URL resolved above is handed to the call helper, so the helper targets the same
         // address that was chosen by the fallback.
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllUsersIDs";
         wcfCallInfo.ReturnType = typeof(string[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAccountPermissionByPath";
         wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         // The operation name string selects the server method. It must match exactly, because the
         // request is otherwise identical to the non-effective variant.
         wcfCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
@@ -211,6 +214,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetGroupPermissionByPath";
         wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -263,6 +267,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
         wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -313,6 +318,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
         wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -365,6 +371,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
         wcfCallInfo.ReturnType = typeof(string[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -415,6 +422,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
         wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -465,6 +473,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
         wcfCallInfo.ReturnType = typeof(string[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -515,6 +524,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
         wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -564,6 +574,7 @@ namespace TorveNor.ServiceLayer.Agent {
         ClientsProfiler.CallingApi(profiler_id);
         var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
         wcfCallInfo.ServiceUrl = url;
+        wcfCallInfo.Binding = binding;
         wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
         wcfCallInfo.ReturnType = typeof(string[]);
         var wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

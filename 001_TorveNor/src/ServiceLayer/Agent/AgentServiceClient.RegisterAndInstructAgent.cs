@@ -59,6 +59,7 @@ namespace TorveNor.ServiceLayer.Agent
 				// parameter state.
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "DeleteFolderWithData";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				// Each parameter's type is given explicitly rather than read from the value,
@@ -126,6 +127,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "SaveFolderWithData";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfocontext = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -185,6 +187,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "RegisterAgent";
 				// ReturnType is set only for operations that return a value. The void methods
 				// leave it unset and discard what MakeWCFCall returns.
@@ -250,6 +253,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "Handshake";
 				callInfo.ReturnType = typeof(String);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -309,6 +313,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "ReportIdentity";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfoagentID = new WCFCallParameterInfo("agentID", typeof(String), agentID);
@@ -374,6 +379,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "Ping";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfouserContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -429,6 +435,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "InstructAgent";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfouserContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -486,6 +493,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "InstructAgentSync";
 				callInfo.ReturnType = typeof(DataPair[]);
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -545,6 +553,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "InstructAgentWithDelayedWakeup";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfouserContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -605,6 +614,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "InstructAgentWithoutWakeup";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfouserContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -662,6 +672,7 @@ namespace TorveNor.ServiceLayer.Agent
 				ClientsProfiler.CallingApi(_apicall);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = _url;
+				callInfo.Binding = _binding;
 				callInfo.MethodName = "InstructAgentToRunFlow";
 				List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo _paramInfocontext = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);

@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Agent {
 							// the request will not bind.
 							return (TorveNor.ServiceLayer.Actions.BaseActionType[])WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "GetCreateSubFolderActions",
 								ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]),
 								ParameterInfos = new List<WCFCallParameterInfo>{
@@ -90,6 +91,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							// helper's result is discarded.
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "CommitAdditionalFolderData",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -129,6 +131,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							return (TorveNor.Data.ORMapper.EntityHeaderData[])WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "GetTaggedEntities",
 								ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]),
 								ParameterInfos = new List<WCFCallParameterInfo>{
@@ -165,6 +168,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							return (TorveNor.Data.ORMapper.EntityHeaderData[])WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "SearchTaggedEntities",
 								ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]),
 								ParameterInfos = new List<WCFCallParameterInfo>{
@@ -201,6 +205,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "DeleteFolder",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -240,6 +245,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "DeleteFolderWithContent",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -278,6 +284,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "DeleteFolderContent",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -316,6 +323,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "DeleteFolderMoveChildFoldersToNewFolder",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -359,6 +367,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							// and that exception is logged and rethrown like any other failure.
 							return (bool)WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "EnsureFolderName",
 								ReturnType = typeof(bool),
 								ParameterInfos = new List<WCFCallParameterInfo>{
@@ -396,6 +405,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "MoveAsRootFolder",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -434,6 +444,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							
 							WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "SetFolderState",
 								ParameterInfos = new List<WCFCallParameterInfo>{
 new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -475,6 +486,7 @@ new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.A
 							// handle a null result as well as an empty array.
 							return (TorveNor.ServiceLayer.Services.Folder.FolderEntitySummaryData[])WCFCallHelper.MakeWCFCall(new WCFCallInfo() {
 								ServiceUrl = url,
+								Binding = binding,
 								MethodName = "GetFolderEntitySummaries",
 								ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderEntitySummaryData[]),
 								ParameterInfos = new List<WCFCallParameterInfo>{

@@ -53,6 +53,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         // This name is the operation the helper invokes. It must match the service operation
         // exactly, because a typo compiles but fails only at run time.
         callInfo.MethodName = "GetAllUsersWithAccess";
@@ -116,6 +117,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllUsersIDsWithAccess";
         // ReturnType and the cast are string[] here. A service that returned full records would
         // fail the cast.
@@ -166,6 +168,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         // The operation name differs from GetAllUsersWithAccess only by "Effective". Mixing them
         // up still compiles, but it calls the other operation.
         callInfo.MethodName = "GetAllEffectiveUsersWithAccess";
@@ -215,6 +218,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         // Name, ReturnType and cast must stay consistent. Here they are the "IDs" operation and
         // string[].
         callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
@@ -265,6 +269,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllEffectiveUsers";
         callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
         			// Only two parameters are listed. Adding a permission here without a matching
@@ -312,6 +317,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllEffectiveUsersIDs";
         callInfo.ReturnType = typeof(string[]);
         			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -358,6 +364,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllGroupsWithAccess";
         // The element type is Group. Casting this result to Account[] elsewhere would throw.
         callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
@@ -406,6 +413,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllGroupsIDsWithAccess";
         callInfo.ReturnType = typeof(string[]);
         			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -453,6 +461,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllGroups";
         callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
         			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -498,6 +507,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllGroupsIDs";
         callInfo.ReturnType = typeof(string[]);
         			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -543,6 +553,7 @@ public partial class AgentServiceClient
 
 		WCFCallInfo callInfo = new WCFCallInfo();
         callInfo.ServiceUrl = urlStr;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAllUsers";
         callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
         			List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();

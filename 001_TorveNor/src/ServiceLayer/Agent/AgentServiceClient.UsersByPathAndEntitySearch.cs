@@ -99,6 +99,7 @@ namespace TorveNor.ServiceLayer.Agent
 				// operation.
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetAllGroupsWithAccessByPath";
 				// ReturnType must match the cast on the return line. If the helper hands back an
 				// object of another type, the cast throws InvalidCastException, which the catch
@@ -169,6 +170,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
 				// This must stay string[] to match the cast below. A null array from the service
 				// is returned to the caller unchanged.
@@ -227,6 +229,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetAllGroupsByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -282,6 +285,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetAllGroupsIDsByPath";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -335,6 +339,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetAllUsersByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -389,6 +394,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetAllUsersIDsByPath";
 				callInfo.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -443,6 +449,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "SearchEntities";
 				callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -530,6 +537,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "SearchPlatformEntity";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -611,6 +619,7 @@ namespace TorveNor.ServiceLayer.Agent
 			
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = currentBinding;
 				callInfo.MethodName = "GetSystemFolderID";
 				callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

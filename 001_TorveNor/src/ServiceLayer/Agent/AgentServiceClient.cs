@@ -75,6 +75,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 // MethodName must match the service operation name exactly. It is the only thing
                 // that selects which operation the helper invokes.
                 wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -129,6 +130,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(PasswordCredentialsUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -167,6 +169,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(GuestUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -204,6 +207,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "Exists";
                 wcfCallInfo.ReturnType = typeof(bool);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -249,6 +253,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "GetByFolderID";
                 // The result is cast to Folder[]. A null from the helper passes through as null,
                 // not as an empty array.
@@ -287,6 +292,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "GetByID";
                 wcfCallInfo.ReturnType = typeof(Folder);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -326,6 +332,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "GetAll";
                 wcfCallInfo.ReturnType = typeof(Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -363,6 +370,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "Save";
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo wcfCallParameterInfoUserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext),userContext);
@@ -402,6 +410,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "Delete";
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo wcfCallParameterInfoUserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext),userContext);
@@ -438,6 +447,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "Search";
                 wcfCallInfo.ReturnType = typeof(Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -480,6 +490,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "GetMyRecentFoldersForTree";
                 // The element type here is FolderForTree, not Folder. The ReturnType and the cast
                 // must both name FolderForTree[].
@@ -519,6 +530,7 @@ namespace TorveNor.ServiceLayer.Agent
                                 ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = u;
+                wcfCallInfo.Binding = b;
                 wcfCallInfo.MethodName = "AddFolderToFavorites";
                 List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos=new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo wcfCallParameterInfoUserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext),userContext);

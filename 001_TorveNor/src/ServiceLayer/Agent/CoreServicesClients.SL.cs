@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Agent
                 // what is sent; they have to be edited by hand.
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetInstructions";
                 // Only this method sets ReturnType; the void calls below leave it at its default
                 // and ignore whatever MakeWCFCall returns.
@@ -112,6 +113,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostAgentStatus";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -162,6 +164,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostResult";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -212,6 +215,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostTimeout";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -259,6 +263,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostError";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -308,6 +313,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostStart";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -354,6 +360,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostEnd";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -401,6 +408,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "PostStatus";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -454,6 +462,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SendWakeup";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -500,6 +509,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterClientEventWakeupForUser";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -549,6 +559,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DeRegisterClientEventWakeupForUser";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -597,6 +608,7 @@ namespace TorveNor.ServiceLayer.Agent
                 ClientsProfiler.CallingApi(apiProfilingName);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterClientEventWakeupForEvents";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> callParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextinfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -89,6 +89,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "GetSessionUserContext" ;
 				// The return type is set only for methods that return a value. The void Add
 				// methods leave it unset.
@@ -145,6 +146,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "GetPasswordUserContext" ;
 				callInfo.ReturnType = typeof ( TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext );
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();
@@ -189,6 +191,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "GetGuestUserContext" ;
 				callInfo.ReturnType = typeof ( TorveNor.ServiceLayer.Utilities.GuestUserContext );
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();
@@ -231,6 +234,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "AddMyRecentPickedEntity" ;
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();
 				WCFCallParameterInfo userContext_paramInfo = new WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -278,6 +282,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "AddRecentPickedEntity" ;
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();
 				WCFCallParameterInfo userContext_paramInfo = new WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -326,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "GetMyRecentPickedEntities" ;
 				callInfo.ReturnType = typeof ( TorveNor.Data.ORMapper.EntityHeaderData[] );
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();
@@ -373,6 +379,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "GetMyRecentPickedEntitiesLimited" ;
 				callInfo.ReturnType = typeof ( TorveNor.Data.ORMapper.EntityHeaderData[] );
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();
@@ -424,6 +431,7 @@ namespace TorveNor.ServiceLayer.Services {
 				TorveNor.ClientsProfiler.CallingApi(profilerMessage);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = tempUrl;
+				callInfo.Binding = tempBinding;
 				callInfo.MethodName =  "GetRecentPickedEntitiesForAccount" ;
 				callInfo.ReturnType = typeof ( TorveNor.Data.ORMapper.EntityHeaderData[] );
 				List<WCFCallParameterInfo> paramInfo = new List<WCFCallParameterInfo> ();

@@ -66,6 +66,7 @@ namespace TorveNor.ServiceLayer.Utilities
 			    ClientsProfiler.CallingApi(callId);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = baseUrl;
+				wcfCallInfo.Binding = binding;
 				// Matches the contract operation name exactly, because the channel invokes
 				// operations by this string.
 				wcfCallInfo.MethodName = "GetById";
@@ -135,6 +136,7 @@ namespace TorveNor.ServiceLayer.Utilities
 			    ClientsProfiler.CallingApi(callId);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = baseUrl;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllNamedSession";
 				// This must be the array type so that it matches the cast below.
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.NamedSession[]);
@@ -190,6 +192,7 @@ namespace TorveNor.ServiceLayer.Utilities
 			    ClientsProfiler.CallingApi(callId);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = baseUrl;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetSessionIdByValue";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -247,6 +250,7 @@ namespace TorveNor.ServiceLayer.Utilities
 			    ClientsProfiler.CallingApi(callId);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = baseUrl;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetSessionIdByNamedSessionId";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -305,6 +309,7 @@ namespace TorveNor.ServiceLayer.Utilities
 			    ClientsProfiler.CallingApi(callId);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = baseUrl;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "DeleteNamedSession";
 				// No ReturnType is set here and the helper's result is discarded, because the
 				// operation returns void.

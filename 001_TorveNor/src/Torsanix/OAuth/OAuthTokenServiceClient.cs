@@ -37,6 +37,7 @@ namespace Torsanix.OAuth
 				TorveNor.ClientsProfiler.CallingApi(__callId);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "StartTokenRequestAndGetAuthLink";
 				__callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -80,6 +81,7 @@ namespace Torsanix.OAuth
 				TorveNor.ClientsProfiler.CallingApi(__callId);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "ProcessTokenResponse";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __tokenResponseDataParamInfo = new TorveNor.SL.WCFCallParameterInfo("tokenResponseData", typeof(string), tokenResponseData);
@@ -118,6 +120,7 @@ namespace Torsanix.OAuth
 				TorveNor.ClientsProfiler.CallingApi(__callId);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "ProcessManuallyEnteredResponse";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __providerIdParamInfo = new TorveNor.SL.WCFCallParameterInfo("providerId", typeof(string), providerId);
@@ -158,6 +161,7 @@ namespace Torsanix.OAuth
 				TorveNor.ClientsProfiler.CallingApi(__callId);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetAllProviders";
 				__callInfo.ReturnType = typeof(OAuthProvider[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -189,6 +193,7 @@ namespace Torsanix.OAuth
 				TorveNor.ClientsProfiler.CallingApi(__callId);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetAllTokens";
 				__callInfo.ReturnType = typeof(OAuthToken[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -219,6 +224,7 @@ namespace Torsanix.OAuth
 				TorveNor.ClientsProfiler.CallingApi(__callId);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "RefreshAccessToken";
 				__callInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

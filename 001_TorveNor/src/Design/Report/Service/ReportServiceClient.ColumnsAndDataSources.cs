@@ -46,6 +46,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "RemoveFilterFromReport";
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfoArg;
@@ -96,6 +97,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "UpdateFilterName";
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfoArg;
@@ -140,6 +142,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetAvailableElementsForReport";
                 // Only operations that return a value set ReturnType. It matches the cast applied
                 // to the helper's result below.
@@ -186,6 +189,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetCalculatedColumnTypes";
                 callInfo.ReturnType = typeof (ReportElementInfo[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -224,6 +228,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "SearchCalculatedColumns";
                 callInfo.ReturnType = typeof (ReportElementInfo[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -266,6 +271,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetDataSourceFields";
                 callInfo.ReturnType = typeof (ReportFieldInfo[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -308,6 +314,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetDataSources";
                 callInfo.ReturnType = typeof (ReportElementInfo[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -346,6 +353,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "FindSubFoldersWithConfigurations";
                 // ReturnType must agree with the Folder[] cast below. If one changes without the
                 // other, the cast fails at run time.
@@ -388,6 +396,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetColumns";
                 callInfo.ReturnType = typeof (ReportColumnInfo[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();
@@ -425,6 +434,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetColumnByContextId";
                 // ReturnType here is a single ReportColumnInfo, not an array. It has to stay in
                 // step with the non-array cast below.
@@ -468,6 +478,7 @@ namespace TorveNor.Design.Report.Service
                 ClientsProfiler.CallingApi(profilerSectionId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = defaultRequestUrl;
+                callInfo.Binding = defaultBinding;
                 callInfo.MethodName = "GetColumnsForReport";
                 callInfo.ReturnType = typeof (ReportFieldInfo[]);
                 List<WCFCallParameterInfo> callParameters = new List<WCFCallParameterInfo>();

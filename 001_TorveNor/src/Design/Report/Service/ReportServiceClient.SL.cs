@@ -37,6 +37,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "SaveReport";
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_SaveReport = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param_userContext_SaveReport = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -87,6 +88,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "SaveReportWithPreview";
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_SaveReportWithPreview = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param_userContext_SaveReportWithPreview = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -141,6 +143,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "ValidateReport";
                 info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportValidationInfo);
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_ValidateReport = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -192,6 +195,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "SetReportSorting";
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_SetReportSorting = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param_userContext_SetReportSorting = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -248,6 +252,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "GetDesignPreview";
                 info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.DesignReportResultData);
                 info.CompressReply = true;
@@ -306,6 +311,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "RefreshDesignPreview";
                 info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.DesignReportResultData);
                 info.CompressReply = true;
@@ -362,6 +368,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "GetReportContext";
                 info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.DesignReportContext);
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_GetReportContext = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -417,6 +424,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "BuildReportViewContext";
                 info.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportViewContext);
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_BuildReportViewContext = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -478,6 +486,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "AddFilterToReport";
                 info.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_AddFilterToReport = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -533,6 +542,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(apiCall);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = serviceUrl;
+                info.Binding = inBinding;
                 info.MethodName = "AddColumnAndDataSourceToReport";
                 info.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> paramInfos_AddColumnAndDataSourceToReport = new List<TorveNor.SL.WCFCallParameterInfo>();

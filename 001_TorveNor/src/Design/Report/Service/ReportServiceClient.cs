@@ -48,6 +48,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "MoveCelDataTemplate";
 				// Parameters are added in the order of the method signature. Each entry carries
 				// its declared type rather than the runtime type of its value. A subclass of
@@ -113,6 +114,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "DeleteCellDataTemplate";
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -163,6 +165,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "SetReportCellSummaryTemplate";
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -208,6 +211,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "ComputeCellTemplateOutput";
 				// ReturnType is set only on operations whose result is returned, so the helper
 				// knows what type to produce.
@@ -262,6 +266,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "ReleaseDesignReportContext";
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -305,6 +310,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "SaveReportProperties";
 				callInfo.ReturnType = typeof(string);
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -356,6 +362,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "ReplaceDateColumn";
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -404,6 +411,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetDataDescriptions";
 				callInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -451,6 +459,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetReportExampleQueryParameters";
 				callInfo.ReturnType = typeof(string[]);
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -495,6 +504,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetCalculatedDataDescriptions";
 				callInfo.ReturnType = typeof(string[]);
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -539,6 +549,7 @@ namespace TorveNor.Design.Report.Service
 				TorveNor.ClientsProfiler.CallingApi(profileId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetReportImagesDataDescriptions";
 				callInfo.ReturnType = typeof(string[]);
 				List<TorveNor.SL.WCFCallParameterInfo> callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 // The operation name is a literal string, so renaming this C# method does not
                 // change what is called. The same holds for the parameter names given as strings
                 // below.
@@ -95,6 +96,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "CreateAndEditMatrixDimension";
                 _wcfInfo_.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -143,6 +145,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "CreateMatrixDimension";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo _wcfPara_userContext_ = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -190,6 +193,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "SaveReport";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo _wcfPara_userContext_ = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -232,6 +236,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "SaveReportAs";
                 // Needed here because, unlike SaveReport, this call returns a value.
                 _wcfInfo_.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportViewContext);
@@ -280,6 +285,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "DiscardChanges";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo _wcfPara_userContext_ = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -334,6 +340,7 @@ namespace TorveNor.Design.Report.Service
                             TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                             TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                             _wcfInfo_.ServiceUrl = realUrl;
+                            _wcfInfo_.Binding = realBinding;
                             _wcfInfo_.MethodName = "GetReportSummary";
                             _wcfInfo_.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportSummary);
                             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -411,6 +418,7 @@ namespace TorveNor.Design.Report.Service
                             TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                             TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                             _wcfInfo_.ServiceUrl = realUrl;
+                            _wcfInfo_.Binding = realBinding;
                             _wcfInfo_.MethodName = "GetReportSummaryBySnapshot";
                             _wcfInfo_.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportSummary);
                             // Only this operation asks for a compressed reply. The other calls
@@ -476,6 +484,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "AddColumn";
                 _wcfInfo_.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -523,6 +532,7 @@ namespace TorveNor.Design.Report.Service
                 TorveNor.ClientsProfiler.CallingApi(profilerRequestId);
                 TorveNor.SL.WCFCallInfo _wcfInfo_ = new TorveNor.SL.WCFCallInfo();
                 _wcfInfo_.ServiceUrl = realUrl;
+                _wcfInfo_.Binding = realBinding;
                 _wcfInfo_.MethodName = "EditColumn";
                 _wcfInfo_.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _argsList_ = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

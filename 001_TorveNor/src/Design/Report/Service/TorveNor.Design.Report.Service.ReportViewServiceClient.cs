@@ -87,6 +87,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetSessionUserContext";
 				// The result below is cast to this same type, so the two must change together.
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
@@ -143,6 +144,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetPasswordUserContext";
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -191,6 +193,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetGuestUserContext";
 				__callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -237,6 +240,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "ProcessQueryStringForReportContext";
 				// No ReturnType is set for this void operation, and the helper's return value is
 				// discarded.
@@ -287,6 +291,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "ProcessReportForOutput";
 				__callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -339,6 +344,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "ProcessReportContextForOutput";
 				__callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -390,6 +396,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "AdjustColumnProperties";
 				__callInfo.ReturnType = typeof(System.String);
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -459,6 +466,7 @@ namespace TorveNor.Design.Report.Service
 						// The call info is rebuilt on each attempt from the unchanged arguments.
 						TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 						__callInfo.ServiceUrl = __serviceUrl;
+						__callInfo.Binding = __binding;
 						__callInfo.MethodName = "GetMyFavouriteReports";
 						__callInfo.ReturnType = typeof(TorveNor.Design.Report.Service.Comunication.ReportInfo[]);
 						var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -534,6 +542,7 @@ namespace TorveNor.Design.Report.Service
 
 						TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 						__callInfo.ServiceUrl = __serviceUrl;
+						__callInfo.Binding = __binding;
 						__callInfo.MethodName = "IsReportFavorite";
 						__callInfo.ReturnType = typeof(System.Boolean);
 						var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -600,6 +609,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "AddReportToFavorites";
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextWCFCallInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -650,6 +660,7 @@ namespace TorveNor.Design.Report.Service
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __serviceUrl;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "RemoveReportFromFavorites";
 				var __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextWCFCallInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

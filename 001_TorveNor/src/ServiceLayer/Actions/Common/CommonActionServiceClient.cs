@@ -74,6 +74,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				// MethodName names the service operation and is independent of this C# method's
 				// name. Renaming one does not rename the other.
 				_callInfo.MethodName = "GetSessionUserContext";
@@ -146,6 +147,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetPasswordUserContext";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 
@@ -203,6 +205,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetGuestUserContext";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 
@@ -258,6 +261,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetFolderByID";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 
@@ -318,6 +322,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetFolderForTreeByID";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
 
@@ -376,6 +381,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetMyRecentFoldersForTree";
 				// The array type is given here, not the element type, to match the array cast on
 				// the return line.
@@ -433,6 +439,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetMyFavoritesForTree";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -489,6 +496,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetSubFoldersForTreeNode";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -548,6 +556,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "FindSubFoldersWithConfigForUser";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -610,6 +619,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "FindSubFoldersForTreeWithConfigForUser";
 				_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -670,6 +680,7 @@ namespace TorveNor.ServiceLayer.Actions.Common
 
 				WCFCallInfo _callInfo = new WCFCallInfo();
 				_callInfo.ServiceUrl = useUrl;
+				_callInfo.Binding = useBinding;
 				_callInfo.MethodName = "GetAllEntities";
 				_callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 

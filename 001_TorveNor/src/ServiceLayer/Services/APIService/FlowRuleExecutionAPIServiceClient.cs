@@ -96,6 +96,7 @@ namespace TorveNor.ServiceLayer.Services.APIService
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "RunFlowRuleAndGetResult";
                 callInfo.ReturnType = typeof(string);
 
@@ -193,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.APIService
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = usedUrl;
+                callInfo.Binding = usedBinding;
                 callInfo.MethodName = "GetRunApiResult";
                 // Keep in step with the cast on the return line.
                 callInfo.ReturnType = typeof(RunApiResult);

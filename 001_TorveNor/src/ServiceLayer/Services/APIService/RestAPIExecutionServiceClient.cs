@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.APIService {
 				ClientsProfiler.CallingApi(apiCallID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = actualUrl;
+				callInfo.Binding = actualBinding;
 				callInfo.MethodName = "ExecuteServiceMethod";
 				callInfo.ReturnType = typeof(string);
 				// The parameter names, types and order must match the service operation's

@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // MethodName is a literal and does not follow this method's name. Renaming the C#
                 // method leaves the remote operation name unchanged.
                 wcfCallInfo.MethodName = "GetAccountByConfirmationCode";
@@ -95,6 +96,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAuthenticationId";
                 wcfCallInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -131,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AccountHasManager";
                 wcfCallInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -170,6 +173,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountManager";
                 wcfCallInfo.ReturnType = typeof(Account);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -207,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountsByEmployeeId";
                 // A single Account, the same type as the cast on the return line.
                 wcfCallInfo.ReturnType = typeof(Account);
@@ -244,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountsByFirstAndLastName";
                 // The result is an array, and a null result comes back as null rather than as an
                 // empty array.
@@ -285,6 +291,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // No ReturnType is set for this void operation, and the helper's result is
                 // discarded.
                 wcfCallInfo.MethodName = "SetCurrentAccountCulture";
@@ -325,6 +332,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 ClientsProfiler.CallingApi(profileTag);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // Same shape as SetCurrentAccountCulture: no ReturnType is set, and the result is
                 // discarded.
                 wcfCallInfo.MethodName = "SetSessionActionsType";

@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // This string selects the remote operation and does not follow the C# method name,
                 // so renaming the method leaves the called operation unchanged.
                 wcfCallInfo.MethodName = "SendConfirmationEmailToAccount";
@@ -95,6 +96,7 @@ return;
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SendConfirmationEmailToAccountWithParameters";
                         var parameterInfos0 = new List<WCFCallParameterInfo>();
 		var parameterInfo0 = new WCFCallParameterInfo("emailAddress", typeof(System.String), emailAddress);
@@ -142,6 +144,7 @@ return;
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CloneAccountConfiguration";
                         var parameterInfos0 = new List<WCFCallParameterInfo>();
 		// Declared as the abstract base type whatever the runtime type of userContext is.
@@ -190,6 +193,7 @@ return;
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSecurityQuestionForAccount";
                         // ReturnType is set only in methods that return a value. The void methods
                         // leave it unset.
@@ -237,6 +241,7 @@ return(System.String) WCFCallHelper.MakeWCFCall(wcfCallInfo);
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "ConfirmSecurityAnswerForAccount";
                         wcfCallInfo.ReturnType = typeof(System.Boolean);
                 var parameterInfos0 = new List<WCFCallParameterInfo>();
@@ -284,6 +289,7 @@ return(System.Boolean) WCFCallHelper.MakeWCFCall(wcfCallInfo);
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CheckSecurityAnswerAndSetPassword";
                         var parameterInfos0 = new List<WCFCallParameterInfo>();
 		var parameterInfo0 = new WCFCallParameterInfo("emailAddress", typeof(System.String), emailAddress);
@@ -330,6 +336,7 @@ return;
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSecurityQuestionsForAccount";
                         wcfCallInfo.ReturnType = typeof(System.String[]);
                 var parameterInfos0 = new List<WCFCallParameterInfo>();
@@ -374,6 +381,7 @@ return(System.String[]) WCFCallHelper.MakeWCFCall(wcfCallInfo);
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "ConfirmSecurityQuestionAndAnswerForAccount";
                         wcfCallInfo.ReturnType = typeof(System.Boolean);
                 var parameterInfos0 = new List<WCFCallParameterInfo>();
@@ -423,6 +431,7 @@ return(System.Boolean) WCFCallHelper.MakeWCFCall(wcfCallInfo);
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "CheckSecurityQuestionAndAnswerAndSetPassword";
                         var parameterInfos0 = new List<WCFCallParameterInfo>();
 		var parameterInfo0 = new WCFCallParameterInfo("emailAddress", typeof(System.String), emailAddress);
@@ -472,6 +481,7 @@ return;
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "IsValidPassword";
                         wcfCallInfo.ReturnType = typeof(System.Boolean);
                 var parameterInfos0 = new List<WCFCallParameterInfo>();
@@ -516,6 +526,7 @@ return(System.Boolean) WCFCallHelper.MakeWCFCall(wcfCallInfo);
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "IsValidActiveDirectoryUser";
                         wcfCallInfo.ReturnType = typeof(System.Boolean);
                 var parameterInfos0 = new List<WCFCallParameterInfo>();
@@ -561,6 +572,7 @@ return(System.Boolean) WCFCallHelper.MakeWCFCall(wcfCallInfo);
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountByHomeFolderId";
                         wcfCallInfo.ReturnType = typeof(Account);
                 var parameterInfos0 = new List<WCFCallParameterInfo>();

@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "CheckUserContext";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 // The declared type is given explicitly rather than read from the value, so it is
@@ -105,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "GetAccountIDBySessionID";
                 // ReturnType is set only for operations that return a value. The void operations
                 // leave it unset.
@@ -158,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "GetCurrentAccountID";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -202,6 +205,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "GetCurrentAccount";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -249,6 +253,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "Logout";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 // The declared type is SessionUserContext, matching this method's parameter rather
@@ -295,6 +300,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "LogoutBySessionId";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 // The name is sent as "sessionId", spelled differently from "sessionID" in
@@ -342,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "AddNewAccountByGroupsIDs";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param0 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -397,6 +404,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "AddNewAccount";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -450,6 +458,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "AddNewAccountWihtoutUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -508,6 +517,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "SetPassword";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param0 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -559,6 +569,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "ChangePassword";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo param0 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -609,6 +620,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
                 TorveNor.ClientsProfiler.CallingApi(all_info);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = usingUrl;
+                callInfo.Binding = usingBinding;
                 callInfo.MethodName = "GetByEmail";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

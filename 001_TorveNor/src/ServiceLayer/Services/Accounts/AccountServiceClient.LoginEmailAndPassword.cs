@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "LoginWithoutSharedSession";
 				
 				// Only methods that return a value set ReturnType. The void methods below leave it
@@ -95,6 +96,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "LoginUserWithTimeZoneInfo";
 				
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
@@ -142,6 +144,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "LoginWithoutSharedSessionWithTimeZoneInfo";
 				
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
@@ -189,6 +192,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "SpecifySessionTimezone";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -234,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "IsInstanceUsingDefaultSettings";
 				
 				callInfo.ReturnType = typeof(System.Boolean);
@@ -276,6 +281,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "SetEmailAddress";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -325,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "SetMyEmailAddress";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -368,6 +375,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "SendUserOldPassword";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -410,6 +418,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "SendUserOldPasswordCustomText";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -466,6 +475,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "ChangeUserPassword";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -515,6 +525,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "ResetAndSendUserPassword";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -555,6 +566,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts {
 				ClientsProfiler.CallingApi(profilerCallId);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = innerURL;
+				callInfo.Binding = innerBinding;
 				callInfo.MethodName = "ResetAndSendUserPasswordCustomText";
 				
 				List<TorveNor.SL.WCFCallParameterInfo> param_list = new List<TorveNor.SL.WCFCallParameterInfo>();

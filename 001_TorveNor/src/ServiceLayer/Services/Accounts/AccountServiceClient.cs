@@ -97,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			// The helper dispatches on this string, so it must match the operation name on
     			// IAccountService exactly, including case.
     			_WCFCallInfo.MethodName = "GetSessionUserContext";
@@ -165,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "GetPasswordUserContext";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -217,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "GetGuestUserContext";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -268,6 +271,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "Exists";
     			// The boolean comes back boxed. A null result would throw NullReferenceException
     			// when it is unboxed on the return line, instead of returning false.
@@ -325,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "GetByFolderID";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -377,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "GetByID";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -430,6 +436,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "GetAll";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -481,6 +488,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
         		WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "Save";
      			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
     			WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -535,6 +543,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
         		WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "Delete";
      			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
     			WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -586,6 +595,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "Search";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -643,6 +653,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "LoginUser";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();
@@ -694,6 +705,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts
                 ClientsProfiler.CallingApi(ticketID);
     			WCFCallInfo _WCFCallInfo = new WCFCallInfo();
     			_WCFCallInfo.ServiceUrl = tempUrl;
+    			_WCFCallInfo.Binding = tempBinding;
     			_WCFCallInfo.MethodName = "LoginUserWithIP";
     			_WCFCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
     			List<WCFCallParameterInfo> param = new List<WCFCallParameterInfo>();

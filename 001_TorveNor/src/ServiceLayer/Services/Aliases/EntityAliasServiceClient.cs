@@ -92,6 +92,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
                     // exactly.
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetSessionUserContext";
                     // Tells the helper what type to read the reply as. It must agree with the cast
                     // on the return line.
@@ -148,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetPasswordUserContext";
                     // If the service answers with a different context type, the cast below throws,
                     // and the error is logged before rethrowing.
@@ -194,6 +196,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetGuestUserContext";
                     info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -235,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "Exists";
                     info.ReturnType = typeof(System.Boolean);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -281,6 +285,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetByFolderID";
                     info.ReturnType = typeof(EntityAlias[]);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -327,6 +332,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetByID";
                     info.ReturnType = typeof(EntityAlias);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -371,6 +377,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetAll";
                     info.ReturnType = typeof(EntityAlias[]);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -414,6 +421,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "Save";
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo parameterInfo1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -459,6 +467,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "Delete";
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo parameterInfo1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -503,6 +512,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "Search";
                     info.ReturnType = typeof(EntityAlias[]);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -552,6 +562,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetEntityId";
                     info.ReturnType = typeof(string);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -597,6 +608,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "AddEntityAlias";
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo parameterInfo1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -644,6 +656,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "GetEntityAliases";
                     info.ReturnType = typeof(string[]);
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -691,6 +704,7 @@ namespace TorveNor.ServiceLayer.Services.Aliases
 
                     WCFCallInfo info = new WCFCallInfo();
                     info.ServiceUrl = localUrl;
+                    info.Binding = localBinding;
                     info.MethodName = "RemoveEntityAlias";
                     List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                     WCFCallParameterInfo parameterInfo1 = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

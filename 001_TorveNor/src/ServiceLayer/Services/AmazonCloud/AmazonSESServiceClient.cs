@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
 				TorveNor.ClientsProfiler.CallingApi(_torsanix_api_profiler_item);
 				TorveNor.SL.WCFCallInfo _torsanixCallInfo = new TorveNor.SL.WCFCallInfo();
 				_torsanixCallInfo.ServiceUrl = _torsanixCallUrl;
+				_torsanixCallInfo.Binding = _torsanixCallBinding;
 				_torsanixCallInfo.MethodName = "GetSessionUserContext";
 				_torsanixCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _torsanixCallInputs = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -93,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
 				TorveNor.ClientsProfiler.CallingApi(_torsanix_api_profiler_item);
 				TorveNor.SL.WCFCallInfo _torsanixCallInfo = new TorveNor.SL.WCFCallInfo();
 				_torsanixCallInfo.ServiceUrl = _torsanixCallUrl;
+				_torsanixCallInfo.Binding = _torsanixCallBinding;
 				_torsanixCallInfo.MethodName = "GetPasswordUserContext";
 				_torsanixCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _torsanixCallInputs = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -137,6 +139,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
 				TorveNor.ClientsProfiler.CallingApi(_torsanix_api_profiler_item);
 				TorveNor.SL.WCFCallInfo _torsanixCallInfo = new TorveNor.SL.WCFCallInfo();
 				_torsanixCallInfo.ServiceUrl = _torsanixCallUrl;
+				_torsanixCallInfo.Binding = _torsanixCallBinding;
 				_torsanixCallInfo.MethodName = "GetGuestUserContext";
 				_torsanixCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _torsanixCallInputs = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -177,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud {
 				TorveNor.ClientsProfiler.CallingApi(_torsanix_api_profiler_item);
 				TorveNor.SL.WCFCallInfo _torsanixCallInfo = new TorveNor.SL.WCFCallInfo();
 				_torsanixCallInfo.ServiceUrl = _torsanixCallUrl;
+				_torsanixCallInfo.Binding = _torsanixCallBinding;
 				_torsanixCallInfo.MethodName = "SendMessage";
 				_torsanixCallInfo.ReturnType = typeof(string);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _torsanixCallInputs = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -84,6 +84,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         // The operation is named by a string. Keep it in step with the name given to CreateApiCall
         // and the log tags when renaming.
         callInfo.MethodName = "GetSessionUserContext";
@@ -141,6 +142,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetPasswordUserContext";
         callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -187,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetGuestUserContext";
         callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "Exists";
         callInfo.ReturnType = typeof(bool);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -278,6 +282,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetByFolderID";
         callInfo.ReturnType = typeof(ApprovalChainEntity[]);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -323,6 +328,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetByID";
         callInfo.ReturnType = typeof(ApprovalChainEntity);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -368,6 +374,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "GetAll";
         callInfo.ReturnType = typeof(ApprovalChainEntity[]);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -409,6 +416,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         // Save sets no ReturnType and discards whatever the helper returns. Callers learn of a
         // failure only through the rethrown exception.
         callInfo.MethodName = "Save";
@@ -453,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         // As with Save, no ReturnType is set and the result is discarded. A failure surfaces only
         // as the rethrown exception.
         callInfo.MethodName = "Delete";
@@ -501,6 +510,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals {
         TorveNor.ClientsProfiler.CallingApi(uniqueApiCallId);
         TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
         callInfo.ServiceUrl = u;
+        callInfo.Binding = b;
         callInfo.MethodName = "Search";
         callInfo.ReturnType = typeof(ApprovalChainEntity[]);
         List<TorveNor.SL.WCFCallParameterInfo> pInfo = new List<TorveNor.SL.WCFCallParameterInfo>();

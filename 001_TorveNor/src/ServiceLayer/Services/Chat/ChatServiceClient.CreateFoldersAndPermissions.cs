@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // The method name, the parameter names and the parameter order below must match
                 // the IChatService operation exactly, because the call is described by these
                 // strings rather than bound by the compiler.
@@ -118,6 +119,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFoldersByPath";
                 // The cast below is a reference cast, so a null result is returned to the caller
                 // as null rather than as an empty array. Callers have to handle both.
@@ -179,6 +181,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateRootFolder";
                 // The result is cast as a string reference, so null passes through to the caller
                 // and any non-string result throws an exception that is logged and rethrown.
@@ -241,6 +244,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateSubFolder";
                 // A null result is returned as null, and a result of any other type makes the cast
                 // throw.
@@ -304,6 +308,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // ReturnType is not set here, because this operation returns void and any result
                 // from the helper is discarded.
                 callInfo.MethodName = "AddAccountPermission";
@@ -360,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // There is no ReturnType, because the operation is void.
                 callInfo.MethodName = "AddGroupPermission";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -414,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // There is no ReturnType, because the operation is void.
                 callInfo.MethodName = "RevokeAccountPermission";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -466,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // There is no ReturnType, because the operation is void.
                 callInfo.MethodName = "RevokeGroupPermission";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -518,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // The operation name tells this call apart from AddAccountPermission, since the
                 // parameter lists are identical.
                 callInfo.MethodName = "SetAccountPermission";
@@ -573,6 +582,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // The operation name tells this call apart from AddGroupPermission.
                 callInfo.MethodName = "SetGroupPermission";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -627,6 +637,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
                 TorveNor.ClientsProfiler.CallingApi(profileTag);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountPermission";
                 // The unboxing cast below needs a boxed FolderPermission (or its underlying type).
                 // A null or differently typed result throws, and that exception is logged and

@@ -58,6 +58,7 @@ public partial class ChatServiceClient
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 // This string must stay identical to the name given to CreateApiCall and to the
                 // log tags. Each one is written out separately, so renaming the method changes
                 // none of them.
@@ -172,6 +173,7 @@ return (TorveNor.Data.ORMapper.EntityHeaderData[]) WCFCallHelper.MakeWCFCall(wcf
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "SearchPlatformEntity";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -267,6 +269,7 @@ return (TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]) WCFCallHelpe
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetSystemFolderID";
                 wcfInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -322,6 +325,7 @@ return (string) WCFCallHelper.MakeWCFCall(wcfInfo);
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetFolderViewData";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -381,6 +385,7 @@ return (TorveNor.ServiceLayer.Services.Folder.FolderViewData) WCFCallHelper.Make
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetEntityByID";
                 wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -435,6 +440,7 @@ return (TorveNor.Data.ORMapper.EntityHeaderData) WCFCallHelper.MakeWCFCall(wcfIn
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetEntitiesEnsuringPermission";
                 wcfInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -491,6 +497,7 @@ return (TorveNor.Data.ORMapper.EntityHeaderData[]) WCFCallHelper.MakeWCFCall(wcf
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetEntitiesForFolder";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -555,6 +562,7 @@ return (TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn) WCFCallHelper.
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                 wcfInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -620,6 +628,7 @@ return (TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn) WCFCallHelper.
                 ClientsProfiler.CallingApi(ClientProfilerID);
                 WCFCallInfo wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = theEndpointAddress;
+                wcfInfo.Binding = theBinding;
                 wcfInfo.MethodName = "GetTypeEntities";
                 // Declared as object[] so that the cast on the return statement matches. A result
                 // that is an array of a more specific reference type also passes that cast,

@@ -34,6 +34,7 @@ public virtual void RemoveFolderFromFavorites(TorveNor.ServiceLayer.Utilities.Ab
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "RemoveFolderFromFavorites";
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
 		// The parameter names and declared types must match the service operation's signature. The
@@ -82,6 +83,7 @@ public virtual System.Boolean FolderInFavorites(TorveNor.ServiceLayer.Utilities.
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "FolderInFavorites";
 		// ReturnType tells the helper which type to read back. It must agree with the cast in the
 		// return statement below.
@@ -124,6 +126,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.Folder[] GetMyFavorites(Tor
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "GetMyFavorites";
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -160,6 +163,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderForTree[] GetMyFavori
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "GetMyFavoritesForTree";
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -196,6 +200,7 @@ public virtual TorveNor.ServiceLayer.Services.Chat.FavoriteReturn[] GetMyFavorit
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "GetMyFavoriteEntities";
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Chat.FavoriteReturn[]);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -238,6 +243,7 @@ public virtual System.Boolean RecentIsEmpty(TorveNor.ServiceLayer.Utilities.Abst
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "RecentIsEmpty";
 		info.ReturnType = typeof(System.Boolean);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -274,6 +280,7 @@ public virtual System.Boolean FavoritesIsEmpty(TorveNor.ServiceLayer.Utilities.A
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "FavoritesIsEmpty";
 		info.ReturnType = typeof(System.Boolean);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -310,6 +317,7 @@ public virtual void MoveToFolder(TorveNor.ServiceLayer.Utilities.AbstractUserCon
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "MoveToFolder";
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
 		TorveNor.SL.WCFCallParameterInfo userContextParam = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -354,6 +362,7 @@ public virtual void EnablePermissionInheritance(TorveNor.ServiceLayer.Utilities.
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		// MethodName, the apiCall name and the log tags all have to be changed together. Otherwise
 		// logs and profiling report an operation other than the one invoked.
 		info.MethodName = "EnablePermissionInheritance";
@@ -394,6 +403,7 @@ public virtual void DisablePermissionInheritance(TorveNor.ServiceLayer.Utilities
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "DisablePermissionInheritance";
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
 		TorveNor.SL.WCFCallParameterInfo userContextParam = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -432,6 +442,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderViewData GetDefaultFo
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "GetDefaultFolderViewDataForAccount";
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -472,6 +483,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderViewData GetMyDefault
 		ClientsProfiler.CallingApi(apiCall);
 		TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 		info.ServiceUrl = url;
+		info.Binding = binding;
 		info.MethodName = "GetMyDefaultFolderViewData";
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 		List<TorveNor.SL.WCFCallParameterInfo> paramList = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -51,6 +51,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 // This string is the operation name sent to the service. It must match the
                 // operation on IChatService exactly; renaming this C# method alone does not change
                 // it.
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetAllGroups";
                 // The service result is cast to Group[]. A result of another type throws
                 // InvalidCastException, which the catch block logs and rethrows.
@@ -186,6 +188,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 // The operation name differs from GetAllGroups only by its suffix, so a typo here
                 // would silently call the wrong operation.
                 __callInfo.MethodName = "GetAllGroupsIDs";
@@ -243,6 +246,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetAllUsers";
                 __callInfo.ReturnType = typeof(Account[]);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -300,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetAllUsersIDs";
                 __callInfo.ReturnType = typeof(String[]);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -355,6 +360,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetAccountPermissionByPath";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -417,6 +423,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 // The service can return different values for this operation and the non-effective
                 // one. Keep the two names distinct when editing.
                 __callInfo.MethodName = "GetAccountEffectivePermissionByPath";
@@ -478,6 +485,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetGroupPermissionByPath";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -537,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetGroupEffectivePermissionByPath";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -596,6 +605,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetAllUsersWithAccessByPath";
                 __callInfo.ReturnType = typeof(Account[]);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();
@@ -655,6 +665,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(__apiKey);
                 WCFCallInfo __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = __chosenUrl;
+                __callInfo.Binding = __chosenBinding;
                 __callInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
                 __callInfo.ReturnType = typeof(String[]);
  				List<WCFCallParameterInfo> parameterInfosList = new List<WCFCallParameterInfo>();

@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				// This name is sent as the operation to invoke. It must match the service
 				// operation exactly, or the call fails on the server side.
 				wcfCall.MethodName = "GetAccountEffectivePermission";
@@ -105,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				// This must match the service operation name exactly.
 				wcfCall.MethodName = "GetGroupPermission";
 				wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
@@ -152,6 +154,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				// This operation name is the only difference from GetGroupPermission, so mixing
 				// the two up would silently return the other result.
 				wcfCall.MethodName = "GetGroupEffectivePermission";
@@ -198,6 +201,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				wcfCall.MethodName = "GetAllUsersWithAccess";
 				// The reply is read as an Account array, and the cast on the return line must
 				// match it.
@@ -247,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				wcfCall.MethodName = "GetAllUsersIDsWithAccess";
 				// The ReturnType and the cast below are both string arrays. If either changes
 				// alone, the call breaks.
@@ -293,6 +298,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				// This must match the service operation exactly. It differs from
 				// GetAllUsersWithAccess only in "Effective".
 				wcfCall.MethodName = "GetAllEffectiveUsersWithAccess";
@@ -340,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				// This name must match the service operation exactly.
 				wcfCall.MethodName = "GetAllEffectiveUsersIDsWithAccess";
 				wcfCall.ReturnType = typeof(System.String[]);
@@ -385,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				// This operation takes two parameters, so no permission entry is added below.
 				// Adding one would no longer match the signature.
 				wcfCall.MethodName = "GetAllEffectiveUsers";
@@ -429,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				wcfCall.MethodName = "GetAllEffectiveUsersIDs";
 				// The ReturnType is a string array, to match the cast on the return line.
 				wcfCall.ReturnType = typeof(System.String[]);
@@ -471,6 +480,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo wcfCall = new TorveNor.SL.WCFCallInfo();
 				wcfCall.ServiceUrl = localUrl;
+				wcfCall.Binding = localBinding;
 				wcfCall.MethodName = "GetAllGroupsWithAccess";
 				// The reply is read as a Group array, and the cast below must use the same type.
 				wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);

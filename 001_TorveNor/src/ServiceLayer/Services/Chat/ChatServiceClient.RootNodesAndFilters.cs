@@ -111,6 +111,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetFolderEntitySummaries";
 			// ReturnType is set only on operations that return a value, and it must agree with the
 			// cast on the return line. A mismatch surfaces as an InvalidCastException, which the
@@ -165,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "AddRootNodeFolder";
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo callParam0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -210,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "AddRootNodeFolderObject";
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo callParam0 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -249,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetRootNodeByFolderId";
 			info.ReturnType = typeof(RootNodeFolder);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -289,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetAllEnabledRootNodeFolders";
 			info.ReturnType = typeof(RootNodeFolder[]);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -327,6 +332,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetSubFolderInfo";
 			info.ReturnType = typeof(SubFolderInfo[]);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -367,6 +373,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetFolderPath";
 			info.ReturnType = typeof(string);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -408,6 +415,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "SearchEntitiesWithFilters";
 			info.ReturnType = typeof(EntityHeaderData[]);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -456,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetEntitiesWithFilters";
 			info.ReturnType = typeof(EntityHeaderData[]);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -500,6 +509,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 ClientsProfiler.CallingApi(clientsProfileToken);
 			WCFCallInfo info = new WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = currentBinding;
 			info.MethodName = "GetRootFoldersWithFilters";
 			info.ReturnType = typeof(FolderForTree[]);
 			List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

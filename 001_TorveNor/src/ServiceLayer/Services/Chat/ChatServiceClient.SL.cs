@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				// MakeWCFCall receives the operation by this name string, so renaming the method
 				// here without changing the string leaves it calling the old operation.
 				reflectionInfo.MethodName = "SearchForActionsForAnyEntity";
@@ -120,6 +121,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				reflectionInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -176,6 +178,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "GetFolderUrl";
 				reflectionInfo.ReturnType = typeof(string);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -225,6 +228,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "GetHistoryFolderId";
 				reflectionInfo.ReturnType = typeof(string);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -273,6 +277,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "HasHistoryFolder";
 				reflectionInfo.ReturnType = typeof(bool);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -324,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "CreateHistoryFolder";
 				reflectionInfo.ReturnType = typeof(string);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -378,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "CreateDefaultHistoryFolder";
 				reflectionInfo.ReturnType = typeof(string);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -428,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "CreateHistoryFolderWithId";
 				reflectionInfo.ReturnType = typeof(string);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();
@@ -484,6 +492,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "GetFoldersByBehaviorType";
 				// The declared element type must match the cast on the return line, or the cast
 				// fails at run time.
@@ -538,6 +547,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// Generating Cast-Less Service Call
 				SL.WCFCallInfo reflectionInfo = new SL.WCFCallInfo();
 				reflectionInfo.ServiceUrl = url;
+				reflectionInfo.Binding = binding;
 				reflectionInfo.MethodName = "GetCreateRootFolderActions";
 				reflectionInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				List<SL.WCFCallParameterInfo> pInfos = new List<SL.WCFCallParameterInfo>();

@@ -55,6 +55,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 // The call goes through WCFCallHelper using the resolved address, so a Url set on
                 // the instance takes effect on this call.
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 // The method name must match the service operation exactly, because the helper
                 // builds the call from this string and not from a typed proxy.
                 _wcfCallInfo.MethodName = "GetMyRootFoldersForTree";
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetSubFolders";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -184,6 +186,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "SearchSubFolders";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -248,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "SearchForSameFolderBehaviorType";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -309,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetSubFoldersForTree";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -364,6 +369,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetParentFolders";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -419,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetAllEntities";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -475,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetDescriptionForAnyEntity";
                 // The return type here is string and not an array, and the cast below must stay in
                 // step with it.
@@ -536,6 +544,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetActionsForAnyEntity";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -598,6 +607,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
                 TorveNor.ClientsProfiler.CallingApi(____profileId);
                 TorveNor.SL.WCFCallInfo _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 _wcfCallInfo.ServiceUrl = _servicePath;
+                _wcfCallInfo.Binding = _binding;
                 _wcfCallInfo.MethodName = "GetGroupActionsForEntities";
                 _wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> _params = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

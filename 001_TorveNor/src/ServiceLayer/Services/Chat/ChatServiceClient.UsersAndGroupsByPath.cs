@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // This name is matched against the server operation, so it must stay identical to
                 // the interface method. A mismatch fails at call time, not at compile time.
                 info.MethodName = "GetAllEffectiveUsersWithAccessByPath";
@@ -107,6 +108,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 info.ReturnType = typeof(string[]);
 
@@ -157,6 +159,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // There is no permission parameter below, so the server must expose this operation
                 // with exactly two arguments.
                 info.MethodName = "GetAllEffectiveUsersByPath";
@@ -204,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllEffectiveUsersIDsByPath";
                 info.ReturnType = typeof(string[]);
 
@@ -249,6 +253,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // The return type is Group[], unlike the user queries, so the cast on return must
                 // use the same type.
                 info.MethodName = "GetAllGroupsWithAccessByPath";
@@ -298,6 +303,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 info.ReturnType = typeof(string[]);
 
@@ -344,6 +350,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllGroupsByPath";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 
@@ -388,6 +395,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllGroupsIDsByPath";
                 info.ReturnType = typeof(string[]);
 
@@ -433,6 +441,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllUsersByPath";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 
@@ -478,6 +487,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllUsersIDsByPath";
                 info.ReturnType = typeof(string[]);
 

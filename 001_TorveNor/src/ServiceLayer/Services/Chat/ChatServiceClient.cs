@@ -73,6 +73,7 @@ public partial class ChatServiceClient
 			// IChatService operation and its parameters exactly.
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetSessionUserContext";
 			callInfo.ReturnType = typeof(SessionUserContext);
 			// Parameters are added in the same order as this method's signature. Keep that order
@@ -125,6 +126,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetPasswordUserContext";
 			callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -165,6 +167,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetGuestUserContext";
 			callInfo.ReturnType = typeof(GuestUserContext);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -203,6 +206,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "Exists";
 			// ReturnType is the value type Boolean, so MakeWCFCall hands the result back boxed as
 			// object.
@@ -246,6 +250,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetByFolderID";
 			callInfo.ReturnType = typeof(Folder.Folder[]);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -288,6 +293,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetByID";
 			callInfo.ReturnType = typeof(Folder.Folder);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -328,6 +334,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetAll";
 			callInfo.ReturnType = typeof(Folder.Folder[]);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -366,6 +373,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "Save";
 			var parameterInfosList = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo userContextCallParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -411,6 +419,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "Delete";
 			var parameterInfosList = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo userContextCallParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -452,6 +461,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "Search";
 			callInfo.ReturnType = typeof(Folder.Folder[]);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -496,6 +506,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "GetMyRecentFoldersForTree";
 			callInfo.ReturnType = typeof(Folder.FolderForTree[]);
 			var parameterInfosList = new List<WCFCallParameterInfo>();
@@ -535,6 +546,7 @@ public partial class ChatServiceClient
 			
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = localBinding;
 			callInfo.MethodName = "AddFolderToFavorites";
 			var parameterInfosList = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo userContextCallParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

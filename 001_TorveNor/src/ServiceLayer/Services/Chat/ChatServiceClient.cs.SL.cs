@@ -76,6 +76,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 				// not used to send it.
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				// The method name is a plain string. It must match the operation name exactly,
 				// because a rename of this C# method does not update it.
 				__callInfo.MethodName =  "GetSubFoldersWithFilters";
@@ -163,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "FilterEntity";
 				__callInfo.ReturnType =  typeof(System.Boolean);
 
@@ -229,6 +231,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetActionBySpecifiedGroupAction";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction);
 
@@ -293,6 +296,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetFolderSummary";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
 
@@ -354,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetFolderStateSummary";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
 
@@ -414,6 +419,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetFolderSummaryByVisibility";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
 
@@ -478,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetFolderStateSummaryByVisibility";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
 
@@ -541,6 +548,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetAllMyFolders";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -600,6 +608,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetAllFoldersByAccountId";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -660,6 +669,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetRootFolders";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -719,6 +729,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = _currentUrl;
+				__callInfo.Binding = _currentBinding;
 				__callInfo.MethodName =  "GetMyRootFolders";
 				__callInfo.ReturnType =  typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 

@@ -48,6 +48,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The method name is sent as a string and must match the operation name on
 				// IChatService exactly. Renaming this client method does not change it.
 				callInfo.MethodName = "GetGlobalActions";
@@ -107,6 +108,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGlobalActionHeaders";
 				// This must stay in step with the ActionHeader[] cast applied to the result.
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
@@ -150,6 +152,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// Because ReturnType is left unset, the helper is given no reply type for this
 				// operation.
 				callInfo.MethodName = "AddSubFolder";
@@ -198,6 +201,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByParentIDAndName";
 				// A single Folder is expected. A null reply is passed back to the caller unchanged
 				// by the cast.
@@ -243,6 +247,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ExistsFolderByParentIDAndName";
 				// The reply is declared as a Boolean value type.
 				callInfo.ReturnType = typeof(System.Boolean);
@@ -291,6 +296,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRootFolderByName";
 				// The same Folder return type is used as in the path-based and parent-based
 				// lookups.
@@ -333,6 +339,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByPath";
 				// A Folder is expected. GetFolderForTreeByPath uses the same path argument but
 				// asks for FolderForTree instead.
@@ -377,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderForTreeByPath";
 				// A FolderForTree is expected here, not a Folder. The cast below relies on this
 				// type matching.
@@ -419,6 +427,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderForTreeById";
 				// The argument is an ID rather than a path, and its contract name is "folderId".
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
@@ -462,6 +471,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByPathIfHaveAccess";
 				// This returns a Folder in the same way as GetFolderByPath. Any access filtering
 				// is left to the service, because nothing is checked on the client.
@@ -504,6 +514,7 @@ namespace TorveNor.ServiceLayer.Services.Chat {
 				
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
 				// The reply is a Boolean, and the unboxing cast below throws if the reply is null,
 				// as described for ExistsFolderByParentIDAndName.

@@ -54,6 +54,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             // The method name and the parameter names below are plain strings sent with the call.
             // Renaming the C# method or its parameters does not change them, so they must stay in
             // step with the IChatService contract by hand.
@@ -125,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "CommitAdditionalFolderData";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(
@@ -180,6 +182,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "GetTaggedEntities";
             callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "SearchTaggedEntities";
             callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -280,6 +284,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "DeleteFolder";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(
@@ -334,6 +339,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "DeleteFolderWithContent";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(
@@ -379,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "DeleteFolderContent";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(
@@ -428,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(
@@ -481,6 +489,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "EnsureFolderName";
             callInfo.ReturnType = typeof(bool);
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -544,6 +553,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "MoveAsRootFolder";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(
@@ -593,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.Chat
 		ClientsProfiler.CallingApi(profilerApi);
             var callInfo = new WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             callInfo.MethodName = "SetFolderState";
             List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 		WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo(

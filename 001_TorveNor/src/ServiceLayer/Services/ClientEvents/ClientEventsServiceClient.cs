@@ -81,6 +81,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext );
 				// Entries are added in the operation's argument order, each with a name, a
@@ -142,6 +143,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -192,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -239,6 +242,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "UnRegisterSession";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 // The declared type recorded is always AbstractUserContext, whatever concrete
@@ -294,6 +298,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "RegisterSession";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -343,6 +348,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "Ping";
                 callInfo.ReturnType = typeof(bool );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -405,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "PingWithFolders";
                 callInfo.ReturnType = typeof(bool );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -483,6 +490,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "PingWithFoldersAndClientParameters";
                 callInfo.ReturnType = typeof(bool );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -548,6 +556,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "HasSessionParameters";
                 callInfo.ReturnType = typeof(bool );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -606,6 +615,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "SetSessionParameters";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -669,6 +679,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "SetSessionParameter";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -733,6 +744,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "RemoveFolderRegistration";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -794,6 +806,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "RequestHandshake";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -847,6 +860,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "RegisterForEvents";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -909,6 +923,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "UnRegisterForEvents";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -970,6 +985,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "RegisterForEvent";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1031,6 +1047,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "UnRegisterForEvent";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1093,6 +1110,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "GetEventsForSession";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[] );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1153,6 +1171,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "WaitForEvents";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[] );
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -1208,6 +1227,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "BroadcastEvent";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1264,6 +1284,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "Echo";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 callInfo.ParameterInfos = parameters.ToArray();
@@ -1309,6 +1330,7 @@ namespace TorveNor.ServiceLayer.Services.ClientEvents
 				ClientsProfiler.CallingApi(profilerCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = configuredServiceUrl;
+                callInfo.Binding = configuredBinding;
                 callInfo.MethodName = "TurnOnDiagnositicMode";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

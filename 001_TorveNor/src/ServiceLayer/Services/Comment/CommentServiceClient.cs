@@ -71,6 +71,7 @@ public class CommentServiceClient
             return (TorveNor.ServiceLayer.Utilities.SessionUserContext)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetSessionUserContext",
                     ReturnType = typeof (TorveNor.ServiceLayer.Utilities.SessionUserContext),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -116,6 +117,7 @@ public class CommentServiceClient
             return (TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetPasswordUserContext",
                     ReturnType = typeof (TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -161,6 +163,7 @@ public class CommentServiceClient
             return (TorveNor.ServiceLayer.Utilities.GuestUserContext)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetGuestUserContext",
                     ReturnType = typeof (TorveNor.ServiceLayer.Utilities.GuestUserContext),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>().ToArray()
@@ -202,6 +205,7 @@ public class CommentServiceClient
             return (bool)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "Exists",
                     ReturnType = typeof (bool),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -247,6 +251,7 @@ public class CommentServiceClient
             return (global::TorveNor.ServiceLayer.Services.Comment.Comment[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetByFolderID",
                     ReturnType = typeof (global::TorveNor.ServiceLayer.Services.Comment.Comment[]),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -292,6 +297,7 @@ public class CommentServiceClient
             return (global::TorveNor.ServiceLayer.Services.Comment.Comment)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetByID",
                     ReturnType = typeof (global::TorveNor.ServiceLayer.Services.Comment.Comment),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -337,6 +343,7 @@ public class CommentServiceClient
             return (global::TorveNor.ServiceLayer.Services.Comment.Comment[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetAll",
                     ReturnType = typeof (global::TorveNor.ServiceLayer.Services.Comment.Comment[]),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -381,6 +388,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "Save",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -426,6 +434,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "Delete",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -471,6 +480,7 @@ public class CommentServiceClient
             return (global::TorveNor.ServiceLayer.Services.Comment.Comment[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "Search",
                     ReturnType = typeof (global::TorveNor.ServiceLayer.Services.Comment.Comment[]),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -517,6 +527,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "AddComment",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -563,6 +574,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "AddDocumentComment",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -610,6 +622,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "AddAuditComment",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -656,6 +669,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "AddSystemComment",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -702,6 +716,7 @@ public class CommentServiceClient
             TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "AddQuickComment",
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
                     {
@@ -748,6 +763,7 @@ public class CommentServiceClient
             return (global::TorveNor.ServiceLayer.Services.Comment.Comment[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetFolderComments",
                     ReturnType = typeof (global::TorveNor.ServiceLayer.Services.Comment.Comment[]),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -793,6 +809,7 @@ public class CommentServiceClient
             return (global::TorveNor.ServiceLayer.Services.Comment.Comment[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
                 {
                     ServiceUrl = serviceUrl,
+                    Binding = currentBinding,
                     MethodName = "GetUserCommentsforFolder",
                     ReturnType = typeof (global::TorveNor.ServiceLayer.Services.Comment.Comment[]),
                     ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()

@@ -74,6 +74,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // MethodName and every parameter name below are plain strings. They must match the
                 // service operation and its parameter names exactly, and renaming a C# parameter
                 // or method does not update them.
@@ -157,6 +158,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateTextMergeWithSubType";
                 callInfo.ReturnType = typeof (String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -229,6 +231,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateTextMergeWithSubTypeFromBehavior";
                 callInfo.ReturnType = typeof (String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -301,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateDesignerElementTemplate";
                 callInfo.ReturnType = typeof (String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -381,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterElementInfoContext";
                 callInfo.ReturnType = typeof (String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -446,6 +451,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateElementRegistrationFromContext";
                 callInfo.ReturnType = typeof (String);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -500,6 +506,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetElementInfoFromContext";
                 // This ReturnType must stay in step with the ElementContextInfo cast in the return
                 // statement.
@@ -553,6 +560,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnRegisterElementInfoContext";
                 // ReturnType is left unset because this operation returns no value.
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -66,6 +66,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// The cast on the return line must agree with this ReturnType.
 				wcfCallInfo.MethodName = "GetSessionUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
@@ -118,6 +119,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -160,6 +162,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -199,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Exists";
 				// An unboxing cast follows: a null result throws NullReferenceException on the
 				// return line rather than reading as false.
@@ -245,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByFolderID";
 				wcfCallInfo.ReturnType = typeof(ElementRegistration[]);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -288,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByID";
 				wcfCallInfo.ReturnType = typeof(ElementRegistration);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -330,6 +336,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAll";
 				wcfCallInfo.ReturnType = typeof(ElementRegistration[]);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -371,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// No ReturnType is set for this void operation, and the value from MakeWCFCall is
 				// discarded.
 				wcfCallInfo.MethodName = "Save";
@@ -416,6 +424,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Delete";
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParamInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -460,6 +469,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Search";
 				wcfCallInfo.ReturnType = typeof(ElementRegistration[]);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -506,6 +516,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "CopyRuleToFolder";
 				wcfCallInfo.ReturnType = typeof(string);
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -554,6 +565,7 @@ namespace TorveNor.ServiceLayer.Services.ConfigurationStorage
 				TorveNor.ClientsProfiler.CallingApi(apiProfileKey);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "MultiCopyRuleToFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParamInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

@@ -114,6 +114,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 // The resolved address travels with the call description, whether it came from the
                 // override or the fallback, not the raw Url property.
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 // This literal is the operation name sent with the call. It is not derived from
                 // the C# method name, so renaming the method leaves the operation unchanged, and
                 // the literal has to be edited separately.
@@ -193,6 +194,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -252,6 +254,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -307,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -371,6 +375,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -430,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(Document);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -487,6 +493,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -542,6 +549,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 // No ReturnType is set for void operations, and the value returned by MakeWCFCall
                 // is discarded below.
                 callInfo.MethodName = "Save";
@@ -606,6 +614,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Delete";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -663,6 +672,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -724,6 +734,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "AddDocument";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -785,6 +796,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "AddDocumentInFolder";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -847,6 +859,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "AddDocumentFromUrlToPath";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -912,6 +925,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "AddDocumentFromUrlToFolder";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -973,6 +987,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocument";
                 callInfo.ReturnType = typeof(Document);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1030,6 +1045,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "DeleteDocument";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1087,6 +1103,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "AddDocumentInFolderPath";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1150,6 +1167,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "AddThumbnailToDocument";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 // The sent parameter name is "usercontext" with a lower-case c, taken from this
@@ -1213,6 +1231,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "RenameDocument";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 // The same lower-case "usercontext" name as in AddThumbnailToDocument is sent
@@ -1275,6 +1294,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 // The spelling here must match the profiler label and the log tags in this method
                 // for the log lines and profiler entries to line up.
                 callInfo.MethodName = "GetDocumentsWithTumbnailsByFolderId";
@@ -1334,6 +1354,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetPublicDocumentFileInfo";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileInfoData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1390,6 +1411,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetPublicDocumentData";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1445,6 +1467,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "UpdateDocument";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1506,6 +1529,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentData";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1564,6 +1588,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentDataAsPng";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1620,6 +1645,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentThumbnailData";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1677,6 +1703,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentDataURL";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1736,6 +1763,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentFileInfo";
                 callInfo.ReturnType = typeof(TorveNor.Data.DataTypes.FileInfoData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1793,6 +1821,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetArchivedDocumentData";
                 // The declared type is Document[], so the cast at the return must stay Document[]
                 // as well.
@@ -1852,6 +1881,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "UnArchive";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1911,6 +1941,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentsByTypeAndPath";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1969,6 +2000,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentsByType";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -2028,6 +2060,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentTypeByExtension";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Document.DocumentType);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -2086,6 +2119,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentsByFolderId";
                 callInfo.ReturnType = typeof(Document[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -2142,6 +2176,7 @@ namespace TorveNor.ServiceLayer.Services.Document
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetDocumentByFolderIdAndName";
                 callInfo.ReturnType = typeof(Document);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

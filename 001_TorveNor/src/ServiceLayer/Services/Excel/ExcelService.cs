@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
 				ClientsProfiler.CallingApi(apiHandle);
 				SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
 				callInfo.ServiceUrl = thisUrl;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);            
 				System.Collections.Generic.List<SL.WCFCallParameterInfo> tempList = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -110,6 +111,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
 				ClientsProfiler.CallingApi(apiHandle);
 				SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
 				callInfo.ServiceUrl = thisUrl;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);            
 				System.Collections.Generic.List<SL.WCFCallParameterInfo> tempList = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -163,6 +165,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
 				ClientsProfiler.CallingApi(apiHandle);
 				SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
 				callInfo.ServiceUrl = thisUrl;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);            
 				System.Collections.Generic.List<SL.WCFCallParameterInfo> tempList = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -210,6 +213,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
 				ClientsProfiler.CallingApi(apiHandle);
 				SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
 				callInfo.ServiceUrl = thisUrl;
+				callInfo.Binding = b;
 				callInfo.MethodName = "ExcelToCsv";
 				callInfo.ReturnType = typeof(string);            
 				System.Collections.Generic.List<SL.WCFCallParameterInfo> tempList = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -266,6 +270,7 @@ namespace TorveNor.ServiceLayer.Services.Excel
 				ClientsProfiler.CallingApi(apiHandle);
 				SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
 				callInfo.ServiceUrl = thisUrl;
+				callInfo.Binding = b;
 				callInfo.MethodName = "CSVToExcel";
 				callInfo.ReturnType = typeof(byte[]);            
 				System.Collections.Generic.List<SL.WCFCallParameterInfo> tempList = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();

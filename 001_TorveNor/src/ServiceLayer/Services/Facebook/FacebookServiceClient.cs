@@ -88,6 +88,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetSessionUserContext";
                 // The expected type is set explicitly, so the helper knows the result type even
                 // when the server returns null.
@@ -148,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetPasswordUserContext";
                 mi.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();
@@ -197,6 +199,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetGuestUserContext";
                 mi.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();
@@ -246,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetAuthorizationUri";
                 mi.ReturnType = typeof(System.Uri);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();
@@ -301,6 +305,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "ProcessAuthorizationResponse";
                 mi.ReturnType = typeof(TorveNor.ServiceLayer.Services.OAuth2.OAuth2AuthorizationResponse);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();
@@ -351,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetTokenUri";
                 mi.ReturnType = typeof(System.Uri);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();
@@ -403,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetAccessToken";
                 mi.ReturnType = typeof(TorveNor.ServiceLayer.Services.OAuth2.OAuth2TokenResponse);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();
@@ -458,6 +465,7 @@ namespace TorveNor.ServiceLayer.Services.Facebook
 		       	            
                 WCFCallInfo mi = new WCFCallInfo();
                 mi.ServiceUrl = useUrl;
+                mi.Binding = useBinding;
                 mi.MethodName = "GetUser";
                 mi.ReturnType = typeof(TorveNor.ServiceLayer.Services.Facebook.GraphApi.User);
                 List<WCFCallParameterInfo> wcmiParamList = new List<WCFCallParameterInfo>();

@@ -71,6 +71,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				// name, return type and arguments); it is not the call's result.
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				// The operation name is a plain string, so no compiler check ties it to
 				// IFileReferenceService. It must match the service operation exactly, and a rename
 				// on either side needs the same change here.
@@ -140,6 +141,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetPasswordUserContext";
 				result.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -182,6 +184,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetGuestUserContext";
 				result.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -220,6 +223,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "Exists";
 				// This is a value type; see the unboxing note on the return line.
 				result.ReturnType = typeof(System.Boolean);
@@ -266,6 +270,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetByFolderID";
 				result.ReturnType = typeof(FileReferenceEntity[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -307,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetByID";
 				result.ReturnType = typeof(FileReferenceEntity);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -348,6 +354,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetAll";
 				result.ReturnType = typeof(FileReferenceEntity[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -387,6 +394,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "Save";
 				// Void operations leave ReturnType unset, unlike the methods that return a value.
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -432,6 +440,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "Delete";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -473,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "Search";
 				result.ReturnType = typeof(FileReferenceEntity[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -518,6 +528,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "StartUpload";
 				result.ReturnType = typeof(FileReference);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -563,6 +574,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "UploadChunk";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_user = new TorveNor.SL.WCFCallParameterInfo("user",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),user);
@@ -608,6 +620,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "FinishUpload";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_user = new TorveNor.SL.WCFCallParameterInfo("user",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),user);
@@ -649,6 +662,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetData";
 				result.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -694,6 +708,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetFileState";
 				result.ReturnType = typeof(FileState);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -734,6 +749,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "DeleteFile";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_user = new TorveNor.SL.WCFCallParameterInfo("user",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),user);
@@ -775,6 +791,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetDirectDownloadURLFromBase";
 				result.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -818,6 +835,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetDirectDownloadURL";
 				result.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -859,6 +877,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "CreateEntityFromFileReference";
 				result.ReturnType = typeof(FileReferenceEntity);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -902,6 +921,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetFileReferenceEntityByReferenceId";
 				result.ReturnType = typeof(FileReferenceEntity);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -943,6 +963,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "GetFile";
 				result.ReturnType = typeof(FileReference);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -984,6 +1005,7 @@ namespace TorveNor.ServiceLayer.Services.FileReference
 				ClientsProfiler.CallingApi(apiCallInfo);
 				TorveNor.SL.WCFCallInfo result = new TorveNor.SL.WCFCallInfo();
 				result.ServiceUrl = url;
+				result.Binding = binding;
 				result.MethodName = "ConvertHTMLToDocFile";
 				result.ReturnType = typeof(TorveNor.Data.DataTypes.FileData);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

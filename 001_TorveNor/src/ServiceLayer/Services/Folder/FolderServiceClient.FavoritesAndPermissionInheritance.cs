@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 call.MethodName = "RemoveFolderFromFavorites";
                 
                 // Names, declared types and order mirror this method's own parameters. Keep them
@@ -108,6 +109,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 // ReturnType tells the helper how to read the reply. The void calls leave it
                 // unset.
                 call.MethodName = "FolderInFavorites";                call.ReturnType = typeof(System.Boolean);
@@ -178,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         
                         WCFCallInfo call = new WCFCallInfo();
                         call.ServiceUrl = url;
+                        call.Binding = useBinding;
                         // The reply is requested compressed. Only the array-returning calls set
                         // this flag.
                         call.MethodName = "GetMyFavorites";                        call.ReturnType = typeof(Folder[]);                        call.CompressReply = true;
@@ -252,6 +255,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         
                         WCFCallInfo call = new WCFCallInfo();
                         call.ServiceUrl = url;
+                        call.Binding = useBinding;
                         call.MethodName = "GetMyFavoritesForTree";                        call.ReturnType = typeof(FolderForTree[]);                        call.CompressReply = true;
                          
                         List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -317,6 +321,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         
                         WCFCallInfo call = new WCFCallInfo();
                         call.ServiceUrl = url;
+                        call.Binding = useBinding;
                         call.MethodName = "GetMyFavoriteEntities";                        call.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);                        call.CompressReply = true;
                          
                         List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -379,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 call.MethodName = "RecentIsEmpty";                call.ReturnType = typeof(System.Boolean);
                  
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -429,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 call.MethodName = "FavoritesIsEmpty";                call.ReturnType = typeof(System.Boolean);
                  
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -480,6 +487,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 call.MethodName = "MoveToFolder";
                 
                 // The four arguments are sent in signature order: context, type name, entity id,
@@ -538,6 +546,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 call.MethodName = "EnablePermissionInheritance";
                 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -590,6 +599,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = url;
+                call.Binding = useBinding;
                 call.MethodName = "DisablePermissionInheritance";
                 
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

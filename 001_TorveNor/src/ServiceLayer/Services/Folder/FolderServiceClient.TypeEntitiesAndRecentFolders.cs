@@ -37,6 +37,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         TorveNor.ClientsProfiler.CallingApi(methodName_5);
                     TorveNor.SL.WCFCallInfo callInfo_3 = new TorveNor.SL.WCFCallInfo();
                 callInfo_3.ServiceUrl = url;
+                callInfo_3.Binding = binding;
                 callInfo_3.MethodName = "GetElementRegistrationEntitiesForFolder";
                 callInfo_3.ReturnType = typeof(EntitySearchReturn);
                 // The reply is requested compressed only here and in GetMyRecentFolders.
@@ -113,6 +114,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         TorveNor.ClientsProfiler.CallingApi(methodName_6);
                 TorveNor.SL.WCFCallInfo callInfo_4 = new TorveNor.SL.WCFCallInfo();
                 callInfo_4.ServiceUrl = url;
+                callInfo_4.Binding = binding;
                 callInfo_4.MethodName = "GetTypeEntities";
                 callInfo_4.ReturnType = typeof(object[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pInfos_6 = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -165,6 +167,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 TorveNor.ClientsProfiler.CallingApi(methodName_7);
                 TorveNor.SL.WCFCallInfo callInfo_5 = new TorveNor.SL.WCFCallInfo();
                 callInfo_5.ServiceUrl = url;
+                callInfo_5.Binding = binding;
                 callInfo_5.MethodName = "HasSubFoldersInTree";
                 callInfo_5.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pInfos_5 = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -211,6 +214,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         TorveNor.ClientsProfiler.CallingApi(methodName_8);
                 TorveNor.SL.WCFCallInfo callInfo_6 = new TorveNor.SL.WCFCallInfo();
                 callInfo_6.ServiceUrl = url;
+                callInfo_6.Binding = binding;
                 callInfo_6.MethodName = "GetActionByUniqueName";
                 callInfo_6.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pInfos_7 = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -269,6 +273,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         TorveNor.ClientsProfiler.CallingApi(methodName_9);
                 TorveNor.SL.WCFCallInfo callInfo_7 = new TorveNor.SL.WCFCallInfo();
                 callInfo_7.ServiceUrl = url;
+                callInfo_7.Binding = binding;
                 callInfo_7.MethodName = "GetMyRecentFolders";
                 callInfo_7.ReturnType = typeof(Folder[]);
                 callInfo_7.CompressReply = true;

@@ -81,6 +81,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(SessionUserContext);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -162,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(GuestUserContext);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -194,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "Exists";
 				callInfo.ReturnType = typeof(Boolean);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -234,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(Folder[]);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -269,6 +274,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(Folder);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -304,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(Folder[]);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -337,6 +344,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				// Void calls set no ReturnType, and the helper's result is discarded.
 				callInfo.MethodName = "Save";
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -373,6 +381,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				// Like Save, this sets no ReturnType and ignores whatever the helper returns.
 				callInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -409,6 +418,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(Folder[]);
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();
@@ -467,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 						WCFCallInfo callInfo = new WCFCallInfo();
 						callInfo.ServiceUrl = urlToUse;
+						callInfo.Binding = bindingToUse;
 						callInfo.MethodName = "GetMyRecentFoldersForTree";
 						callInfo.ReturnType = typeof(FolderForTree[]);
 						// Only this call asks for a compressed reply.
@@ -516,6 +527,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				// Like Save and Delete, this sets no ReturnType and discards the result.
 				callInfo.MethodName = "AddFolderToFavorites";
 				List<WCFCallParameterInfo> callParamInfos = new List<WCFCallParameterInfo>();

@@ -97,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 // address, not the raw Url property, so the fallback applies here as well.
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // MethodName picks the remote operation by string. Renaming the C# method does not
                 // change what is called unless this string changes too.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -159,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -207,6 +209,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -251,6 +254,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -299,6 +303,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(PageData[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -347,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(PageData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -393,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(PageData[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -439,6 +446,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // No ReturnType is set because the method returns nothing.
                 callInfo.MethodName = "Save";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -487,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Delete";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -532,6 +541,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(PageData[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -583,6 +593,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePrivatePageForPlatforms";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -642,6 +653,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePrivatePageFromTemplate";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -697,6 +709,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePrivatePage";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -748,6 +761,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePublicPageForPlatforms";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -807,6 +821,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePublicPage";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -859,6 +874,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePublicPageFromTemplate";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -913,6 +929,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // No ReturnType is set. Anything the service sends back is discarded below.
                 callInfo.MethodName = "CreatePage";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -965,6 +982,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePageForPlatforms";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouser = new WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -1020,6 +1038,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ChangeOrder";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouser = new WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -1067,6 +1086,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MoveUp";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouser = new WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -1112,6 +1132,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "MoveDown";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouser = new WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -1158,6 +1179,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPageName";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1205,6 +1227,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePageCopy";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1252,6 +1275,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterPageContextInfo";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1302,6 +1326,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnRegisterPageContextInfo";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1347,6 +1372,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPageInfoFromContext";
                 callInfo.ReturnType = typeof(PageContextInfo);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1393,6 +1419,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePageFromContext";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1439,6 +1466,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RegisterDisplayPageContextInfo";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1485,6 +1513,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "UnRegisterDisplayPageContextInfo";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1530,6 +1559,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "DisplayExisitingPageFromContext";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1577,6 +1607,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreatePageContext";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1631,6 +1662,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPageParameter";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1678,6 +1710,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetPageParameters";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -1726,6 +1759,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPageParameter";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1774,6 +1808,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPageParameters";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -1825,6 +1860,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 ClientsProfiler.CallingApi(api);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ClearPageContext";
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo parameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                 // operation is called.
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 wcfCallInfo.MethodName = "ClearGroupDefaultFolder";                     
                 var __wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 // This must match the remote operation name.
                 wcfCallInfo.MethodName = "ClearAccountDefaultFolder";                     
                 var __wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -151,6 +153,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 // This must match the remote operation name.
                 wcfCallInfo.MethodName = "SetNameAndDescription";                     
                 var __wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -220,6 +223,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
                         // failed attempt carries over to the next.
                         TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                         wcfCallInfo.ServiceUrl = __serviceUrl;
+                        wcfCallInfo.Binding = __binding;
                         wcfCallInfo.MethodName = "SearchForActionsForAnyEntity"; 
                         // This tells the call helper what type to read the reply as. The cast
                         // below must agree with it.
@@ -309,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                         TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                         wcfCallInfo.ServiceUrl = __serviceUrl;
+                        wcfCallInfo.Binding = __binding;
                         wcfCallInfo.MethodName = "GetDescriptionAndActionsForAnyEntity"; 
                         // This must agree with the cast applied to the reply below.
                         wcfCallInfo.ReturnType = typeof(EntityDescriptionAndActions); 
@@ -377,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 wcfCallInfo.MethodName = "GetFolderUrl"; 
                 // Tells the call helper to read the reply as a string.
                 wcfCallInfo.ReturnType = typeof(string);                     
@@ -428,6 +434,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 wcfCallInfo.MethodName = "GetHistoryFolderId"; 
                 wcfCallInfo.ReturnType = typeof(string);                     
                 var __wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -478,6 +485,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 wcfCallInfo.MethodName = "HasHistoryFolder"; 
                 // The reply is read as a bool.
                 wcfCallInfo.ReturnType = typeof(bool);                     
@@ -533,6 +541,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 wcfCallInfo.MethodName = "CreateHistoryFolder"; 
                 wcfCallInfo.ReturnType = typeof(string);                     
                 var __wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -585,6 +594,7 @@ namespace TorveNor.ServiceLayer.Services.Folder
 
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = __serviceUrl;
+                wcfCallInfo.Binding = __binding;
                 wcfCallInfo.MethodName = "CreateDefaultHistoryFolder"; 
                 wcfCallInfo.ReturnType = typeof(string);                     
                 var __wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

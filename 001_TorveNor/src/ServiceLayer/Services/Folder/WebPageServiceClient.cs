@@ -98,6 +98,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 // The operation is chosen by this string, not by the C# method name. Renaming the
                 // method leaves the wire call unchanged, but changing this string changes which
                 // operation runs.
@@ -160,6 +161,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetPasswordUserContext";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -209,6 +211,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetGuestUserContext";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -255,6 +258,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "Exists";
                 wcfCall.ReturnType = typeof(System.Boolean);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -309,6 +313,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetByFolderID";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.WebPageReference[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -358,6 +363,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetByID";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.WebPageReference);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -408,6 +414,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "GetAll";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.WebPageReference[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -456,6 +463,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "Save";
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
 
@@ -507,6 +515,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "Delete";
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
 
@@ -556,6 +565,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "Search";
                 wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.WebPageReference[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -610,6 +620,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "MoveUp";
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
 
@@ -661,6 +672,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "MoveDown";
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
 
@@ -710,6 +722,7 @@ using TorveNor.Utilities;
                 WCFCallInfo wcfCall = new WCFCallInfo();
 			    
                 wcfCall.ServiceUrl = url;
+                wcfCall.Binding = binding;
                 wcfCall.MethodName = "SetWebPageName";
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
 

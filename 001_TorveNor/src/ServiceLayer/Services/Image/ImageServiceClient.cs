@@ -103,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetSessionUserContext";
 				__callInfo.ReturnType = typeof(SessionUserContext);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -175,6 +176,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetPasswordUserContext";
 				// Must match the cast on the return line, or every successful call fails with
 				// InvalidCastException.
@@ -236,6 +238,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetGuestUserContext";
 				__callInfo.ReturnType = typeof(GuestUserContext);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -293,6 +296,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetImageFromUrl";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -355,6 +359,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetImageFromDocument";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -415,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetStoredImage";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -476,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetStoredImageById";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -536,6 +543,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetStoredImageWithSize";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -604,6 +612,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetStoredImageByIdWithSize";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -667,6 +676,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetStoredImages";
 				__callInfo.ReturnType = typeof(ImageDocument[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -729,6 +739,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "SearchSharedImages";
 				__callInfo.ReturnType = typeof(ImageDocument[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -790,6 +801,7 @@ namespace TorveNor.ServiceLayer.Services.Image
 				TorveNor.ClientsProfiler.CallingApi(__profilerApiName);
 				TorveNor.SL.WCFCallInfo __callInfo = new TorveNor.SL.WCFCallInfo();
 				__callInfo.ServiceUrl = __url;
+				__callInfo.Binding = __binding;
 				__callInfo.MethodName = "GetEntityImage";
 				__callInfo.ReturnType = typeof(byte[]);
 				List<TorveNor.SL.WCFCallParameterInfo> __parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -109,6 +109,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 // This string names the operation in the call description, not the C# method
 				 // name. Renaming the method therefore leaves the operation unchanged, and
 				 // changing this string changes it.
@@ -174,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetPasswordUserContext";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -224,6 +226,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetGuestUserContext";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -271,6 +274,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "Exists";
 				 CallInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -323,6 +327,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetByFolderID";
 				 // ReturnType and the cast on the return line name the same type. Keep the two in
 				 // step when either changes.
@@ -375,6 +380,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetByID";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.KnowledgeBaseItem);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -425,6 +431,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetAll";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.KnowledgeBaseItem[]);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -472,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "Save";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -524,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -572,6 +581,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "Search";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.KnowledgeBaseItem[]);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -625,6 +635,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "AddFAQ";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -678,6 +689,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "AddArticle";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -731,6 +743,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "AddLink";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -786,6 +799,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "AddAlert";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -845,6 +859,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "AddInternalLink";
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
 			WCFCallParameterInfo CallInfoParameterInfouserContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -900,6 +915,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "SearchFAQ";
 				 // Must name the same array type as the cast on the return line.
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.FAQ[]);
@@ -951,6 +967,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "SearchArticle";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.Article[]);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -1001,6 +1018,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetUnHiddenAlerts";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.Alert[]);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -1048,6 +1066,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 CallInfo.MethodName = "GetKnowledgeBaseItemsByFolder";
 				 CallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.KnowledgeBase.KnowledgeBaseResult[]);
 				List<WCFCallParameterInfo> CallInfoParameterInfos = new List<WCFCallParameterInfo>();
@@ -1100,6 +1119,7 @@ namespace TorveNor.ServiceLayer.Services.KnowledgeBase
 					WCFCallInfo CallInfo = new WCFCallInfo();
 				                                          
 				 CallInfo.ServiceUrl = myUrl;
+				 CallInfo.Binding = myBinding;
 				 // The operation name is sent exactly as spelled here, and it matches the method
 				 // name letter for letter.
 				 CallInfo.MethodName = "SearchKnowledeBaseItemsByType";

@@ -35,6 +35,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name string is what the remote operation is resolved by, so it must
                 // match the service contract exactly. Renaming this C# method does not rename the
                 // operation.
@@ -84,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateRootFolder"; //$NON-NLS-1$
                 // Must stay in step with the String cast on the return below.
                 callInfo.ReturnType = typeof(System.String);
@@ -124,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateSubFolder"; //$NON-NLS-1$
                 callInfo.ReturnType = typeof(System.String);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
@@ -165,6 +168,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddAccountPermission"; //$NON-NLS-1$
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = ((TorveNor.SL.WCFCallParameterInfo)(new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext))); //$NON-NLS-1$ //$NON-NLS-2$
@@ -208,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddGroupPermission"; //$NON-NLS-1$
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = ((TorveNor.SL.WCFCallParameterInfo)(new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext))); //$NON-NLS-1$ //$NON-NLS-2$
@@ -247,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RevokeAccountPermission"; //$NON-NLS-1$
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = ((TorveNor.SL.WCFCallParameterInfo)(new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext))); //$NON-NLS-1$ //$NON-NLS-2$
@@ -283,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RevokeGroupPermission"; //$NON-NLS-1$
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = ((TorveNor.SL.WCFCallParameterInfo)(new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext))); //$NON-NLS-1$ //$NON-NLS-2$
@@ -320,6 +327,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetAccountPermission"; //$NON-NLS-1$
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = ((TorveNor.SL.WCFCallParameterInfo)(new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext))); //$NON-NLS-1$ //$NON-NLS-2$
@@ -358,6 +366,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetGroupPermission"; //$NON-NLS-1$
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = ((TorveNor.SL.WCFCallParameterInfo)(new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext))); //$NON-NLS-1$ //$NON-NLS-2$
@@ -397,6 +406,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountPermission"; //$NON-NLS-1$
                 // The declared reply type must match the FolderPermission cast on the returned
                 // value.
@@ -436,6 +446,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 ClientsProfiler.CallingApi(__debugFrame);
                 TorveNor.SL.WCFCallInfo callInfo = ((TorveNor.SL.WCFCallInfo)(new TorveNor.SL.WCFCallInfo())); //$NON-NLS-1$
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAccountEffectivePermission"; //$NON-NLS-1$
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = ((System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>)(new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>())); //$NON-NLS-1$

@@ -80,6 +80,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetCreateSubFolderActions";
 				// This tells the helper what the reply should become, and it must agree with the
 				// cast on the return line.
@@ -159,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// ReturnType is left unset because the operation returns nothing.
 				callInfo.MethodName = "CommitAdditionalFolderData";
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -225,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetTaggedEntities";
 				callInfo.ReturnType = typeof(EntityHeaderData[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -287,6 +290,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchTaggedEntities";
 				callInfo.ReturnType = typeof(EntityHeaderData[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -349,6 +353,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DeleteFolder";
 				var parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -415,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DeleteFolderWithContent";
 				var parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -476,6 +482,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DeleteFolderContent";
 				var parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -538,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 				var parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -603,6 +611,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "EnsureFolderName";
 				// Must stay typeof(Boolean) to match the unboxing cast in the return statement.
 				callInfo.ReturnType = typeof(Boolean);
@@ -672,6 +681,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "MoveAsRootFolder";
 				var parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -734,6 +744,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetFolderState";
 				var parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 // The call is dispatched by this string, not by the C# method name. Renaming the
                 // method leaves the remote operation unchanged, and a typo here sends the call to
                 // a different or missing operation.
@@ -174,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetSystemFolderID";
                 wcfCallInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -232,6 +234,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetFolderViewData";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -292,6 +295,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetEntityByID";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -348,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetEntitiesEnsuringPermission";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -406,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetEntitiesForFolder";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -469,6 +475,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> wcfCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -533,6 +540,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetTypeEntities";
                 // The object[] return type tells the helper to expect a general array. A more
                 // specific array type returned by the helper still passes this cast, because array
@@ -592,6 +600,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "HasSubFoldersInTree";
                 // bool is a value type. If the helper returns null, the cast on the return line
                 // throws NullReferenceException instead of yielding false, and that exception is
@@ -655,6 +664,7 @@ namespace TorveNor.ServiceLayer.Services.Location
                 TorveNor.ClientsProfiler.CallingApi(uniqueAPICallName);
                 TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = endpointUrl;
+                wcfCallInfo.Binding = bindingClient;
                 wcfCallInfo.MethodName = "GetActionByUniqueName";
                 // Keep ReturnType as the base type so that subtype results still satisfy the cast
                 // below.

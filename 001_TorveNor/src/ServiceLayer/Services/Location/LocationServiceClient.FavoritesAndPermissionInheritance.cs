@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                  // on either side is not caught at compile time.
                  SL.WCFCallInfo wcfCallRemoveFolderFromFavorites = new SL.WCFCallInfo();
                  wcfCallRemoveFolderFromFavorites.ServiceUrl = urlInstance;
+                 wcfCallRemoveFolderFromFavorites.Binding = bindingInstance;
                  wcfCallRemoveFolderFromFavorites.MethodName = "RemoveFolderFromFavorites";
                  // Entries are added in signature order, one per parameter, with userContext
                  // first.
@@ -99,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallFolderInFavorites = new SL.WCFCallInfo();
                  wcfCallFolderInFavorites.ServiceUrl = urlInstance;
+                 wcfCallFolderInFavorites.Binding = bindingInstance;
                  wcfCallFolderInFavorites.MethodName = "FolderInFavorites";
                  // Keep this in step with the cast on the return line. If the returned object is
                  // not a bool, the cast throws InvalidCastException.
@@ -143,6 +145,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallGetMyFavorites = new SL.WCFCallInfo();
                  wcfCallGetMyFavorites.ServiceUrl = urlInstance;
+                 wcfCallGetMyFavorites.Binding = bindingInstance;
                  wcfCallGetMyFavorites.MethodName = "GetMyFavorites";
                  // Keep this matched to the cast below. A returned object of another array type
                  // makes the cast throw.
@@ -185,6 +188,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallGetMyFavoritesForTree = new SL.WCFCallInfo();
                  wcfCallGetMyFavoritesForTree.ServiceUrl = urlInstance;
+                 wcfCallGetMyFavoritesForTree.Binding = bindingInstance;
                  wcfCallGetMyFavoritesForTree.MethodName = "GetMyFavoritesForTree";
                  wcfCallGetMyFavoritesForTree.ReturnType = typeof(Folder.FolderForTree[]);
                  List<SL.WCFCallParameterInfo> parameterInfosGetMyFavoritesForTree = new List<SL.WCFCallParameterInfo>();
@@ -228,6 +232,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallGetMyFavoriteEntities = new SL.WCFCallInfo();
                  wcfCallGetMyFavoriteEntities.ServiceUrl = urlInstance;
+                 wcfCallGetMyFavoriteEntities.Binding = bindingInstance;
                  wcfCallGetMyFavoriteEntities.MethodName = "GetMyFavoriteEntities";
                  wcfCallGetMyFavoriteEntities.ReturnType = typeof(FavoriteReturn[]);
                  List<SL.WCFCallParameterInfo> parameterInfosGetMyFavoriteEntities = new List<SL.WCFCallParameterInfo>();
@@ -274,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallRecentIsEmpty = new SL.WCFCallInfo();
                  wcfCallRecentIsEmpty.ServiceUrl = urlInstance;
+                 wcfCallRecentIsEmpty.Binding = bindingInstance;
                  wcfCallRecentIsEmpty.MethodName = "RecentIsEmpty";
                  wcfCallRecentIsEmpty.ReturnType = typeof(bool);
                  List<SL.WCFCallParameterInfo> parameterInfosRecentIsEmpty = new List<SL.WCFCallParameterInfo>();
@@ -313,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallFavoritesIsEmpty = new SL.WCFCallInfo();
                  wcfCallFavoritesIsEmpty.ServiceUrl = urlInstance;
+                 wcfCallFavoritesIsEmpty.Binding = bindingInstance;
                  wcfCallFavoritesIsEmpty.MethodName = "FavoritesIsEmpty";
                  wcfCallFavoritesIsEmpty.ReturnType = typeof(bool);
                  List<SL.WCFCallParameterInfo> parameterInfosFavoritesIsEmpty = new List<SL.WCFCallParameterInfo>();
@@ -357,6 +364,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallMoveToFolder = new SL.WCFCallInfo();
                  wcfCallMoveToFolder.ServiceUrl = urlInstance;
+                 wcfCallMoveToFolder.Binding = bindingInstance;
                  wcfCallMoveToFolder.MethodName = "MoveToFolder";
                  // The order is userContext, entityTypeName, entityId, folderId. The three strings
                  // share a type, so swapping two arguments still compiles and still sends.
@@ -407,6 +415,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallEnablePermissionInheritance = new SL.WCFCallInfo();
                  wcfCallEnablePermissionInheritance.ServiceUrl = urlInstance;
+                 wcfCallEnablePermissionInheritance.Binding = bindingInstance;
                  wcfCallEnablePermissionInheritance.MethodName = "EnablePermissionInheritance";
                  List<SL.WCFCallParameterInfo> parameterInfosEnablePermissionInheritance = new List<SL.WCFCallParameterInfo>();
                  SL.WCFCallParameterInfo paramUserContextEnablePermissionInheritance = new SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -452,6 +461,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallDisablePermissionInheritance = new SL.WCFCallInfo();
                  wcfCallDisablePermissionInheritance.ServiceUrl = urlInstance;
+                 wcfCallDisablePermissionInheritance.Binding = bindingInstance;
                  wcfCallDisablePermissionInheritance.MethodName = "DisablePermissionInheritance";
                  List<SL.WCFCallParameterInfo> parameterInfosDisablePermissionInheritance = new List<SL.WCFCallParameterInfo>();
                  SL.WCFCallParameterInfo paramUserContextDisablePermissionInheritance = new SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -498,6 +508,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallGetDefaultFolderViewDataForAccount = new SL.WCFCallInfo();
                  wcfCallGetDefaultFolderViewDataForAccount.ServiceUrl = urlInstance;
+                 wcfCallGetDefaultFolderViewDataForAccount.Binding = bindingInstance;
                  wcfCallGetDefaultFolderViewDataForAccount.MethodName = "GetDefaultFolderViewDataForAccount";
                  wcfCallGetDefaultFolderViewDataForAccount.ReturnType = typeof(Folder.FolderViewData);
                  List<SL.WCFCallParameterInfo> parameterInfosGetDefaultFolderViewDataForAccount = new List<SL.WCFCallParameterInfo>();
@@ -548,6 +559,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 ClientsProfiler.CallingApi(apiStep);
                  SL.WCFCallInfo wcfCallGetMyDefaultFolderViewData = new SL.WCFCallInfo();
                  wcfCallGetMyDefaultFolderViewData.ServiceUrl = urlInstance;
+                 wcfCallGetMyDefaultFolderViewData.Binding = bindingInstance;
                  wcfCallGetMyDefaultFolderViewData.MethodName = "GetMyDefaultFolderViewData";
                  wcfCallGetMyDefaultFolderViewData.ReturnType = typeof(Folder.FolderViewData);
                  List<SL.WCFCallParameterInfo> parameterInfosGetMyDefaultFolderViewData = new List<SL.WCFCallParameterInfo>();

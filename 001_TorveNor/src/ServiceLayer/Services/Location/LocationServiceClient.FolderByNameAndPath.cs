@@ -56,6 +56,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    // time.
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetGlobalActionHeaders";
             // ReturnType tells the helper what to produce from the reply. It must agree with the
@@ -123,6 +124,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             // No ReturnType is set here, unlike the other operations, because the reply carries no
             // value to return.
@@ -185,6 +187,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetFolderByParentIDAndName";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -242,6 +245,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "ExistsFolderByParentIDAndName";
             callInfo.ReturnType = typeof(System.Boolean);
@@ -301,6 +305,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetRootFolderByName";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -353,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetFolderByPath";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -405,6 +411,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetFolderForTreeByPath";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
@@ -457,6 +464,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetFolderForTreeById";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
@@ -509,6 +517,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "GetFolderByPathIfHaveAccess";
             callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -561,6 +570,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
             callInfo.ReturnType = typeof(System.Boolean);
@@ -615,6 +625,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 		    ClientsProfiler.CallingApi(_apiCallGuid);
 		    var callInfo = new TorveNor.SL.WCFCallInfo();
             callInfo.ServiceUrl = url;
+            callInfo.Binding = binding;
             
             callInfo.MethodName = "VerifyIHavePermissionToFolder";
             callInfo.ReturnType = typeof(System.Boolean);

@@ -37,6 +37,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetMyRecentFolders";
 				// ReturnType must name the exact type the result is cast to below. If the two
 				// drift apart, the cast throws InvalidCastException, which is logged as a call
@@ -93,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "Create";
 				// Declared as string to match the cast on the return line below.
 				info.ReturnType = typeof (string);
@@ -140,6 +142,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "FetchData";
 				info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Location.Location);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -180,6 +183,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "DeleteFolderWithData";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo icontext = new TorveNor.SL.WCFCallParameterInfo("context", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -222,6 +226,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "SaveFolderWithData";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo icontext = new TorveNor.SL.WCFCallParameterInfo("context", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -265,6 +270,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "SetDefaultLocation";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				// This method's parameter is named "usercontext" in lower case, unlike
@@ -307,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetDefaultLocation";
 				info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Location.Location);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -345,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "DeleteLocation";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo iusercontext = new TorveNor.SL.WCFCallParameterInfo("usercontext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), usercontext);
@@ -385,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetLocationByName";
 				info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Location.Location);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -425,6 +434,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetLocationByID";
 				info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Location.Location);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -465,6 +475,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				TorveNor.ClientsProfiler.CallingApi(apiHandle);
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = url;
+				info.Binding = binding;
 				info.MethodName = "GetLocations";
 				info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Location.Location[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 // exactly as this method's name does.
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetSubFoldersWithFilters";
                 // ReturnType must match the cast on the return line. If one changes without the
                 // other, the cast fails at run time.
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "FilterEntity";
                 // The return type is a value type. The object result from MakeWCFCall has to be
                 // unboxed as bool.
@@ -196,6 +198,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetActionBySpecifiedGroupAction";
                 // A reference type result. A null reply is returned as null rather than raising an
                 // error.
@@ -259,6 +262,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetFolderSummary";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -315,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetFolderStateSummary";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -371,6 +376,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetFolderSummaryByVisibility";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -429,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetFolderStateSummaryByVisibility";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -485,6 +492,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetAllMyFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -537,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetAllFoldersByAccountId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -590,6 +599,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 callInfo.MethodName = "GetRootFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -642,6 +652,7 @@ namespace TorveNor.ServiceLayer.Services.Location {
                 TorveNor.ClientsProfiler.CallingApi(perfSourceApiCallID);
                 callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceEndpoint;
+                callInfo.Binding = temporaryBinding;
                 // This string picks the remote operation. A typo still compiles and only fails
                 // when the call is made.
                 callInfo.MethodName = "GetMyRootFolders";

@@ -41,6 +41,7 @@ public virtual  TorveNor.ServiceLayer.Actions.BaseActionType[] SearchForActionsF
 		return (TorveNor.ServiceLayer.Actions.BaseActionType[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "SearchForActionsForAnyEntity",
 			ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -99,6 +100,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "GetDescriptionAndActionsForAnyEntity",
 			ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -144,6 +146,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (string)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "GetFolderUrl",
 			ReturnType = typeof(string),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -186,6 +189,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (string)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "GetHistoryFolderId",
 			ReturnType = typeof(string),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -230,6 +234,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (bool)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "HasHistoryFolder",
 			ReturnType = typeof(bool),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -274,6 +279,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (string)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "CreateHistoryFolder",
 			ReturnType = typeof(string),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -319,6 +325,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (string)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "CreateDefaultHistoryFolder",
 			ReturnType = typeof(string),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -364,6 +371,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (string)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "CreateHistoryFolderWithId",
 			ReturnType = typeof(string),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -410,6 +418,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (TorveNor.ServiceLayer.Services.Folder.Folder[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "GetFoldersByBehaviorType",
 			ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{
@@ -453,6 +462,7 @@ public virtual  TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndAction
 		return (TorveNor.ServiceLayer.Actions.BaseActionType[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo()
 		{
 			ServiceUrl = url,
+			Binding = binding,
 			MethodName = "GetCreateRootFolderActions",
 			ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]),
 			ParameterInfos = new TorveNor.SL.WCFCallParameterInfo[]{

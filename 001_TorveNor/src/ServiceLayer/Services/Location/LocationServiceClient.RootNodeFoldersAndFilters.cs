@@ -60,6 +60,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 // MethodName must equal the service operation name. Parameters must carry the contract's names and
 // be added in the contract's order.
 __callInfo.MethodName = "GetFolderEntitySummaries";
@@ -127,6 +128,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 // No ReturnType is set because the operation has no result. Whatever the helper returns is
 // discarded.
 __callInfo.MethodName = "AddRootNodeFolder";
@@ -184,6 +186,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "AddRootNodeFolderObject";
 List<WCFCallParameterInfo> __paramInfos = new List<WCFCallParameterInfo>();
 WCFCallParameterInfo __param_userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -236,6 +239,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "GetRootNodeByFolderId";
 __callInfo.ReturnType = typeof(RootNodeFolder);
 List<WCFCallParameterInfo> __paramInfos = new List<WCFCallParameterInfo>();
@@ -288,6 +292,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "GetAllEnabledRootNodeFolders";
 // The array the helper returns is passed straight through. Neither an empty array nor null is
 // replaced here.
@@ -341,6 +346,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "GetSubFolderInfo";
 __callInfo.ReturnType = typeof(SubFolderInfo[]);
 List<WCFCallParameterInfo> __paramInfos = new List<WCFCallParameterInfo>();
@@ -392,6 +398,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "GetFolderPath";
 // A null string from the helper passes the cast and is returned unchanged.
 __callInfo.ReturnType = typeof(string);
@@ -446,6 +453,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "SearchEntitiesWithFilters";
 __callInfo.ReturnType = typeof(EntityHeaderData[]);
 List<WCFCallParameterInfo> __paramInfos = new List<WCFCallParameterInfo>();
@@ -505,6 +513,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "GetEntitiesWithFilters";
 __callInfo.ReturnType = typeof(EntityHeaderData[]);
 List<WCFCallParameterInfo> __paramInfos = new List<WCFCallParameterInfo>();
@@ -562,6 +571,7 @@ ClientsProfiler.CallingApi(__profilerStepId);
 
 WCFCallInfo __callInfo = new WCFCallInfo();
 __callInfo.ServiceUrl = url;
+__callInfo.Binding = __binding;
 __callInfo.MethodName = "GetRootFoldersWithFilters";
 __callInfo.ReturnType = typeof(FolderForTree[]);
 List<WCFCallParameterInfo> __paramInfos = new List<WCFCallParameterInfo>();

@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				// cannot check them.
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			// This must equal the operation name on ILocationService exactly. Renaming the C#
 			// method does not change it.
 			wcfCallInfo.MethodName =  "GetMyRootFoldersForTree";
@@ -137,6 +138,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetSubFolders";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -199,6 +201,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "SearchSubFolders";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -266,6 +269,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "SearchForSameFolderBehaviorType";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -329,6 +333,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetSubFoldersForTree";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -387,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName = "GetParentFolders";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -445,6 +451,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetAllEntities";
 			wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -503,6 +510,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetDescriptionForAnyEntity";
 			// ReturnType is typeof(String), so the helper must produce a string or null. Any other
 			// type fails at the cast.
@@ -565,6 +573,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetActionsForAnyEntity";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -628,6 +637,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetGroupActionsForEntities";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -690,6 +700,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				#region Actual Call
 				var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 			wcfCallInfo.ServiceUrl = url;
+			wcfCallInfo.Binding = binding;
 			wcfCallInfo.MethodName =  "GetGlobalActions";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfoList =  new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

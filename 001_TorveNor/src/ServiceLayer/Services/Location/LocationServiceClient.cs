@@ -73,6 +73,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The method name is sent as a plain string, so renaming the C# method does not
                 // rename the remote operation. Both must be kept in step by hand.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -130,6 +131,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 
@@ -173,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(GuestUserContext);
 
@@ -214,6 +217,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(Boolean);
 
@@ -263,6 +267,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -307,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 
@@ -350,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -392,6 +399,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Save";
 
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -435,6 +443,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Delete";
 
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -478,6 +487,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -526,6 +536,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRecentFoldersForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 
@@ -568,6 +579,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddFolderToFavorites";
 
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();

@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_f2bea812a116478d8b988ddc59745242 = new WCFCallInfo();
                 wcfCallInfo_f2bea812a116478d8b988ddc59745242.ServiceUrl = url;
+                wcfCallInfo_f2bea812a116478d8b988ddc59745242.Binding = binding;
                 wcfCallInfo_f2bea812a116478d8b988ddc59745242.MethodName = "GetDefaultFolderIDForAccount";
                 wcfCallInfo_f2bea812a116478d8b988ddc59745242.ReturnType = typeof(System.String);
                 //Set up parameters
@@ -132,6 +133,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_4416d25c6530402489f94a7976e62380 = new WCFCallInfo();
                 wcfCallInfo_4416d25c6530402489f94a7976e62380.ServiceUrl = url;
+                wcfCallInfo_4416d25c6530402489f94a7976e62380.Binding = binding;
                 wcfCallInfo_4416d25c6530402489f94a7976e62380.MethodName = "GetMyDefaultFolderID";
                 wcfCallInfo_4416d25c6530402489f94a7976e62380.ReturnType = typeof(System.String);
                 //Set up parameters
@@ -202,6 +204,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_15e4b381b3bc446e90a3a850ea39dd34 = new WCFCallInfo();
                 wcfCallInfo_15e4b381b3bc446e90a3a850ea39dd34.ServiceUrl = url;
+                wcfCallInfo_15e4b381b3bc446e90a3a850ea39dd34.Binding = binding;
                 wcfCallInfo_15e4b381b3bc446e90a3a850ea39dd34.MethodName = "GetHomeFolderIDForAccount";
                 wcfCallInfo_15e4b381b3bc446e90a3a850ea39dd34.ReturnType = typeof(System.String);
                 //Set up parameters
@@ -276,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_2cb59c7e626b471f8628b8e501c5ea5b = new WCFCallInfo();
                 wcfCallInfo_2cb59c7e626b471f8628b8e501c5ea5b.ServiceUrl = url;
+                wcfCallInfo_2cb59c7e626b471f8628b8e501c5ea5b.Binding = binding;
                 wcfCallInfo_2cb59c7e626b471f8628b8e501c5ea5b.MethodName = "GetMyHomeFolderID";
                 wcfCallInfo_2cb59c7e626b471f8628b8e501c5ea5b.ReturnType = typeof(System.String);
                 //Set up parameters
@@ -346,6 +350,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_6f936c34c8c148159ac4e9bb04390e4a = new WCFCallInfo();
                 wcfCallInfo_6f936c34c8c148159ac4e9bb04390e4a.ServiceUrl = url;
+                wcfCallInfo_6f936c34c8c148159ac4e9bb04390e4a.Binding = binding;
                 wcfCallInfo_6f936c34c8c148159ac4e9bb04390e4a.MethodName = "SetMyDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_a48dad9ca09247dba794514dd747ff87 = new List<WCFCallParameterInfo>();
@@ -419,6 +424,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_a000fc0134474fbfac74eb5fbbc83831 = new WCFCallInfo();
                 wcfCallInfo_a000fc0134474fbfac74eb5fbbc83831.ServiceUrl = url;
+                wcfCallInfo_a000fc0134474fbfac74eb5fbbc83831.Binding = binding;
                 wcfCallInfo_a000fc0134474fbfac74eb5fbbc83831.MethodName = "SetAccountDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_8b908da9487841669ee84aa6e222bfcf = new List<WCFCallParameterInfo>();
@@ -496,6 +502,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_e3a6c545a5c548af9bdb027d6526fa7b = new WCFCallInfo();
                 wcfCallInfo_e3a6c545a5c548af9bdb027d6526fa7b.ServiceUrl = url;
+                wcfCallInfo_e3a6c545a5c548af9bdb027d6526fa7b.Binding = binding;
                 wcfCallInfo_e3a6c545a5c548af9bdb027d6526fa7b.MethodName = "SetGroupDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_dbc8da2111ec40c5bdea9147aee700f3 = new List<WCFCallParameterInfo>();
@@ -573,6 +580,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_e9346beb1f9d4921814a19a51c9540dd = new WCFCallInfo();
                 wcfCallInfo_e9346beb1f9d4921814a19a51c9540dd.ServiceUrl = url;
+                wcfCallInfo_e9346beb1f9d4921814a19a51c9540dd.Binding = binding;
                 wcfCallInfo_e9346beb1f9d4921814a19a51c9540dd.MethodName = "SetPortalDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_0cbb28c603734d71b5594e38af0a9df0 = new List<WCFCallParameterInfo>();
@@ -646,6 +654,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_0b4df14f2d2e4ecca6e5a19e06245a80 = new WCFCallInfo();
                 wcfCallInfo_0b4df14f2d2e4ecca6e5a19e06245a80.ServiceUrl = url;
+                wcfCallInfo_0b4df14f2d2e4ecca6e5a19e06245a80.Binding = binding;
                 wcfCallInfo_0b4df14f2d2e4ecca6e5a19e06245a80.MethodName = "ClearMyDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_760ab26e858241afa34d1745befc6ae7 = new List<WCFCallParameterInfo>();
@@ -715,6 +724,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_1111dcc9e2324d0daff1ac46d7b28e29 = new WCFCallInfo();
                 wcfCallInfo_1111dcc9e2324d0daff1ac46d7b28e29.ServiceUrl = url;
+                wcfCallInfo_1111dcc9e2324d0daff1ac46d7b28e29.Binding = binding;
                 wcfCallInfo_1111dcc9e2324d0daff1ac46d7b28e29.MethodName = "ClearGroupDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_9b305e788c4c4a35b38b403945d1de7b = new List<WCFCallParameterInfo>();
@@ -788,6 +798,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_03e87f643b444fdf90344d0a3b4780ec = new WCFCallInfo();
                 wcfCallInfo_03e87f643b444fdf90344d0a3b4780ec.ServiceUrl = url;
+                wcfCallInfo_03e87f643b444fdf90344d0a3b4780ec.Binding = binding;
                 wcfCallInfo_03e87f643b444fdf90344d0a3b4780ec.MethodName = "ClearAccountDefaultFolder";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_0b179b8281c649ecbcef20df0a458aa7 = new List<WCFCallParameterInfo>();
@@ -861,6 +872,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
                 WCFCallInfo wcfCallInfo_dcd19fa701c64ce994fe542a9c808456 = new WCFCallInfo();
                 wcfCallInfo_dcd19fa701c64ce994fe542a9c808456.ServiceUrl = url;
+                wcfCallInfo_dcd19fa701c64ce994fe542a9c808456.Binding = binding;
                 wcfCallInfo_dcd19fa701c64ce994fe542a9c808456.MethodName = "SetNameAndDescription";
                 //Set up parameters
                 List<WCFCallParameterInfo> parameterInfo_6f0d99b61a5a4470b421dfdb125a77f4 = new List<WCFCallParameterInfo>();

@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 				// renamed parameter here only fails when the call runs.
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
 				// ReturnType must match the cast in the return statement below. If they differ,
 				// the cast throws InvalidCastException after the remote call has already
@@ -104,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
 				// This type must match the string[] cast in the return statement.
 				wcfCallInfo.ReturnType = typeof(string[]);
@@ -148,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -195,6 +198,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
 				wcfCallInfo.ReturnType = typeof(string[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -239,6 +243,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -281,6 +286,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllGroupsIDsByPath";
 				wcfCallInfo.ReturnType = typeof(string[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -324,6 +330,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllUsersByPath";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -366,6 +373,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAllUsersIDsByPath";
 				wcfCallInfo.ReturnType = typeof(string[]);
 				var parameters = new List<WCFCallParameterInfo>();
@@ -425,6 +433,7 @@ namespace TorveNor.ServiceLayer.Services.Location
 
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchEntities";
 				// This type must match the EntityHeaderData[] cast in the return statement.
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);

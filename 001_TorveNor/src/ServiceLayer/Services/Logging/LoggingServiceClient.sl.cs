@@ -101,6 +101,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetSessionUserContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -166,6 +167,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetPasswordUserContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -219,6 +221,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetGuestUserContext";
 				call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -271,6 +274,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetLogs";
 				call.ReturnType = typeof(LogEntry[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -326,6 +330,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetLogsByCategoryAndSeverity";
 				call.ReturnType = typeof(LogEntry[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -382,6 +387,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetLogsBySeverity";
 				call.ReturnType = typeof(LogEntry[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -436,6 +442,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetAllLogCategories";
 				call.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -488,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetEnabledLogCategories";
 				call.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -540,6 +548,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetDisabledLogCategories";
 				call.ReturnType = typeof(string[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -593,6 +602,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				// No ReturnType is set because the operation returns nothing. The helper's result
 				// is discarded below.
 				call.MethodName = "Log";
@@ -656,6 +666,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "TurnOnLogLevel";
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -709,6 +720,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "TurnOffLogLevel";
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -761,6 +773,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "TurnOnLogCategory";
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -813,6 +826,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "TurnOffLogCategory";
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -866,6 +880,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "ClearLog";
 				System.Collections.Generic.List<WCFCallParameterInfo> parameters = new System.Collections.Generic.List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextParameter = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -917,6 +932,7 @@ namespace TorveNor.ServiceLayer.Services.Logging
 				TorveNor.ClientsProfiler.CallingApi(apiCallProfileId);
 				WCFCallInfo call = new WCFCallInfo();
 				call.ServiceUrl = localUrl;
+				call.Binding = localBinding;
 				call.MethodName = "GetLogOutput";
 				// The ReturnType tells WCFCallHelper which type to produce. It must match the cast
 				// on the return line.

@@ -56,6 +56,7 @@ namespace TorveNor.ServiceLayer.Services.Module
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 var mi = new WCFCallInfo();
                 mi.ServiceUrl = myUrl;
+                mi.Binding = myBinding;
                 mi.MethodName = "GetDependencies";
                 mi.ReturnType = typeof(TorveNor.ServiceLayer.Services.Module.ModuleResourceNode);
                 var parameters = new List<WCFCallParameterInfo>();

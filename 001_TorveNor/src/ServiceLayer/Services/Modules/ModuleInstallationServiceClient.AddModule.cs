@@ -39,6 +39,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 ClientsProfiler.CallingApi(apiCallId);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "AddModule";
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
                 // Each parameter carries its declared type, so a null argument is still described.

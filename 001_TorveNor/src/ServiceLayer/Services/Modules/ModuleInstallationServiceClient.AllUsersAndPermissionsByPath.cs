@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// The operation name is sent as a string. Renaming this C# method does not change
 				// it, so keep it in step with IModuleInstallationService.
 				callInfo.MethodName = "GetAllGroupsIDsWithAccess";
@@ -138,6 +139,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroups";
 				// This returns whole Group objects, so the declared type and the cast below must
 				// both be Group[].
@@ -200,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This operation name must match the contract exactly, including the "IDs" casing.
 				callInfo.MethodName = "GetAllGroupsIDs";
 				callInfo.ReturnType = typeof(string[]);
@@ -257,6 +260,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsers";
 				// The declared type and the cast must both be Account[].
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -314,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This operation name must match the contract exactly, including the "IDs" casing.
 				callInfo.MethodName = "GetAllUsersIDs";
 				callInfo.ReturnType = typeof(string[]);
@@ -372,6 +377,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This asks for the account's own permission. GetAccountEffectivePermissionByPath
 				// is a separate operation with the same parameters.
 				callInfo.MethodName = "GetAccountPermissionByPath";
@@ -438,6 +444,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This string alone separates this call from the direct-permission lookup. Copying
 				// the wrong name would silently return the other kind of permission.
 				callInfo.MethodName = "GetAccountEffectivePermissionByPath";
@@ -499,6 +506,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This asks for the group's own permission. The effective permission is a separate
 				// operation.
 				callInfo.MethodName = "GetGroupPermissionByPath";
@@ -562,6 +570,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This string alone separates this call from the direct group-permission lookup.
 				callInfo.MethodName = "GetGroupEffectivePermissionByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
@@ -622,6 +631,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersWithAccessByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -683,6 +693,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				ClientsProfiler.CallingApi(apiName);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// This operation name must match the contract exactly, including the "IDs" casing.
 				callInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
 				callInfo.ReturnType = typeof(string[]);

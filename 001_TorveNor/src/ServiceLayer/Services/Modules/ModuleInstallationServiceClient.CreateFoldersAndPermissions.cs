@@ -41,6 +41,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             			// signature, so renaming either one here changes what is sent.
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "VerifyIHavePermissionToFolder";
 			// ReturnType tells the helper what to produce. The result is unboxed to Boolean below,
 			// so a null result would throw there rather than read as false.
@@ -96,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "GetFoldersByPath";
 			// The result is cast to SubFolderData[]. A null from the helper passes through as
 			// null, so callers should handle both null and empty arrays.
@@ -144,6 +146,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "CreateRootFolder";
 			// The string result is cast directly, so a null from the service reaches the caller
 			// unchanged.
@@ -194,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "CreateSubFolder";
 			callInfo.ReturnType = typeof(System.String);
 
@@ -244,6 +248,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			// ReturnType is left unset on purpose, because this operation returns void.
 			callInfo.MethodName = "AddAccountPermission";
 
@@ -293,6 +298,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "AddGroupPermission";
 
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -340,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "RevokeAccountPermission";
 
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -384,6 +391,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "RevokeGroupPermission";
 
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -429,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "SetAccountPermission";
 
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -475,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "SetGroupPermission";
 
 			List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -522,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             TorveNor.ClientsProfiler.CallingApi(strProfileKey);
             			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = url;
+			callInfo.Binding = binding;
 			callInfo.MethodName = "GetAccountPermission";
 			// The result is unboxed to FolderPermission below, so a null result throws there
 			// instead of producing a default value.

@@ -52,6 +52,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				// the service operation exactly.
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetMyDefaultFolderViewData";
 				// Setting ReturnType tells the helper what kind of reply to expect; the void
 				// operations below leave it unset.
@@ -112,6 +113,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetDefaultFolderIDForAccount";
 				callInfo.ReturnType = typeof(String);
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -164,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetMyDefaultFolderID";
 				callInfo.ReturnType = typeof(String);
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -212,6 +215,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				// The operation name is sent as text, so it must stay in step with the service
 				// when either one is renamed.
 				callInfo.MethodName = "GetHomeFolderIDForAccount";
@@ -261,6 +265,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "GetMyHomeFolderID";
 				callInfo.ReturnType = typeof(String);
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -310,6 +315,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "SetMyDefaultFolder";
 				// No ReturnType is set because the operation returns nothing; the helper's result
 				// is ignored below.
@@ -361,6 +367,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "SetAccountDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -412,6 +419,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "SetGroupDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -462,6 +470,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "SetPortalDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -511,6 +520,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "ClearMyDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -557,6 +567,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "ClearGroupDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -606,6 +617,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiCallUID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = urlToUse;
+				callInfo.Binding = bindingToUse;
 				callInfo.MethodName = "ClearAccountDefaultFolder";
 				List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo param_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

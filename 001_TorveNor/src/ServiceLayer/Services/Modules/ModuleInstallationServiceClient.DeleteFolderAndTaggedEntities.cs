@@ -65,6 +65,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 // dispatches by this string rather than through a typed proxy method.
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "GetCreateRootFolderActions";
                 // ReturnType tells the helper what to deserialize the reply into, and it must
                 // match the cast a few lines below. Operations that return nothing leave it unset.
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "GetCreateSubFolderActions";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 
@@ -201,6 +203,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 // There is no ReturnType here. That matches the void remote operation, and setting
                 // one would disagree with the contract.
                 callInfo.MethodName = "CommitAdditionalFolderData";
@@ -265,6 +268,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "GetTaggedEntities";
                 // The return type must stay in step with the cast on the result line. Both name
                 // the same entity header array type.
@@ -327,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "SearchTaggedEntities";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 
@@ -387,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "DeleteFolder";
 
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -447,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 // This operation name differs from DeleteFolderContent only by wording. The string
                 // alone decides which of the two server operations runs.
                 callInfo.MethodName = "DeleteFolderWithContent";
@@ -505,6 +512,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "DeleteFolderContent";
 
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -561,6 +569,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -621,6 +630,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "EnsureFolderName";
                 // The return type is a value type here, unlike the array results of the other
                 // operations.
@@ -688,6 +698,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = finalUrl;
+                callInfo.Binding = finalBinding;
                 callInfo.MethodName = "MoveAsRootFolder";
 
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfosList = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -53,6 +53,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             // channel.
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "RemoveFolderFromFavorites";
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
             // Each parameter carries the name the service contract uses, its declared type, and
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "FolderInFavorites";
             // ReturnType tells WCFCallHelper what type to produce from the response. It must agree
             // with the cast below.
@@ -156,6 +158,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "GetMyFavorites";
             // The declared return type must match the array type cast below. A null array passes
             // the cast unchanged, so callers should allow for null as well as for an empty array.
@@ -201,6 +204,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "GetMyFavoritesForTree";
             // The declared return type must match the array type cast below. A null result passes
             // through the cast as null.
@@ -248,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "GetMyFavoriteEntities";
             __info.ReturnType = typeof(FavoriteReturn[]);
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -299,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "RecentIsEmpty";
             __info.ReturnType = typeof(bool);
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -343,6 +349,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "FavoritesIsEmpty";
             __info.ReturnType = typeof(bool);
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -388,6 +395,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "MoveToFolder";
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
             TorveNor.SL.WCFCallParameterInfo __userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -441,6 +449,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "EnablePermissionInheritance";
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
             TorveNor.SL.WCFCallParameterInfo __userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -488,6 +497,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "DisablePermissionInheritance";
             System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
             TorveNor.SL.WCFCallParameterInfo __userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -535,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(__profileCallId);
             SL.WCFCallInfo __info= new SL.WCFCallInfo();
             __info.ServiceUrl = serviceUrl;
+            __info.Binding = binding;
             __info.MethodName = "GetDefaultFolderViewDataForAccount";
             // The declared return type must match the cast below. A null response passes the
             // reference cast as null.

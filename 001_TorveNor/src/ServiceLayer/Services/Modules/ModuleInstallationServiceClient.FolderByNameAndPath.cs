@@ -44,6 +44,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // This string is the operation name sent to the service. Renaming the C# method
                 // does not change it, so the two must be kept in step by hand.
                 callInfo.MethodName = "GetGlobalActions";
@@ -106,6 +107,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 // The operation name must match the service's GetGlobalActionHeaders operation.
                 callInfo.MethodName = "GetGlobalActionHeaders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
@@ -156,6 +158,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddSubFolder";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo p3 = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -208,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByParentIDAndName";
                 // ReturnType and the cast both name Folder and must be changed together.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -258,6 +262,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "ExistsFolderByParentIDAndName";
                 // The result is unboxed to bool. A null result throws NullReferenceException at
                 // the cast instead of reading as false, and a non-bool result throws
@@ -312,6 +317,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRootFolderByName";
                 // ReturnType and the cast both name Folder and must be changed together.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -361,6 +367,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByPath";
                 // ReturnType and the cast both name Folder and must be changed together.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -410,6 +417,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderForTreeByPath";
                 // ReturnType and the cast both name FolderForTree. Using Folder here would make
                 // the cast fail.
@@ -460,6 +468,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderForTreeById";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -510,6 +519,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderByPathIfHaveAccess";
                 // ReturnType and the cast both name Folder and must be changed together.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
@@ -558,6 +568,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(_profiler_callType);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = serviceUrl;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
                 // The result is unboxed to bool. A null result throws NullReferenceException at
                 // the cast, and a non-bool result throws InvalidCastException.

@@ -70,6 +70,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				// The name is matched against the remote operation as a string, so renaming this
 				// C# method does not rename the call. Both strings have to be changed together.
 				__info.MethodName = "GetSubFoldersWithFilters";
@@ -161,6 +162,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "FilterEntity";
 				// The return type is a value type, so the unboxing cast on the return line throws
 				// if the helper returns null. Callers therefore never see a default false for a
@@ -234,6 +236,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetActionBySpecifiedGroupAction";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.GroupAction);
 
@@ -310,6 +313,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetFolderSummary";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
 
@@ -377,6 +381,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetFolderStateSummary";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
 
@@ -443,6 +448,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetFolderSummaryByVisibility";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
 
@@ -513,6 +519,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetFolderStateSummaryByVisibility";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
 
@@ -582,6 +589,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetAllMyFolders";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -646,6 +654,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetAllFoldersByAccountId";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -712,6 +721,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetRootFolders";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -777,6 +787,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				//call the method throught WCF
 				TorveNor.SL.WCFCallInfo __info = new TorveNor.SL.WCFCallInfo();
 				__info.ServiceUrl = url;
+				__info.Binding = binding;
 				__info.MethodName = "GetMyRootFolders";
 				__info.ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]);
 

@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetFolderState";
                 // Each parameter is described by name, declared type and value. The names and the
                 // order must match the service contract's SetFolderState signature, because the
@@ -118,6 +119,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderEntitySummaries";
                 // ReturnType tells the helper what to deserialize the response into. It must match
                 // the cast below, or the cast fails with InvalidCastException, which is then
@@ -176,6 +178,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRootNodeFolder";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContext_param = new WCFCallParameterInfo(
@@ -234,6 +237,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddRootNodeFolderObject";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContext_param = new WCFCallParameterInfo(
@@ -286,6 +290,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRootNodeByFolderId";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -337,6 +342,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEnabledRootNodeFolders";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -383,6 +389,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFolderInfo";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -434,6 +441,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderPath";
                 callInfo.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -487,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchEntitiesWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -557,6 +566,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesWithFilters";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -618,6 +628,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(profileId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetRootFoldersWithFilters";
                 // FolderForTree[] here must match both the contract's return type and the cast on
                 // the return line.

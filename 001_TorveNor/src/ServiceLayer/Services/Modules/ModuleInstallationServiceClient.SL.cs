@@ -51,6 +51,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetNameAndDescription";
                 // Each parameter name below must match the service contract's parameter name
                 // exactly. The list order must follow the contract's parameter order, because the
@@ -116,6 +117,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchForActionsForAnyEntity";
                 // ReturnType tells the call helper how to deserialize the response. It must agree
                 // with the cast on the return line, or the cast throws InvalidCastException.
@@ -180,6 +182,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
                 callInfo.ReturnType = typeof(EntityDescriptionAndActions);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -233,6 +236,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderUrl";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -282,6 +286,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetHistoryFolderId";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -332,6 +337,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "HasHistoryFolder";
                 // The result is a value type. If the helper ever returned null, the unboxing cast
                 // on the return line would throw NullReferenceException instead of yielding false.
@@ -386,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateHistoryFolder";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -440,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateDefaultHistoryFolder";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -491,6 +499,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateHistoryFolderWithId";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -547,6 +556,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
                 TorveNor.ClientsProfiler.CallingApi(requestId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFoldersByBehaviorType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

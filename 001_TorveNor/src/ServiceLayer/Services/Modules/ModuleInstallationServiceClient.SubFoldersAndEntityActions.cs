@@ -38,7 +38,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 // yields an object of another type, the cast throws InvalidCastException, which is
                 // logged and rethrown by the catch block below. A null result passes the cast
                 // unchanged.
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetMyRootFoldersForTree", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetMyRootFoldersForTree", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 // Each parameter is described by its name, its declared type and its value. The
                 // declared type is given explicitly, so a null userContext is still described by
@@ -88,7 +88,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             {
                 log.Debug("[CLIENT] [GetSubFolders] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetSubFolders", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetSubFolders", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -128,7 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             {
                 log.Debug("[CLIENT] [SearchSubFolders] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "SearchSubFolders", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "SearchSubFolders", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -172,7 +172,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             {
                 log.Debug("[CLIENT] [SearchForSameFolderBehaviorType] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "SearchForSameFolderBehaviorType", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "SearchForSameFolderBehaviorType", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.Folder[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -218,7 +218,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
                 // The return type here is FolderForTree[], not Folder[]. If it is changed, the
                 // cast on the return line must change with it.
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetSubFoldersForTree", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetSubFoldersForTree", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.FolderForTree[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -256,7 +256,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 log.Debug("[CLIENT] [GetParentFolders] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
                 // ParentFolderData[] is both the declared ReturnType and the cast target below.
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetParentFolders", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetParentFolders", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -294,7 +294,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             {
                 log.Debug("[CLIENT] [GetAllEntities] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetAllEntities", ReturnType = typeof (TorveNor.Data.ORMapper.EntityHeaderData[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetAllEntities", ReturnType = typeof (TorveNor.Data.ORMapper.EntityHeaderData[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -333,7 +333,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 log.Debug("[CLIENT] [GetDescriptionForAnyEntity] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
                 // A string return type means the result is cast to string, not to an array.
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetDescriptionForAnyEntity", ReturnType = typeof (string) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetDescriptionForAnyEntity", ReturnType = typeof (string) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -374,7 +374,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             {
                 log.Debug("[CLIENT] [GetActionsForAnyEntity] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetActionsForAnyEntity", ReturnType = typeof (TorveNor.ServiceLayer.Actions.BaseActionType[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetActionsForAnyEntity", ReturnType = typeof (TorveNor.ServiceLayer.Actions.BaseActionType[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);
@@ -418,7 +418,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
             {
                 log.Debug("[CLIENT] [GetGroupActionsForEntities] calling");
                 TorveNor.ClientsProfiler.CallingApi(apiProfileId);
-                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, MethodName = "GetGroupActionsForEntities", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.GroupAction[]) };
+                TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo() { ServiceUrl = theurl, Binding = usedBinding, MethodName = "GetGroupActionsForEntities", ReturnType = typeof (TorveNor.ServiceLayer.Services.Folder.GroupAction[]) };
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pinfouserContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof (TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
                 paramInfos.Add(pinfouserContext);

@@ -49,6 +49,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 				// the server operation, because a mismatch is only detected at run time.
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
 				// ReturnType must agree with the cast on the return line. If the helper hands back
 				// another type, the cast throws InvalidCastException, which is then logged and
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 				// This must stay String[] to match both the server contract and the cast on the
 				// return line.
@@ -170,6 +172,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -221,6 +224,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
 				callInfo.ReturnType = typeof(System.String[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -270,6 +274,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsWithAccessByPath";
 				// This must be Group[] and not Account[], because the cast on the return line uses
 				// the same type.
@@ -322,6 +327,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
 				callInfo.ReturnType = typeof(System.String[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -373,6 +379,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -421,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsIDsByPath";
 				callInfo.ReturnType = typeof(System.String[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -471,6 +479,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersByPath";
 				// Adding parameters here requires the same change on the server side, because the
 				// server matches operations by name and parameter list.
@@ -521,6 +530,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersIDsByPath";
 				// The result is an array of strings. An empty array and null are both possible,
 				// depending on the server reply.

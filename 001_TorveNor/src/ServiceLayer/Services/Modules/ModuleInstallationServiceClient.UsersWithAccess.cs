@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // The call is dispatched by this string, so it must match the operation name on
                 // the service exactly. A rename here that is not made on the server sends the
                 // request to an operation that does not exist.
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // Must match the service operation name; GetGroupEffectivePermission is a separate
                 // operation that takes the same arguments.
                 wcfCallInfo.MethodName = "GetGroupPermission";
@@ -161,6 +163,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // Only this string tells this call apart from GetGroupPermission, so swapping the
                 // two names would silently query the other operation.
                 wcfCallInfo.MethodName = "GetGroupEffectivePermission";
@@ -206,6 +209,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersWithAccess";
                 // Array return type; the cast yields whatever array or null the helper returns,
                 // and no empty array is substituted here.
@@ -252,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDsWithAccess";
                 // Must stay string[] to match the cast below; changing one without the other fails
                 // at run time, not at compile time.
@@ -297,6 +302,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // The operation name is the only difference from GetAllUsersWithAccess, so it must
                 // name the effective variant on the server.
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccess";
@@ -341,6 +347,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // Must match the server operation; the id and object variants share the same
                 // arguments.
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
@@ -386,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsers";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> setMethodInfos = new List<WCFCallParameterInfo>();
@@ -428,6 +436,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDs";
                 wcfCallInfo.ReturnType = typeof(System.String[]);
                 List<WCFCallParameterInfo> setMethodInfos = new List<WCFCallParameterInfo>();
@@ -468,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.Modules
                 ClientsProfiler.CallingApi(token);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccess";
                 // The return type is Group[], not Account[], and the cast below must use the same
                 // type.

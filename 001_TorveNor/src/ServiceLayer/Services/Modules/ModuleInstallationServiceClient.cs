@@ -104,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				// The method name must match the server operation name exactly, because the call
 				// helper dispatches on this string and not on the typed interface.
 				__call_info.MethodName = "GetSessionUserContext";
@@ -185,6 +186,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "GetPasswordUserContext";
 				// The reply is read as a password-credentials context. If the server returns
 				// another context type, the cast below throws.
@@ -246,6 +248,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "GetGuestUserContext";
 				__call_info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -306,6 +309,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "Exists";
 				__call_info.ReturnType = typeof(bool);
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -374,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "GetByFolderID";
 				// The reply type is the array type itself. It must stay in step with the cast, or
 				// an array reply fails to convert.
@@ -439,6 +444,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "GetByID";
 				__call_info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -500,6 +506,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "GetAll";
 				__call_info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -558,6 +565,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "Save";
 				// No ReturnType is assigned here. The helper receives the default value of that
 				// property, and its result is discarded below.
@@ -625,6 +633,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "Delete";
 				// No ReturnType is set, matching the void signature above.
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -692,6 +701,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "Search";
 				__call_info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -757,6 +767,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "GetMyRecentFoldersForTree";
 				// The reply type must be the tree item array. Using the folder array type here
 				// would make the cast below fail.
@@ -817,6 +828,7 @@ namespace TorveNor.ServiceLayer.Services.Modules {
 				TorveNor.ClientsProfiler.CallingApi(__apiCallID);
 				WCFCallInfo __call_info = new WCFCallInfo();
 				__call_info.ServiceUrl = endpointUrl;
+				__call_info.Binding = binding;
 				__call_info.MethodName = "AddFolderToFavorites";
 				// No ReturnType is set, so the helper is not asked to read a typed reply.
 				System.Collections.Generic.List<WCFCallParameterInfo> __call_info_params = new System.Collections.Generic.List<WCFCallParameterInfo>();

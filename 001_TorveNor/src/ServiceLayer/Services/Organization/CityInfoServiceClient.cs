@@ -176,6 +176,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetSessionUserContext";
                 // The helper's return value is cast to this type. ReturnType has to match the
                 // service method's result type, or the cast below fails.
@@ -241,6 +242,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -296,6 +298,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -348,6 +351,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Exists";
                 // A null result from the helper would throw when unboxed to bool. This method
                 // expects the service to always return a value.
@@ -406,6 +410,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(CityInfo[]);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -462,6 +467,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(CityInfo);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -519,6 +525,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(CityInfo[]);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -571,6 +578,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 // No ReturnType is set for void operations. The helper's result is ignored.
                 callInfo.MethodName = "Save";
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -628,6 +636,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Delete";
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
                 WCFCallParameterInfo info = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -683,6 +692,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(CityInfo[]);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -741,6 +751,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetCitiesByCounty";
                 callInfo.ReturnType = typeof(CityInfo[]);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -797,6 +808,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 ClientsProfiler.CallingApi(ticket);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = b;
                 callInfo.MethodName = "GetCityByName";
                 callInfo.ReturnType = typeof(CityInfo);
                 System.Collections.Generic.List<WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<WCFCallParameterInfo>();

@@ -89,6 +89,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 // The resolved _url is used, not the Url property, so a null Url still sends the
                 // call to the factory's base address.
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 // The operation name is a literal and is not derived from this wrapper. Renaming
                 // the wrapper leaves the remote call unchanged. Renaming the operation means
                 // editing this string as well as the profiler key above.
@@ -158,6 +159,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -205,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // The list stays empty, and ToArray below turns it into a zero-length array.
@@ -248,6 +251,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetAllContactInfoForOwner";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.AbstractContactEntity[]);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -295,6 +299,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "AddContactInfoEntity";
                 var parametersList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paraminfo1 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -342,6 +347,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "DeleteContactInfoEntity";
                 var parametersList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paraminfo1 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -385,6 +391,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactInfoEntityById";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.ContactInfoEntity);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -430,6 +437,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactInfoOwnerForFolder";
                 callInfo.ReturnType = typeof(System.String);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -476,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactInfoOwnerIdForFolder";
                 callInfo.ReturnType = typeof(System.String);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -520,6 +529,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetOrCreateContactInfoOwnerIdForFolder";
                 callInfo.ReturnType = typeof(System.String);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -569,6 +579,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "AddAddressToContactInfoInFolder";
                 var parametersList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paraminfo1 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -616,6 +627,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "AddPhoneToContactInfoInFolder";
                 var parametersList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paraminfo1 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -661,6 +673,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "AddEmailToContactInfoInFolder";
                 var parametersList = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo paraminfo1 = new WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),userContext);
@@ -707,6 +720,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactInfoForOwner";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.ContactInfoOwner);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -753,6 +767,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetSecuredContactInfoForOwner";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.ContactInfoOwner);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -799,6 +814,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactInfoByPreferenceOrder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.AbstractContactEntity[]);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -843,6 +859,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactSummariesByPreferenceOrder";
                 // The cast below expects a string array. Any other array type returned by
                 // MakeWCFCall makes the cast throw.
@@ -889,6 +906,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactEntityByContactInfoID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.AbstractContactEntity);
                 var parametersList = new List<WCFCallParameterInfo>();
@@ -933,6 +951,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(profileKey);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetContactInfoSettings";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.ContactInfoSettings);
                 var parametersList = new List<WCFCallParameterInfo>();

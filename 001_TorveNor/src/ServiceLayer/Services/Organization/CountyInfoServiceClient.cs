@@ -88,6 +88,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetSessionUserContext";
                 // The cast on the result below must name this same type.
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
@@ -152,6 +153,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetPasswordUserContext";
                 // Must agree with the cast in the return below.
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
@@ -205,6 +207,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetGuestUserContext";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
             
@@ -256,6 +259,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "Exists";
                 // This is a value type, unlike the other return types in this client, which
                 // changes how a null result is handled below.
@@ -315,6 +319,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetByFolderID";
                 // The element type must match the cast below, because an object[] result would
                 // fail it.
@@ -369,6 +374,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetByID";
                 info.ReturnType = typeof(CountyInfo);
             
@@ -422,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAll";
                 info.ReturnType = typeof(CountyInfo[]);
             
@@ -473,6 +480,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // No ReturnType is set because the result of MakeWCFCall below is discarded.
                 info.MethodName = "Save";
 
@@ -528,6 +536,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 // No ReturnType is set because nothing is read back from the call.
                 info.MethodName = "Delete";
 
@@ -581,6 +590,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "Search";
                 info.ReturnType = typeof(CountyInfo[]);
             
@@ -637,6 +647,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetCountiesByState";
                 info.ReturnType = typeof(CountyInfo[]);
             
@@ -690,6 +701,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetCountyByName";
                 info.ReturnType = typeof(CountyInfo);
             
@@ -743,6 +755,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
             
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetCountyByStateAndName";
                 info.ReturnType = typeof(CountyInfo);
             

@@ -73,6 +73,7 @@ public virtual TorveNor.ServiceLayer.Utilities.SessionUserContext GetSessionUser
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		// The helper receives the operation only as this string. It must match the service
 		// contract's operation name exactly, and renaming the C# method does not change it.
 		call.MethodName = "GetSessionUserContext";
@@ -140,6 +141,7 @@ public virtual TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext Ge
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetPasswordUserContext";
         call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -192,6 +194,7 @@ public virtual TorveNor.ServiceLayer.Utilities.GuestUserContext GetGuestUserCont
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetGuestUserContext";
         call.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -242,6 +245,7 @@ public virtual EmailAddress GetByID(TorveNor.ServiceLayer.Utilities.AbstractUser
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetByID";
         call.ReturnType = typeof(EmailAddress);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -296,6 +300,7 @@ public virtual EmailAddress[] GetAllEmailForOwner(TorveNor.ServiceLayer.Utilitie
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetAllEmailForOwner";
         call.ReturnType = typeof(EmailAddress[]);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -351,6 +356,7 @@ public virtual EmailAddress[] GetPermittedEmailAddressesForOwner(TorveNor.Servic
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetPermittedEmailAddressesForOwner";
         call.ReturnType = typeof(EmailAddress[]);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -408,6 +414,7 @@ public virtual void AddEmailAddress(TorveNor.ServiceLayer.Utilities.AbstractUser
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "AddEmailAddress";
         // ReturnType is left unset because the operation returns nothing.
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -465,6 +472,7 @@ public virtual EmailAddress GetEmailAddressForContactInfo(TorveNor.ServiceLayer.
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetEmailAddressForContactInfo";
         call.ReturnType = typeof(EmailAddress);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -518,6 +526,7 @@ public virtual void Save(TorveNor.ServiceLayer.Utilities.AbstractUserContext use
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "Save";
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 		TorveNor.SL.WCFCallParameterInfo userContextParam = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -572,6 +581,7 @@ public virtual void UpdateEmailAddress(TorveNor.ServiceLayer.Utilities.AbstractU
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "UpdateEmailAddress";
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 		TorveNor.SL.WCFCallParameterInfo userContextParam = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -628,6 +638,7 @@ public virtual EmailAddress AddEmailAddressFromEditorContext(TorveNor.ServiceLay
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "AddEmailAddressFromEditorContext";
         call.ReturnType = typeof(EmailAddress);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -684,6 +695,7 @@ public virtual TorveNor.ServiceLayer.Services.Accounts.Account GetAccountOwnerOf
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetAccountOwnerOfEmail";
         call.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -739,6 +751,7 @@ public virtual void DeleteEmailAddress(TorveNor.ServiceLayer.Utilities.AbstractU
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "DeleteEmailAddress";
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 		TorveNor.SL.WCFCallParameterInfo userContextParam = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -791,6 +804,7 @@ public virtual void DeleteAllEmailAddressForOwner(TorveNor.ServiceLayer.Utilitie
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "DeleteAllEmailAddressForOwner";
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 		TorveNor.SL.WCFCallParameterInfo userContextParam = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -844,6 +858,7 @@ public virtual EmailAddress GetPrimaryEmailAddressForOwner(TorveNor.ServiceLayer
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetPrimaryEmailAddressForOwner";
         call.ReturnType = typeof(EmailAddress);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -897,6 +912,7 @@ public virtual EmailAddress GetPrimaryOrFirstEmailAddressForOwner(TorveNor.Servi
 		TorveNor.ClientsProfiler.CallingApi(profilerTrackingId);
 		TorveNor.SL.WCFCallInfo call = new TorveNor.SL.WCFCallInfo();
         call.ServiceUrl = verifiedUrl;
+        call.Binding = verifiedBinding;
 		call.MethodName = "GetPrimaryOrFirstEmailAddressForOwner";
         call.ReturnType = typeof(EmailAddress);
         System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

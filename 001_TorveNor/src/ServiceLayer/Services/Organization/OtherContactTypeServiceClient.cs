@@ -80,6 +80,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -134,6 +135,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -172,6 +174,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -208,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "Exists";
                 // The result is unboxed to bool, so a null reply throws NullReferenceException
                 // here instead of reading as false.
@@ -249,6 +253,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.OtherContactType[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -288,6 +293,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.OtherContactType);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -326,6 +332,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.OtherContactType[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -363,6 +370,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "Save";
                 // No ReturnType is set for this call, so the helper's result is ignored below.
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -404,6 +412,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "Delete";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextCall = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -443,6 +452,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 TorveNor.ClientsProfiler.CallingApi(apiCallCode);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = u;
+                callInfo.Binding = bind;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.OtherContactType[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> calls = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

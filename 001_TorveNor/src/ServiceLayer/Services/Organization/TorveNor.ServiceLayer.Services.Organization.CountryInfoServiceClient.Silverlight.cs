@@ -87,6 +87,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				// The method name must match the operation name in the service contract exactly,
 				// since it is passed as a plain string.
 				wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -163,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				// The return type differs from the session variant, so the cast below must stay in
 				// step with this typeof.
@@ -225,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				
@@ -284,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "Exists";
 				// The reply is boxed as object and unboxed to bool below.
 				wcfCallInfo.ReturnType = typeof(System.Boolean);
@@ -350,6 +354,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "GetByFolderID";
 				// The array type must match what the helper produces for the cast below to
 				// succeed.
@@ -414,6 +419,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "GetByID";
 				wcfCallInfo.ReturnType = typeof(CountryInfo);
 				
@@ -477,6 +483,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "GetAll";
 				wcfCallInfo.ReturnType = typeof(CountryInfo[]);
 				
@@ -536,6 +543,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				// ReturnType is left unset for a void operation. Whatever the helper returns is
 				// discarded below.
 				wcfCallInfo.MethodName = "Save";
@@ -602,6 +610,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "Delete";
 				
 				var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -667,6 +676,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "Search";
 				wcfCallInfo.ReturnType = typeof(CountryInfo[]);
 				
@@ -734,6 +744,7 @@ namespace TorveNor.ServiceLayer.Services.Organization {
 				
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = tmpBinding;
 				wcfCallInfo.MethodName = "GetCountryByName";
 				wcfCallInfo.ReturnType = typeof(CountryInfo);
 				

@@ -59,6 +59,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetSessionUserContext";
 				// ReturnType must name the same type as the cast in the return statement. Keep the
 				// two in step if the return type of this method changes.
@@ -109,6 +110,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -147,6 +149,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -182,6 +185,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"Exists";
 				wcfCallInfo.ReturnType = typeof(System.Boolean);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -221,6 +225,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetByFolderID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -257,6 +262,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetByID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -291,6 +297,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetAll";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -323,6 +330,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				// No ReturnType is set and the result of MakeWCFCall is discarded. The only sign
 				// of success is that no exception was thrown.
 				wcfCallInfo.MethodName = @"Save";
@@ -359,6 +367,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"Delete";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContext_1 = new TorveNor.SL.WCFCallParameterInfo(@"userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -399,6 +408,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"Search";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -440,6 +450,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetStatesByCountry";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -478,6 +489,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetStateByName";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -515,6 +527,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
 				TorveNor.ClientsProfiler.CallingApi(callInfo);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = @"GetStateByCode";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Organization.StateInfo);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfosWCFCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -63,6 +63,7 @@ namespace TorveNor.ServiceLayer.Services.Ping
 
             	WCFCallInfo  wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSessionUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
 				// Parameters are added in the same order as the channel's argument array for this
@@ -129,6 +130,7 @@ namespace TorveNor.ServiceLayer.Services.Ping
 
             	WCFCallInfo  wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				// Parameters are added in the same order as the channel's argument array: userId,
@@ -189,6 +191,7 @@ namespace TorveNor.ServiceLayer.Services.Ping
 
             	WCFCallInfo  wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				var __collection__ = new List<WCFCallParameterInfo>();
@@ -236,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.Ping
 
             	WCFCallInfo  wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "TestConnection";
 				// TestConnection returns nothing, so no ReturnType is set and the result of the
 				// call below is ignored.
@@ -285,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.Ping
 
             	WCFCallInfo  wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "TestCall";
 				var __collection__ = new List<WCFCallParameterInfo>();
                 // The sleep time goes through unchanged, and the call's duration logged in finally

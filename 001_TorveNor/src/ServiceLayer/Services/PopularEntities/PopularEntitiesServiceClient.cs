@@ -68,6 +68,7 @@ namespace TorveNor.ServiceLayer.Services.PopularEntities
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 // MethodName and the parameter names must match the service operation exactly. The
                 // call is described by these strings rather than bound to a typed method.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -124,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.PopularEntities
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 // The name must match the service operation, which is separate from
                 // GetSessionUserContext even though both take the same two parameters.
                 callInfo.MethodName = "GetPasswordUserContext";
@@ -172,6 +174,7 @@ namespace TorveNor.ServiceLayer.Services.PopularEntities
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
             
@@ -216,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.PopularEntities
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 // No ReturnType is set, because this operation returns nothing.
                 callInfo.MethodName = "AddToPopularEntities";
             
@@ -269,6 +273,7 @@ namespace TorveNor.ServiceLayer.Services.PopularEntities
             
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetPopularEntitiesByType";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             

@@ -109,6 +109,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				// Keep this string identical to the operation name on the service. The request is
 				// described only through callInfo.
 				callInfo.MethodName = "GetSessionUserContext";
@@ -158,6 +159,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -198,6 +200,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -234,6 +237,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetPortalSettings";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Portal.PortalSettings);
 				// CompressReply is set only on GetPortalSettings, GetPortalSetupInfo,
@@ -275,6 +279,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetPortalSetupInfo";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Portal.UserPortalSetupInfo);
 				callInfo.CompressReply = true;
@@ -315,6 +320,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetPortalSetupInfoForRunFlow";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Portal.UserPortalSetupInfo);
 				callInfo.CompressReply = true;
@@ -355,6 +361,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetDesignerSettings";
 				callInfo.ReturnType = typeof(DesignerSettings);
 				callInfo.CompressReply = true;
@@ -394,6 +401,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "SetDefaultEmailAddress";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 					// The context is sent first and the address second. The order matches the
@@ -437,6 +445,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetTorsanixSettingInfo";
 				callInfo.ReturnType = typeof(TorsanixSettingInfo);
 				callInfo.CompressReply = true;
@@ -475,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "CanRegisterUsers";
 				callInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -513,6 +523,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetDefaultTheme";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -549,6 +560,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "ShowRememberMe";
 				callInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -584,6 +596,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetTitle";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -620,6 +633,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetTimeZoneList";
 				callInfo.ReturnType = typeof(string[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -656,6 +670,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetDefaultThemeFromUserOrGroup";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -693,6 +708,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetDefaultBrowserBehaviorFromUserOrGroup";
 				callInfo.ReturnType = typeof(GroupBrowserSilverlightBehavior);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -731,6 +747,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetLogoImage";
 				callInfo.ReturnType = typeof(byte[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -769,6 +786,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetCultureSettings";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Portal.PortalSettings);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -807,6 +825,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetBasicSetupInfo";
 				callInfo.ReturnType = typeof(BasicPortalSetupInfo);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -846,6 +865,7 @@ namespace TorveNor.ServiceLayer.Services.Portal
 				ClientsProfiler.CallingApi(clientsProfile);
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = realUrl;
+				callInfo.Binding = realBinding;
 				callInfo.MethodName = "GetStartupInstruction";
 				callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -85,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo jobInfo = new WCFCallInfo();
 				jobInfo.ServiceUrl = theUrl;
+				jobInfo.Binding = theBinding;
 				// The method name, parameter names, declared types and order all describe the
 				// remote call to WCFCallHelper. They must stay in step with this method's
 				// signature.
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo jobInfo = new WCFCallInfo();
 				jobInfo.ServiceUrl = theUrl;
+				jobInfo.Binding = theBinding;
 				jobInfo.MethodName = "GetPasswordUserContext";
 				// The declared return type is sent with the call. The void operations leave it
 				// unset.
@@ -187,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo jobInfo = new WCFCallInfo();
 				jobInfo.ServiceUrl = theUrl;
+				jobInfo.Binding = theBinding;
 				jobInfo.MethodName = "GetGuestUserContext";
 				jobInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> _paramInfos = new List<WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo jobInfo = new WCFCallInfo();
 				jobInfo.ServiceUrl = theUrl;
+				jobInfo.Binding = theBinding;
 				jobInfo.MethodName = "LockPortal";
 				List<WCFCallParameterInfo> _paramInfos = new List<WCFCallParameterInfo>();
 				// The declared type AbstractUserContext is given, not the runtime type of user, so
@@ -280,6 +284,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo jobInfo = new WCFCallInfo();
 				jobInfo.ServiceUrl = theUrl;
+				jobInfo.Binding = theBinding;
 				jobInfo.MethodName = "UnLockPortal";
 				List<WCFCallParameterInfo> _paramInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userParam = new WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -330,6 +335,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
 				ClientsProfiler.CallingApi(apiCallId);
 				WCFCallInfo jobInfo = new WCFCallInfo();
 				jobInfo.ServiceUrl = theUrl;
+				jobInfo.Binding = theBinding;
 				jobInfo.MethodName = "IsPortalLocked";
 				jobInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> _paramInfos = new List<WCFCallParameterInfo>();

@@ -84,6 +84,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
               	
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				// The operation is named by a string here and in the profiler entry, so renaming
 				// it on the service means changing both.
 				callInfo.MethodName = "GetSessionUserContext";
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
               	
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> callParameterInfosPortalLockUtilsServiceGetPasswordUserContext = new List<WCFCallParameterInfo>();
@@ -184,6 +186,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
               	
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				List<WCFCallParameterInfo> callParameterInfosPortalLockUtilsServiceGetGuestUserContext = new List<WCFCallParameterInfo>();
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.PortalLock
               	
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = s;
+				callInfo.Binding = b;
 				callInfo.MethodName = "IsPortalLocked";
 				callInfo.ReturnType = typeof(bool);
 				List<WCFCallParameterInfo> callParameterInfosPortalLockUtilsServiceIsPortalLocked = new List<WCFCallParameterInfo>();

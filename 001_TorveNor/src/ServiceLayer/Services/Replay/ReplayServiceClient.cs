@@ -75,6 +75,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // This must match the cast at the return, or a correctly typed reply would still
                 // fail the cast.
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 // This type tells the helper how to read the reply. It must match the cast on the
                 // return line, or the cast throws.
@@ -190,6 +192,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // With no arguments, ParameterInfos becomes an empty array, never null.
@@ -237,6 +240,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "StartRecord";
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
                 paramInfos.Add(param0);
@@ -285,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "CompleteRecord";
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
                 paramInfos.Add(param0);
@@ -330,6 +335,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "PlayBackStep";
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
                 paramInfos.Add(param0);
@@ -376,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetStepsInReplay";
                 callInfo.ReturnType = typeof(int);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -428,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "DeleteReplay";
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
                 paramInfos.Add(param0);
@@ -475,6 +483,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetReplayNames";
                 callInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -521,6 +530,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetPlayBackStepInfo";
                 callInfo.ReturnType = typeof(PlayBackStepInfo[]);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -570,6 +580,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "PlaybackRecordingWithRecordedWaitTimes";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -621,6 +632,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 // The operation name is sent exactly as spelled here. Changing its spelling
                 // changes which operation is requested.
                 callInfo.MethodName = "PlaybackRecordingWithArtificalWaitTimes";
@@ -680,6 +692,7 @@ namespace TorveNor.ServiceLayer.Services.Replay
                 ClientsProfiler.CallingApi(profilerControl);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "PlaybackRecordingWithNoWaitTimes";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();var param0 = new WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);

@@ -38,6 +38,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // This string names the remote operation. It must match the service operation
                 // exactly, because the helper dispatches by this name and not by the method that
                 // calls it.
@@ -105,6 +106,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the service operation name exactly. The helper uses this string, not
                 // the method name, to pick the remote operation.
                 callInfo.MethodName = "GetAllGroups";
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. A copy-paste slip to
                 // "GetAllGroups" would return Group objects and break the string[] cast below.
                 callInfo.MethodName = "GetAllGroupsIDs";
@@ -208,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly, since the helper dispatches on
                 // this string.
                 callInfo.MethodName = "GetAllUsers";
@@ -258,6 +262,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. Getting "GetAllUsers" here instead
                 // would break the string[] cast.
                 callInfo.MethodName = "GetAllUsersIDs";
@@ -307,6 +312,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. The Effective variant takes the
                 // same parameters, so naming the wrong one would still succeed but would return a
                 // different permission.
@@ -365,6 +371,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. It differs from
                 // GetAccountPermissionByPath only by the word "Effective".
                 callInfo.MethodName = "GetAccountEffectivePermissionByPath";
@@ -416,6 +423,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. The Effective variant shares this
                 // signature.
                 callInfo.MethodName = "GetGroupPermissionByPath";
@@ -469,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. Dropping "Effective" would
                 // silently call the direct-permission operation.
                 callInfo.MethodName = "GetGroupEffectivePermissionByPath";
@@ -520,6 +529,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly, since the helper dispatches on
                 // this string.
                 callInfo.MethodName = "GetAllUsersWithAccessByPath";
@@ -573,6 +583,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiKey);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = urlInternal;
+                callInfo.Binding = bindingInternal;
                 // Must match the remote operation name exactly. Using the non-ID variant would
                 // return Account objects and fail the string[] cast.
                 callInfo.MethodName = "GetAllUsersIDsWithAccessByPath";

@@ -58,6 +58,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "CreateInstance";
                 // ReturnType is set only by the methods that return a value. The void methods in
                 // this class leave it unset and discard whatever MakeWCFCall returns.
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "CloneInstance";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo call_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -204,6 +206,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "CanCreateInstance";
                 // The reply must unbox to a Boolean; see the cast below for what happens when it
                 // does not.
@@ -275,6 +278,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "GetInstanceDataByFolderId";
                 callInfo.ReturnType = typeof(InstanceData);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -334,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "GetUserInstances";
                 callInfo.ReturnType = typeof(InstanceData[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -395,6 +400,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "GetInstancesInFolder";
                 callInfo.ReturnType = typeof(InstanceData[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -459,6 +465,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "StartInstance";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo call_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -521,6 +528,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "StopInstance";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo call_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -583,6 +591,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "UninstallInstance";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo call_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -642,6 +651,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "StopAllInstances";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 // The user context is the only argument sent, so which instances are stopped is
@@ -706,6 +716,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "RestartInstance";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo call_userContext = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -765,6 +776,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(clientsProfilerSessionState);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = call_url;
+                callInfo.Binding = call_binding;
                 callInfo.MethodName = "StartAllInstances";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 // As in StopAllInstances, only the user context is sent, and the service decides

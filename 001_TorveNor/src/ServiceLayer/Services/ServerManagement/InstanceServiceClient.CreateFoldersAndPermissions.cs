@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				// its reply is typed.
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				// This name must match the operation name on the service contract exactly, because
 				// it is passed as a string and the compiler cannot check it.
 				callInfo.MethodName = "VerifyIHavePermissionToFolder";
@@ -114,6 +115,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "GetFoldersByPath";
 				// The array type here has to match the cast on the return line, or the reply will
 				// not convert to SubFolderData[].
@@ -169,6 +171,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "CreateRootFolder";
 				// The reply is typed as a string to match the cast on the return line. A null
 				// reply passes through the cast unchanged.
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "CreateSubFolder";
 				callInfo.ReturnType = typeof(System.String);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				// No ReturnType is set here, so the helper is given no type for the reply, and its
 				// result is discarded below.
 				callInfo.MethodName = "AddAccountPermission";
@@ -342,6 +347,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "AddGroupPermission";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -397,6 +403,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "RevokeAccountPermission";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -449,6 +456,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "RevokeGroupPermission";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -502,6 +510,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				// Only this operation name distinguishes the call from AddAccountPermission, so it
 				// must not be copied across by mistake.
 				callInfo.MethodName = "SetAccountPermission";
@@ -557,6 +566,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				// The operation name is the only field that separates this call from
 				// AddGroupPermission.
 				callInfo.MethodName = "SetGroupPermission";
@@ -612,6 +622,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(methodIdentifier);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountPermission";
 				// The return type must stay the FolderPermission enum so the unboxing cast on the
 				// return line succeeds.

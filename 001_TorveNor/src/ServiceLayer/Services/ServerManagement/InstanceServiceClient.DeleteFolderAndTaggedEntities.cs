@@ -43,6 +43,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "GetCreateRootFolderActions";
 				// ReturnType tells WCFCallHelper what type to turn the reply into. The cast on the
 				// return line relies on the two types matching.
@@ -87,6 +88,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "GetCreateSubFolderActions";
 				wcfCall.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -126,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				// MakeWCFCall is ignored.
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "CommitAdditionalFolderData";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextData = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -163,6 +166,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "GetTaggedEntities";
 				wcfCall.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -198,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "SearchTaggedEntities";
 				wcfCall.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -232,6 +237,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "DeleteFolder";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextData = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -270,6 +276,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "DeleteFolderWithContent";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextData = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -303,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "DeleteFolderContent";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextData = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -336,6 +344,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextData = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -371,6 +380,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "EnsureFolderName";
 				// This must stay typeof(bool), because the return line unboxes the reply as bool.
 				// A null reply would throw NullReferenceException rather than produce false.
@@ -413,6 +423,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement {
 				TorveNor.ClientsProfiler.CallingApi(profilerKey);
 				WCFCallInfo wcfCall = new WCFCallInfo();
 				wcfCall.ServiceUrl = url;
+				wcfCall.Binding = binding;
 				wcfCall.MethodName = "MoveAsRootFolder";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo userContextData = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

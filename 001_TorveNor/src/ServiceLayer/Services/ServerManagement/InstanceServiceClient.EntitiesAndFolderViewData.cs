@@ -48,6 +48,7 @@ public partial class InstanceServiceClient {
             // return type and the order of parameters must all match the service operation.
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             // This must match the remote operation name exactly. It is also the name used in the
             // log and profiler strings, so a rename has to touch all of them.
             wcfCallInfo.MethodName = "SearchEntities";
@@ -121,6 +122,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "SearchPlatformEntity";
             wcfCallInfo.ReturnType = typeof(PlatformEntityData[]);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -183,6 +185,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "GetSystemFolderID";
             wcfCallInfo.ReturnType = typeof(System.String);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -218,6 +221,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "GetFolderViewData";
             wcfCallInfo.ReturnType = typeof(FolderViewData);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -253,6 +257,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "GetEntityByID";
             wcfCallInfo.ReturnType = typeof(EntityHeaderData);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -286,6 +291,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "GetEntitiesEnsuringPermission";
             wcfCallInfo.ReturnType = typeof(EntityHeaderData[]);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -321,6 +327,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "GetEntitiesForFolder";
             wcfCallInfo.ReturnType = typeof(EntitySearchReturn);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -361,6 +368,7 @@ public partial class InstanceServiceClient {
             ClientsProfiler.CallingApi( apiCallKey );
             var wcfCallInfo = new WCFCallInfo();
             wcfCallInfo.ServiceUrl = url;
+            wcfCallInfo.Binding = binding;
             wcfCallInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
             wcfCallInfo.ReturnType = typeof(EntitySearchReturn);
             var wcfCallParameterInfos = new List<WCFCallParameterInfo>();

@@ -54,6 +54,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// MethodName alone names the remote operation, so renaming this C# method does not
 				// change which operation is called.
 				callInfo.MethodName = "RemoveFolderFromFavorites";
@@ -124,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "FolderInFavorites";
                 // ReturnType has to agree with the cast on the returned value below.
                 callInfo.ReturnType = typeof(bool);
@@ -186,6 +188,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyFavorites";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				var paramList = new List<WCFCallParameterInfo>();
@@ -244,6 +247,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyFavoritesForTree";
                 // Must name the same array type as the cast on the returned value.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -301,6 +305,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyFavoriteEntities";
                 callInfo.ReturnType = typeof(FavoriteReturn[]);
 				var paramList = new List<WCFCallParameterInfo>();
@@ -364,6 +369,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RecentIsEmpty";
                 callInfo.ReturnType = typeof(bool);
 				var paramList = new List<WCFCallParameterInfo>();
@@ -422,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "FavoritesIsEmpty";
                 callInfo.ReturnType = typeof(bool);
 				var paramList = new List<WCFCallParameterInfo>();
@@ -480,6 +487,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "MoveToFolder";
                 
 				var paramList = new List<WCFCallParameterInfo>();
@@ -544,6 +552,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "EnablePermissionInheritance";
                 
 				var paramList = new List<WCFCallParameterInfo>();
@@ -602,6 +611,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DisablePermissionInheritance";
                 
 				var paramList = new List<WCFCallParameterInfo>();
@@ -660,6 +670,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 // Must match the FolderViewData cast on the returned value.
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);

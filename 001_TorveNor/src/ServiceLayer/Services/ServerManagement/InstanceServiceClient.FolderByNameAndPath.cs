@@ -39,6 +39,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				// call.
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGlobalActions";
 				// The return value is cast to this type below, so ReturnType and the cast must
 				// name the same type.
@@ -90,6 +91,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetGlobalActionHeaders] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGlobalActionHeaders";
 				callInfo.ReturnType = typeof(ActionHeader[]);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -123,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [AddSubFolder] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set here because the result is not used. Any value returned by
 				// MakeWCFCall is discarded.
 				callInfo.MethodName = "AddSubFolder";
@@ -162,6 +165,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetFolderByParentIDAndName] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByParentIDAndName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -198,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [ExistsFolderByParentIDAndName] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ExistsFolderByParentIDAndName";
 				callInfo.ReturnType = typeof(bool);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -235,6 +240,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetRootFolderByName] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRootFolderByName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -269,6 +275,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetFolderByPath] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -303,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetFolderForTreeByPath] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderForTreeByPath";
 				callInfo.ReturnType = typeof(FolderForTree);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -336,6 +344,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetFolderForTreeById] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderForTreeById";
 				callInfo.ReturnType = typeof(FolderForTree);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -370,6 +379,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [GetFolderByPathIfHaveAccess] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByPathIfHaveAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -403,6 +413,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
 				log.Debug($"[CLIENT] [VerifyFolderPathExistsAndHaveAccess] calling");
 				ClientsProfiler.CallingApi(callWatcher);var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
 				callInfo.ReturnType = typeof(bool);
 				var callParameters = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -48,6 +48,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "GetTypeEntities";
 				// ReturnType must agree with the cast on the return line; if the helper hands back
 				// another type, the cast throws InvalidCastException.
@@ -117,6 +118,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "HasSubFoldersInTree";
 				ret.ReturnType = typeof(bool);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -174,6 +176,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "GetActionByUniqueName";
 				ret.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "GetMyRecentFolders";
 				ret.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -283,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "Create";
 				ret.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -347,6 +352,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "FetchData";
 				ret.ReturnType = typeof(InstanceData);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -401,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				// No ReturnType is set for this void operation.
 				ret.MethodName = "DeleteFolderWithData";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -458,6 +465,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				// No ReturnType is set here either, matching the void signature.
 				ret.MethodName = "SaveFolderWithData";
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -517,6 +525,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "GetAllInstances";
 				ret.ReturnType = typeof(InstanceData[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -571,6 +580,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "GetInstanceByName";
 				ret.ReturnType = typeof(InstanceData);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();
@@ -626,6 +636,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 				//Call the service and return the result
 				SL.WCFCallInfo ret = new SL.WCFCallInfo();
 				ret.ServiceUrl = url;
+				ret.Binding = binding;
 				ret.MethodName = "AddInstance";
 				ret.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<SL.WCFCallParameterInfo>();

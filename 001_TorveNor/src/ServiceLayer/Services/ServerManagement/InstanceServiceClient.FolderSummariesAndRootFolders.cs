@@ -64,6 +64,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 // paths point at one endpoint.
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This must match the operation name on the service contract exactly. It is a
                 // separate string from methodName, which also carries the interface name.
                 callInfo.MethodName = "GetSubFoldersWithFilters";
@@ -146,6 +147,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "FilterEntity";
                 // This is a value type, so the result below is unboxed, not cast as a reference.
                 callInfo.ReturnType = typeof(bool);
@@ -210,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetActionBySpecifiedGroupAction";
                 // The declared return type must stay in step with the GroupAction cast below.
                 callInfo.ReturnType = typeof(GroupAction);
@@ -277,6 +280,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderSummary";
                 callInfo.ReturnType = typeof(FolderSummary[]);
 
@@ -336,6 +340,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderStateSummary";
                 // This must stay FolderStateSummary[] to match the cast below. Copying the
                 // GetFolderSummary block without changing it breaks at run time.
@@ -395,6 +400,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderSummaryByVisibility";
                 callInfo.ReturnType = typeof(FolderSummary[]);
 
@@ -457,6 +463,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderStateSummaryByVisibility";
                 // This must stay in step with the FolderStateSummary[] cast below.
                 callInfo.ReturnType = typeof(FolderStateSummary[]);
@@ -518,6 +525,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllMyFolders";
                 callInfo.ReturnType = typeof(Folder[]);
 
@@ -573,6 +581,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllFoldersByAccountId";
                 callInfo.ReturnType = typeof(Folder[]);
 
@@ -632,6 +641,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This differs from GetMyRootFolders only in this operation name, so the two names
                 // must not be swapped.
                 callInfo.MethodName = "GetRootFolders";
@@ -687,6 +697,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This must stay "GetMyRootFolders". Using "GetRootFolders" here would still
                 // type-check and would silently call the other operation.
                 callInfo.MethodName = "GetMyRootFolders";

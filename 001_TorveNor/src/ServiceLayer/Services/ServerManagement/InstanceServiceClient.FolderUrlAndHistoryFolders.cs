@@ -55,6 +55,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SetNameAndDescription";
                 // The parameters are listed in the same order and under the same names as the
                 // method arguments. Keep the strings and the order in step with the signature when
@@ -124,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchForActionsForAnyEntity";
                 // ReturnType tells the helper what to produce. The cast on the return line must
                 // name the same type, or the cast throws InvalidCastException.
@@ -198,6 +200,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -258,6 +261,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderUrl";
                 callInfo.ReturnType = typeof(String);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -314,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetHistoryFolderId";
                 callInfo.ReturnType = typeof(String);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -373,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "HasHistoryFolder";
                 // The return type is a value type. Unboxing a null result with the bool cast below
                 // throws NullReferenceException, which is then logged and rethrown, so this method
@@ -433,6 +439,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateHistoryFolder";
                 callInfo.ReturnType = typeof(String);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -494,6 +501,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateDefaultHistoryFolder";
                 callInfo.ReturnType = typeof(String);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -553,6 +561,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateHistoryFolderWithId";
                 callInfo.ReturnType = typeof(String);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -615,6 +624,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFoldersByBehaviorType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();

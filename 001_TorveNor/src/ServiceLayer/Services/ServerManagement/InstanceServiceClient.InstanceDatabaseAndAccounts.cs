@@ -64,6 +64,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "MoveInstanceToServer";
     
                 // Only what is in this list reaches WCFCallHelper. A parameter added to the method
@@ -137,6 +138,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "StopInstanceOnAllServers";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -200,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetInstanceStatusOnCurrentServer";
                 // ReturnType is set only on calls that return a value; the void calls leave it
                 // unset.
@@ -267,6 +270,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "TestInstanceDatabaseConnection";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -334,6 +338,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "DeleteInstance";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -397,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "CheckInstanceDatabaseExists";
                 // This has to match the cast below. Otherwise the value handed back by
                 // WCFCallHelper may not unbox to bool.
@@ -467,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "SetupInstancePlatformServer";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -534,6 +541,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "SyncAccounts";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -597,6 +605,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "ActivateInstanceAccounts";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -660,6 +669,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "DeactivateInstanceAccounts";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -723,6 +733,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "GetInstanceAccountEmails";
                 // This must stay in step with the string[] cast in the return statement.
                 call.ReturnType = typeof(System.String[]);
@@ -792,6 +803,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 ClientsProfiler.CallingApi(profilingRuleInfo);
                 WCFCallInfo call = new WCFCallInfo();
                 call.ServiceUrl = urlToUse;
+                call.Binding = bindingToUse;
                 call.MethodName = "SetInstanceAccounts";
     
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

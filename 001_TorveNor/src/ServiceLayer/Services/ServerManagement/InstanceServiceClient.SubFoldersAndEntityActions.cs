@@ -46,6 +46,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetMyRootFoldersForTree";
                 // ReturnType must match the cast applied to the result of MakeWCFCall; if the two
                 // differ, the cast throws InvalidCastException after a successful remote call.
@@ -99,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFolders";
                 // This must stay in step with the Folder[] cast on the return line.
                 callInfo.ReturnType = typeof(Folder[]);
@@ -146,6 +148,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchSubFolders";
                 callInfo.ReturnType = typeof(Folder[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -196,6 +199,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchForSameFolderBehaviorType";
                 callInfo.ReturnType = typeof(Folder[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -244,6 +248,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFoldersForTree";
                 // This must match the FolderForTree[] cast on the return line.
                 callInfo.ReturnType = typeof(FolderForTree[]);
@@ -286,6 +291,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetParentFolders";
                 // This must match the ParentFolderData[] cast on the return line.
                 callInfo.ReturnType = typeof(ParentFolderData[]);
@@ -328,6 +334,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEntities";
                 // This must match the EntityHeaderData[] cast on the return line.
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
@@ -370,6 +377,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDescriptionForAnyEntity";
                 // For a string result the cast also accepts null, so a missing description reaches
                 // the caller as null.
@@ -415,6 +423,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetActionsForAnyEntity";
                 callInfo.ReturnType = typeof(BaseActionType[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -463,6 +472,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupActionsForEntities";
                 callInfo.ReturnType = typeof(GroupAction[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

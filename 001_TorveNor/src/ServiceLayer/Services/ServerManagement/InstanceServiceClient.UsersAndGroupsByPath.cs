@@ -39,6 +39,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		// The helper is given baseUrl, the same value used to build the endpoint above, so both
 		// always point at the same address.
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		// This name must match the service operation exactly. It is a plain string, so renaming
 		// the method here does not update it.
 		info.MethodName = "GetAllEffectiveUsersWithAccessByPath";
@@ -99,6 +100,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 		// This must stay string[] to match the cast below.
 		info.ReturnType = typeof(System.String[]);
@@ -140,6 +142,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllEffectiveUsersByPath";
 		// The declared return type is Account[], which matches the cast further down.
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -180,6 +183,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllEffectiveUsersIDsByPath";
 		info.ReturnType = typeof(System.String[]);
         var parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -219,6 +223,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllGroupsWithAccessByPath";
 		// The type set here must equal the Group[] cast below, or a mismatched result fails at the
 		// cast.
@@ -260,6 +265,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllGroupsIDsWithAccessByPath";
 		info.ReturnType = typeof(System.String[]);
         var parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -300,6 +306,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllGroupsByPath";
 		info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
         var parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -338,6 +345,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllGroupsIDsByPath";
 		info.ReturnType = typeof(System.String[]);
         var parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();
@@ -377,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		// This name must stay distinct from "GetAllEffectiveUsersByPath", because the helper
 		// dispatches on it.
 		info.MethodName = "GetAllUsersByPath";
@@ -416,6 +425,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 		TorveNor.ClientsProfiler.CallingApi(apiCallId);
 		var info = new WCFCallInfo();
 		info.ServiceUrl = baseUrl;
+		info.Binding = binding;
 		info.MethodName = "GetAllUsersIDsByPath";
 		info.ReturnType = typeof(System.String[]);
         var parameterInfos = new System.Collections.Generic.List<WCFCallParameterInfo>();

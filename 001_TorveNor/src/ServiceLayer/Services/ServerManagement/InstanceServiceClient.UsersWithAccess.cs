@@ -33,6 +33,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 return (TorveNor.ServiceLayer.Services.Folder.FolderPermission)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAccountEffectivePermission",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Folder.FolderPermission ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -71,6 +72,7 @@ return (TorveNor.ServiceLayer.Services.Folder.FolderPermission)TorveNor.SL.WCFCa
 return (TorveNor.ServiceLayer.Services.Folder.FolderPermission)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetGroupPermission",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Folder.FolderPermission ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -109,6 +111,7 @@ return (TorveNor.ServiceLayer.Services.Folder.FolderPermission)TorveNor.SL.WCFCa
 return (TorveNor.ServiceLayer.Services.Folder.FolderPermission)TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetGroupEffectivePermission",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Folder.FolderPermission ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -147,6 +150,7 @@ return (TorveNor.ServiceLayer.Services.Folder.FolderPermission)TorveNor.SL.WCFCa
 return (TorveNor.ServiceLayer.Services.Accounts.Account[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllUsersWithAccess",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Accounts.Account[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -185,6 +189,7 @@ return (TorveNor.ServiceLayer.Services.Accounts.Account[])TorveNor.SL.WCFCallHel
 return (System.String[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllUsersIDsWithAccess",
 	    ReturnType = typeof ( System.String[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -223,6 +228,7 @@ return (System.String[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WC
 return (TorveNor.ServiceLayer.Services.Accounts.Account[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllEffectiveUsersWithAccess",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Accounts.Account[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -261,6 +267,7 @@ return (TorveNor.ServiceLayer.Services.Accounts.Account[])TorveNor.SL.WCFCallHel
 return (System.String[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllEffectiveUsersIDsWithAccess",
 	    ReturnType = typeof ( System.String[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -299,6 +306,7 @@ return (System.String[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WC
 return (TorveNor.ServiceLayer.Services.Accounts.Account[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllEffectiveUsers",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Accounts.Account[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -337,6 +345,7 @@ return (TorveNor.ServiceLayer.Services.Accounts.Account[])TorveNor.SL.WCFCallHel
 return (System.String[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllEffectiveUsersIDs",
 	    ReturnType = typeof ( System.String[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()
@@ -375,6 +384,7 @@ return (System.String[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WC
 return (TorveNor.ServiceLayer.Services.Accounts.Group[])TorveNor.SL.WCFCallHelper.MakeWCFCall(new TorveNor.SL.WCFCallInfo() 
 {
 	    ServiceUrl = url,
+	    Binding = binding,
 	    MethodName = "GetAllGroupsWithAccess",
 	    ReturnType = typeof ( TorveNor.ServiceLayer.Services.Accounts.Group[] ),
 	    ParameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>()

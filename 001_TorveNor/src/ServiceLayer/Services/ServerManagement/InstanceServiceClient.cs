@@ -87,6 +87,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 // Must match the server operation name exactly. The call is dispatched by this
                 // string, not by a compiled contract method, so renaming the C# method alone does
                 // not rename the call.
@@ -155,6 +156,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 // produce, and the cast below relies on it.
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "GetPasswordUserContext";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 var __parameters = new List<WCFCallParameterInfo>();
@@ -204,6 +206,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "GetGuestUserContext";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 var __parameters = new List<WCFCallParameterInfo>();
@@ -255,6 +258,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "Exists";
                 // Boolean is a value type. If the helper returned null, the unboxing cast below
                 // would throw NullReferenceException instead of returning false.
@@ -314,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "GetByFolderID";
                 // The array type must match what the helper returns exactly. An object[] or List
                 // result would fail the cast below.
@@ -371,6 +376,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "GetByID";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var __parameters = new List<WCFCallParameterInfo>();
@@ -426,6 +432,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "GetAll";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var __parameters = new List<WCFCallParameterInfo>();
@@ -479,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 // No ReturnType is set because the operation is void, and any value the helper
                 // returns is discarded.
                 __callInfo.MethodName = "Save";
@@ -538,6 +546,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 // As with Save, no ReturnType is set for this void operation.
                 __callInfo.MethodName = "Delete";
                 var __parameters = new List<WCFCallParameterInfo>();
@@ -594,6 +603,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "Search";
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var __parameters = new List<WCFCallParameterInfo>();
@@ -653,6 +663,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 __callInfo.MethodName = "GetMyRecentFoldersForTree";
                 // Must stay FolderForTree[]. Using Folder[] here would make the cast below fail.
                 __callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -707,6 +718,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
 
                 var __callInfo = new WCFCallInfo();
                 __callInfo.ServiceUrl = url;
+                __callInfo.Binding = binding;
                 // No ReturnType is set because this operation returns nothing.
                 __callInfo.MethodName = "AddFolderToFavorites";
                 var __parameters = new List<WCFCallParameterInfo>();

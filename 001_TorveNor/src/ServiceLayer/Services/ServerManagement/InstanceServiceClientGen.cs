@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // WCFCallHelper uses ServiceUrl, not the endpoint built above, to reach the
                 // service. A change to the address logic must therefore keep _url in step.
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 // This string is how the remote operation is picked. It must match the operation
                 // name on IInstanceService exactly, and renaming the C# method does not update it.
                 callinfo.MethodName = "SetFolderState";
@@ -149,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetFolderEntitySummaries";
 				// ReturnType tells the helper which type to produce from the reply. It must agree
 				// with the cast below.
@@ -197,6 +199,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "AddRootNodeFolder";
                 var _paramList = new List<WCFCallParameterInfo>();
                 var _userContextValue = new WCFCallParameterInfo("userContext",typeof(AbstractUserContext), userContext);
@@ -244,6 +247,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "AddRootNodeFolderObject";
                 var _paramList = new List<WCFCallParameterInfo>();
                 var _userContextValue = new WCFCallParameterInfo("userContext",typeof(AbstractUserContext), userContext);
@@ -285,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetRootNodeByFolderId";
 				callinfo.ReturnType = typeof(RootNodeFolder);
                 var _paramList = new List<WCFCallParameterInfo>();
@@ -326,6 +331,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetAllEnabledRootNodeFolders";
 				callinfo.ReturnType = typeof(RootNodeFolder[]);
                 var _paramList = new List<WCFCallParameterInfo>();
@@ -366,6 +372,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetSubFolderInfo";
 				callinfo.ReturnType = typeof(SubFolderInfo[]);
                 var _paramList = new List<WCFCallParameterInfo>();
@@ -407,6 +414,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetFolderPath";
 				// For this string-returning call, ReturnType must stay typeof(string) to match the
 				// cast below.
@@ -450,6 +458,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "SearchEntitiesWithFilters";
 				// The return type is spelled fully qualified,
 				// TorveNor.Data.ORMapper.EntityHeaderData[]. It must stay identical here, in the
@@ -504,6 +513,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetEntitiesWithFilters";
 				callinfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 var _paramList = new List<WCFCallParameterInfo>();
@@ -551,6 +561,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement{
                 // _GeneratedApiCallProfiler_End
                 var callinfo = new WCFCallInfo();
                 callinfo.ServiceUrl = _url;
+                callinfo.Binding = _binding;
                 callinfo.MethodName = "GetRootFoldersWithFilters";
 				callinfo.ReturnType = typeof(FolderForTree[]);
                 var _paramList = new List<WCFCallParameterInfo>();

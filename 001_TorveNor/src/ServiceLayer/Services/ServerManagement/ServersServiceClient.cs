@@ -109,6 +109,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType matches the cast on the return line below. A result of any other type
                 // makes that cast throw InvalidCastException.
@@ -179,6 +180,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -237,6 +239,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -291,6 +294,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(bool);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -354,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(Server[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -413,6 +418,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(Server);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -470,6 +476,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(Server[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -525,6 +532,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "Save";
                 // No ReturnType is set for this call, and the value MakeWCFCall returns below is
                 // discarded.
@@ -585,6 +593,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "Delete";
                 // No ReturnType is set here either, and the result of MakeWCFCall is discarded.
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -642,6 +651,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(Server[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -703,6 +713,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "RegisterServer";
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
                 // The name sent is "context", unlike the "userContext" used by most calls in this
@@ -760,6 +771,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetCurrentServerType";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.ServerType);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -816,6 +828,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "SetCurrentServerType";
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -872,6 +885,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetCurrentServer";
                 callInfo.ReturnType = typeof(Server);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -927,6 +941,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetServerByName";
                 callInfo.ReturnType = typeof(Server);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -984,6 +999,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetCurrentHostingServerInfo";
                 callInfo.ReturnType = typeof(HostingServerInfo);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1037,6 +1053,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "GetCurrentDatabaseServerName";
                 callInfo.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1096,6 +1113,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "UpdateInfoForAllServers";
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userParameterInfo = new TorveNor.SL.WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);
@@ -1150,6 +1168,7 @@ namespace TorveNor.ServiceLayer.Services.ServerManagement
                 TorveNor.ClientsProfiler.CallingApi(apiCallID);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = uri;
+                callInfo.Binding = Binding;
                 callInfo.MethodName = "CreateServerGroup";
                 List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo userParameterInfo = new TorveNor.SL.WCFCallParameterInfo("user", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), user);

@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 // The operation is identified only by this string and the parameter name strings
                 // below. They must be kept in step with IServiceCatalogService by hand.
                 callInfo.MethodName = "GetSessionUserContext";
@@ -154,6 +155,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -204,6 +206,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(GuestUserContext);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -249,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -303,6 +307,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(ServiceCatalogItem[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -351,6 +356,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(ServiceCatalogItem);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -399,6 +405,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(ServiceCatalogItem[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -446,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Save";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -497,6 +505,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Delete";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo userContextParamInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -546,6 +555,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(ServiceCatalogItem[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -602,6 +612,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "CreateURLServiceCatalogItem";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -654,6 +665,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "CreateFlowServiceCatalogItem";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -706,6 +718,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "CreateInternalLinkServiceCatalogItem";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -759,6 +772,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetServiceCatalogItemsByFolderId";
                 callInfo.ReturnType = typeof(ServiceCatalogItem[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -808,6 +822,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "ExistsItemByCategoryIDAndName";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -859,6 +874,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetCatalogsWithItems";
                 callInfo.ReturnType = typeof(Folder.Folder[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -906,6 +922,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetCatalogsWithItemsForTree";
                 callInfo.ReturnType = typeof(FolderForTree[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -953,6 +970,7 @@ namespace TorveNor.ServiceLayer.Services.ServiceCatalog
                 
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = useUrl;
+                callInfo.Binding = useBinding;
                 callInfo.MethodName = "GetHeadersForCatalogItems";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

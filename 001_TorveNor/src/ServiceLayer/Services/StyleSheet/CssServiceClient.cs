@@ -47,6 +47,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GetAllNonDefaultCssDocuments";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Document.Document[]);
@@ -85,6 +86,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GetAllDefaultCssDocuments";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Document.Document[]);
@@ -123,6 +125,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GetAllDefaultCssDocumentIds";
 			wcfCallInfo.ReturnType = typeof(string[]);
@@ -161,6 +164,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GetCssByDocumentIds";
 			wcfCallInfo.ReturnType = typeof(string);
@@ -201,6 +205,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GetClassesInDocuments";
 			wcfCallInfo.ReturnType = typeof(string[]);
@@ -241,6 +246,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GetDocumentsByDocumentIds";
 			wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Document.Document[]);
@@ -281,6 +287,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "MakeDocumentDefault";
 
@@ -321,6 +328,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "UpdateCssDocument";
 
@@ -361,6 +369,7 @@ namespace TorveNor.ServiceLayer.Services.StyleSheet
 
 			var wcfCallInfo = new WCFCallInfo();
 			wcfCallInfo.ServiceUrl = urlToUse;
+			wcfCallInfo.Binding = bindingToUse;
 
 			wcfCallInfo.MethodName = "GenrateCssForDocumentsIfNotExist";
 

@@ -77,6 +77,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
                     
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "GetSessionUserContext";
 			// ReturnType must name the same type as the cast on the returned value below. If the
 			// two disagree, the cast throws InvalidCastException.
@@ -133,6 +134,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
                     
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "GetPasswordUserContext";
 			callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 			List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -177,6 +179,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
                     
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "GetGuestUserContext";
 			callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 			List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -219,6 +222,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
 
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "SendSupportData";
 			List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 			callInfo.ParameterInfos = callParams.ToArray();
@@ -260,6 +264,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
 
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "SendSupportDataWithSpecificInfo";
 			List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
 			WCFCallParameterInfo specificInfoParamInfo = new WCFCallParameterInfo("specificInfo", typeof(String), specificInfo);
@@ -301,6 +306,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
                     
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "GetFSHealth";
 			callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Support.FSHealthCheckData);
 			List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -341,6 +347,7 @@ String reportName = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLaye
                     
 			WCFCallInfo callInfo = new WCFCallInfo();
 			callInfo.ServiceUrl = usedUrl;
+			callInfo.Binding = usedBinding;
 			callInfo.MethodName = "GetDBHealth";
 			callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Support.DatabaseHealthCheckData);
 			List<TorveNor.SL.WCFCallParameterInfo> callParams = new List<TorveNor.SL.WCFCallParameterInfo>();

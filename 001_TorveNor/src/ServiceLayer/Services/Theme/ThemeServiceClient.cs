@@ -98,6 +98,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeDataByName";
 			// Tells the helper what the call returns and must agree with the cast on the return
 			// line. Void operations leave it unset.
@@ -173,6 +174,7 @@ public  class ThemeServiceClient
 			 TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeIdByName";
 			info.ReturnType = typeof(string);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -228,6 +230,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "ThemeExists";
 			info.ReturnType = typeof(bool);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -285,6 +288,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeDataById";
 			info.ReturnType = typeof(ThemeData);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -340,6 +344,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeNameById";
 			info.ReturnType = typeof(string);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -395,6 +400,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetDefaultThemeID";
 			info.ReturnType = typeof(string);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -448,6 +454,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "SetDefaultTheme";
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 
@@ -504,6 +511,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "IsThemeDefault";
 			info.ReturnType = typeof(bool);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -561,6 +569,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "CreateTheme";
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 
@@ -623,6 +632,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "SaveThemeData";
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 
@@ -682,6 +692,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeNames";
 			info.ReturnType = typeof(string[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -737,6 +748,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeNameAndIds";
 			info.ReturnType = typeof(ThemeNameAndId[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -789,6 +801,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeCss";
 			info.ReturnType = typeof(TorveNor.Utilities.ThemeCss);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -842,6 +855,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetDocumentData";
 			info.ReturnType = typeof(byte[]);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -895,6 +909,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetSplashScreenSource";
 			info.ReturnType = typeof(string);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -948,6 +963,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetThemeTimestamp";
 			info.ReturnType = typeof(string);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1001,6 +1017,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GetMobileTheme";
 			info.ReturnType = typeof(TorveNor.Utilities.ThemeCss);
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -1056,6 +1073,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GenerateCssFromTheme";
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 
@@ -1115,6 +1133,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "WriteThemeData";
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 
@@ -1171,6 +1190,7 @@ public  class ThemeServiceClient
 			TorveNor.ClientsProfiler.CallingApi(apiCall);
 			TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 			info.ServiceUrl = url;
+			info.Binding = binding;
 			info.MethodName = "GenerateThemeCssForMobile";
 			System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> paramInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 

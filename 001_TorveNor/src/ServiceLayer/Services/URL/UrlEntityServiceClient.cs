@@ -77,6 +77,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				// untyped object.
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetSessionUserContext";
 				wcfCallInfo.ReturnType = typeof(SessionUserContext);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -131,6 +132,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetPasswordUserContext";
 				wcfCallInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -175,6 +177,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetGuestUserContext";
 				wcfCallInfo.ReturnType = typeof(GuestUserContext);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -214,6 +217,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Exists";
 				wcfCallInfo.ReturnType = typeof(Boolean);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -261,6 +265,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByFolderID";
 				wcfCallInfo.ReturnType = typeof(UrlEntity[]);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -305,6 +310,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetByID";
 				wcfCallInfo.ReturnType = typeof(UrlEntity);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -349,6 +355,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetAll";
 				wcfCallInfo.ReturnType = typeof(UrlEntity[]);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
@@ -391,6 +398,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Save";
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo wCFCallParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext),userContext);
@@ -433,6 +441,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();
 				WCFCallParameterInfo wCFCallParameterInfo = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext),userContext);
@@ -475,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.URL
 				TorveNor.ClientsProfiler.CallingApi(apiCallKey);
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = url;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Search";
 				wcfCallInfo.ReturnType = typeof(UrlEntity[]);
 				List<WCFCallParameterInfo> wcfParameterInfos = new List<WCFCallParameterInfo>();

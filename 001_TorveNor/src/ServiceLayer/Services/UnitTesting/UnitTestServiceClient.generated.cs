@@ -80,6 +80,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 // This name must equal the IUnitTestService operation name exactly, because the
                 // helper is given only this string and not a typed call.
                 __wcfCallInfo.MethodName = "GetSessionUserContext";
@@ -135,6 +136,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 __wcfCallInfo.MethodName = "GetPasswordUserContext";
                 __wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __wcfCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -180,6 +182,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 __wcfCallInfo.MethodName = "GetGuestUserContext";
                 __wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __wcfCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -224,6 +227,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 __wcfCallInfo.MethodName = "GetTestsInFolder";
                 __wcfCallInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.UnitTest[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __wcfCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -270,6 +274,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 __wcfCallInfo.MethodName = "ExecuteUnitTestsForFlow";
                 __wcfCallInfo.ReturnType = typeof(UnitTestResult[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __wcfCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -319,6 +324,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 __wcfCallInfo.MethodName = "ExecuteUnitTestsForRule";
                 __wcfCallInfo.ReturnType = typeof(UnitTestResult[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __wcfCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -366,6 +372,7 @@ namespace TorveNor.ServiceLayer.Services.UnitTesting
 				TorveNor.ClientsProfiler.CallingApi(__call);
                 TorveNor.SL.WCFCallInfo __wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 __wcfCallInfo.ServiceUrl = url;
+                __wcfCallInfo.Binding = binding;
                 __wcfCallInfo.MethodName = "ExecuteUnitTestsForDesignerFolder";
                 __wcfCallInfo.ReturnType = typeof(UnitTestResult[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> __wcfCallParameterInfo = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -78,6 +78,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 // The call is described by this string, so it has to match the operation name the
                 // server exposes exactly.
                 info.MethodName = "GetDownloadObjectContextId";
@@ -127,6 +128,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 info.MethodName = "GetDownloadObjectByDateContextId";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> _params = new List<WCFCallParameterInfo>();
@@ -163,6 +165,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 info.MethodName = "GetDownloadObjectByRevisionContextId";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> _params = new List<WCFCallParameterInfo>();
@@ -199,6 +202,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 info.MethodName = "GetDownloadFilePathFromContext";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> _params = new List<WCFCallParameterInfo>();
@@ -236,6 +240,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 info.MethodName = "GetResourcePathByFacadeFolder";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> _params = new List<WCFCallParameterInfo>();
@@ -276,6 +281,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 info.MethodName = "GetBranchFolderIdByFacadeFolder";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> _params = new List<WCFCallParameterInfo>();
@@ -313,6 +319,7 @@ namespace Torsanix.DesignerRepository.Actions {
                 ClientsProfiler.CallingApi(_metricsApiCallId);
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = _url;
+                info.Binding = _binding;
                 info.MethodName = "GetBranchFolderIdByFolder";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> _params = new List<WCFCallParameterInfo>();

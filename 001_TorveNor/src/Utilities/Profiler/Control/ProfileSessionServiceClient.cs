@@ -62,6 +62,7 @@ namespace TorveNor.Utilities.Profiler.Control
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = theUrl;
+                wcfCallInfo.Binding = theBinding;
                 wcfCallInfo.MethodName = "GetProfileSessionData";
                 wcfCallInfo.ReturnType = typeof(ProfileSession);
                 // Parameters are listed in the same order and with the same names as the

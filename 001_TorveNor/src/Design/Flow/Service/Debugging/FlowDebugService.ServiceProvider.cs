@@ -53,6 +53,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // This string, not the C# method name, selects the remote operation. Renaming the
             // method does not change what is invoked, and changing this literal targets a
             // different server operation.
@@ -128,6 +129,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // This operation name selects the server operation. It must stay exactly
             // "GetAllGroups", or the call reaches a different operation.
             methodCallInfo.MethodName = "GetAllGroups";
@@ -185,6 +187,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetAllGroupsIDs" must match the server operation exactly.
             // Similar names such as "GetAllGroupsIDsWithAccess" are separate operations.
             methodCallInfo.MethodName = "GetAllGroupsIDs";
@@ -239,6 +242,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetAllUsers" must match the server operation exactly.
             methodCallInfo.MethodName = "GetAllUsers";
             // The declared return type is Account[], and the cast on the return line relies on it.
@@ -290,6 +294,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetAllUsersIDs" must match the server operation exactly.
             methodCallInfo.MethodName = "GetAllUsersIDs";
             methodCallInfo.ReturnType = typeof(System.String[]);
@@ -345,6 +350,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetAccountPermissionByPath" must match the server operation
             // exactly. Its effective-permission counterpart is a separate operation.
             methodCallInfo.MethodName = "GetAccountPermissionByPath";
@@ -409,6 +415,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // "GetAccountEffectivePermissionByPath" is the only thing that separates this call
             // from GetAccountPermissionByPath. Swapping the two names silently swaps which
             // permission is returned.
@@ -468,6 +475,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetGroupPermissionByPath" must match the server operation
             // exactly.
             methodCallInfo.MethodName = "GetGroupPermissionByPath";
@@ -526,6 +534,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // "GetGroupEffectivePermissionByPath" is the only difference from
             // GetGroupPermissionByPath. Keep the two names distinct.
             methodCallInfo.MethodName = "GetGroupEffectivePermissionByPath";
@@ -584,6 +593,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetAllUsersWithAccessByPath" must match the server operation
             // exactly.
             methodCallInfo.MethodName = "GetAllUsersWithAccessByPath";
@@ -644,6 +654,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(profilerName);
                             var methodCallInfo = new TorveNor.SL.WCFCallInfo();
             methodCallInfo.ServiceUrl = url;
+            methodCallInfo.Binding = binding;
             // The operation name "GetAllUsersIDsWithAccessByPath" must match the server operation
             // exactly.
             methodCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";

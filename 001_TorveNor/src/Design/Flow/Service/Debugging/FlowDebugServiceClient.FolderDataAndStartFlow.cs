@@ -45,6 +45,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				// MethodName and each parameter name string must match the IFlowDebugService
 				// operation exactly. Renaming the C# parameter alone does not change what is sent.
 				wcfCallInfo.MethodName = "GetTypeEntities";
@@ -88,6 +89,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "HasSubFoldersInTree";
 				wcfCallInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -122,6 +124,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetActionByUniqueName";
 				wcfCallInfo.ReturnType = typeof(BaseActionType);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -156,6 +159,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetMyRecentFolders";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -193,6 +197,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "Create";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -235,6 +240,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "FetchData";
 				wcfCallInfo.ReturnType = typeof(FlowTrackingFolderData);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -267,6 +273,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "DeleteFolderWithData";
 				// Void operations set no ReturnType. The value from MakeWCFCall is discarded.
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -301,6 +308,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SaveFolderWithData";
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
 				var param0 = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -335,6 +343,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "StartFlow";
 				wcfCallInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -370,6 +379,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "StartFlowWithTrackingId";
 				wcfCallInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -406,6 +416,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(apiCallId);
 				var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = clientURL; 
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "StartFlowWithData";
 				wcfCallInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 				List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();

@@ -56,6 +56,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetSubFoldersWithFilters";
 				// ReturnType must match the cast on the result below; the helper uses it to read
 				// the reply.
@@ -124,6 +125,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "FilterEntity";
 				ci.ReturnType = typeof(bool);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -179,6 +181,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetActionBySpecifiedGroupAction";
 				ci.ReturnType = typeof(GroupAction);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -238,6 +241,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetFolderSummary";
 				ci.ReturnType = typeof(FolderSummary[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -287,6 +291,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetFolderStateSummary";
 				ci.ReturnType = typeof(FolderStateSummary[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -336,6 +341,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetFolderSummaryByVisibility";
 				ci.ReturnType = typeof(FolderSummary[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -389,6 +395,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetFolderStateSummaryByVisibility";
 				ci.ReturnType = typeof(FolderStateSummary[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -442,6 +449,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetAllMyFolders";
 				ci.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -488,6 +496,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetAllFoldersByAccountId";
 				ci.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -538,6 +547,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetRootFolders";
 				ci.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -585,6 +595,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(key);
 				var ci = new WCFCallInfo();
 				ci.ServiceUrl = url;
+				ci.Binding = binding;
 				ci.MethodName = "GetMyRootFolders";
 				ci.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();

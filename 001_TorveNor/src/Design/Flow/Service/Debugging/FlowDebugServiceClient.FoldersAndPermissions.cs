@@ -59,6 +59,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				// service contract exactly. Renaming a C# parameter does not change what is sent.
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "VerifyIHavePermissionToFolder";
 				// ReturnType tells the helper what to deserialize the response as. It has to agree
 				// with the cast on the return line below.
@@ -137,6 +138,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFoldersByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderData[]);
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -198,6 +200,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateRootFolder";
 				callInfo.ReturnType = typeof(System.String);
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -262,6 +265,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateSubFolder";
 				callInfo.ReturnType = typeof(System.String);
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -326,6 +330,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddAccountPermission";
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var parameterInfoFromSourcefgTXvO = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -390,6 +395,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddGroupPermission";
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var parameterInfoFromSourcefgTXvO = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -451,6 +457,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RevokeAccountPermission";
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var parameterInfoFromSourcefgTXvO = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -510,6 +517,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "RevokeGroupPermission";
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var parameterInfoFromSourcefgTXvO = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -570,6 +578,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetAccountPermission";
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var parameterInfoFromSourcefgTXvO = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -631,6 +640,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetGroupPermission";
 				var sourceParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				var parameterInfoFromSourcefgTXvO = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -692,6 +702,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(profilerCallId);
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountPermission";
 				// This must remain the FolderPermission type so that the helper's result can be
 				// unboxed by the cast below.

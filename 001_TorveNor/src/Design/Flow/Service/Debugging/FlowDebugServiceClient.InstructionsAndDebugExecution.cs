@@ -49,6 +49,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     // This must match the service operation name exactly. The helper only gets
                     // strings and types, not a typed contract method, so a mismatch shows up only
                     // at run time.
@@ -122,6 +123,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "GetFlowRunUIBehavior";
                     // ReturnType must agree with the cast below, since the helper uses it to shape
                     // the reply.
@@ -182,6 +184,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "GetFlowCompletedMessage";
                     // A string reply still needs ReturnType set, because the helper does not infer
                     // it from the cast.
@@ -239,6 +242,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "StartFlowViaRunFlowAction";
                     callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Execution.FlowExecutionStateInstruction);
                     List<SL.WCFCallParameterInfo> _params = new List<SL.WCFCallParameterInfo>();
@@ -294,6 +298,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     // No ReturnType is set for operations without a result, and the helper's
                     // return value is dropped.
                     callInfo.MethodName = "SetDebugOptions";
@@ -356,6 +361,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "GetCurrentDataDescription";
                     // The reply is cast as a whole array, so an empty array or a null reply passes
                     // straight through to the caller.
@@ -415,6 +421,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "GetAllContainedDataDescription";
                     callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DataDescriptionDisplay[]);
                     List<SL.WCFCallParameterInfo> _params = new List<SL.WCFCallParameterInfo>();
@@ -476,6 +483,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "GetContainedDataDescription";
                     callInfo.ReturnType = typeof(TorveNor.Design.Flow.Service.Debugging.DataDescriptionDisplay[]);
                     List<SL.WCFCallParameterInfo> _params = new List<SL.WCFCallParameterInfo>();
@@ -539,6 +547,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "StopDebugging";
                     List<SL.WCFCallParameterInfo> _params = new List<SL.WCFCallParameterInfo>();
                     SL.WCFCallParameterInfo _paramContext = new SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -594,6 +603,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "PauseExecution";
                     List<SL.WCFCallParameterInfo> _params = new List<SL.WCFCallParameterInfo>();
                     SL.WCFCallParameterInfo _paramContext = new SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -649,6 +659,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                     
                     SL.WCFCallInfo callInfo = new SL.WCFCallInfo();
                     callInfo.ServiceUrl = _url;
+                    callInfo.Binding = _binding;
                     callInfo.MethodName = "ResumeExecution";
                     List<SL.WCFCallParameterInfo> _params = new List<SL.WCFCallParameterInfo>();
                     SL.WCFCallParameterInfo _paramContext = new SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);

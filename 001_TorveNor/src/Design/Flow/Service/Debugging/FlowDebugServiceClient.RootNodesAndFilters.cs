@@ -48,6 +48,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "SetFolderState";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 // The declared parameter type is passed, not the runtime type of the value. A null
@@ -116,6 +117,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetFolderEntitySummaries";
                 // This tells the helper what type to produce. It must match the cast below, or the
                 // cast throws InvalidCastException.
@@ -178,6 +180,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "AddRootNodeFolder";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pmf_userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -239,6 +242,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "AddRootNodeFolderObject";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo pmf_userContextParameter = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -295,6 +299,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetRootNodeByFolderId";
                 pmf_wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -352,6 +357,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetAllEnabledRootNodeFolders";
                 pmf_wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.RootNodes.RootNodeFolder[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -408,6 +414,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetSubFolderInfo";
                 pmf_wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderInfo[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -465,6 +472,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetFolderPath";
                 // ReturnType must be set even for a plain string, because the helper gives back an
                 // object that is cast below.
@@ -523,6 +531,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "SearchEntitiesWithFilters";
                 pmf_wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -592,6 +601,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetEntitiesWithFilters";
                 pmf_wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -654,6 +664,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(pmf_profilingApiCall);
                 TorveNor.SL.WCFCallInfo pmf_wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 pmf_wcfCallInfo.ServiceUrl = pmf_url;
+                pmf_wcfCallInfo.Binding = pmf_binding;
                 pmf_wcfCallInfo.MethodName = "GetRootFoldersWithFilters";
                 pmf_wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> pmf_parameters = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

@@ -37,6 +37,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// MethodName must match the service operation name exactly. It is the only thing
 				// that tells the helper which operation to invoke.
 				callInfo.MethodName = "GetMyDefaultFolderViewData";
@@ -96,6 +97,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				callInfo.MethodName = "GetDefaultFolderIDForAccount";
 				// ReturnType string matches the cast on the return line, so a null reply passes
 				// through as a null string.
@@ -142,6 +144,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				callInfo.MethodName = "GetMyDefaultFolderID";
 				// ReturnType is set because this operation returns a value. Only userContext is
 				// sent, so the service works out the current user from that context.
@@ -183,6 +186,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				callInfo.MethodName = "GetHomeFolderIDForAccount";
 				// ReturnType must stay in step with the string cast below, or every call fails at
 				// the cast.
@@ -224,6 +228,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				callInfo.MethodName = "GetMyHomeFolderID";
 				// The user is identified only through userContext; no separate user ID is passed.
 				callInfo.ReturnType = typeof(string);
@@ -261,6 +266,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// No ReturnType is set because this operation returns nothing. The helper's result
 				// is ignored below.
 				callInfo.MethodName = "SetMyDefaultFolder";
@@ -306,6 +312,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// No ReturnType is set for this void operation, unlike the getters.
 				callInfo.MethodName = "SetAccountDefaultFolder";
 				var callInfoParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -350,6 +357,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// No ReturnType is set because the group operation returns nothing.
 				callInfo.MethodName = "SetGroupDefaultFolder";
 				var callInfoParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -393,6 +401,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// The portal default takes only the folder ID and the user context; no target ID
 				// is sent.
 				callInfo.MethodName = "SetPortalDefaultFolder";
@@ -432,6 +441,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// Clearing sends only userContext, so the service picks the user to clear from
 				// that context.
 				callInfo.MethodName = "ClearMyDefaultFolder";
@@ -470,6 +480,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// Only the group ID is sent with the context; there is no folder ID, because the
 				// default is cleared rather than replaced.
 				callInfo.MethodName = "ClearGroupDefaultFolder";
@@ -510,6 +521,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl =  serviceURL;
+				callInfo.Binding = serviceBinding;
 				// The account ID is the only target. Clearing an account that has no default is
 				// left to the service to handle.
 				callInfo.MethodName = "ClearAccountDefaultFolder";

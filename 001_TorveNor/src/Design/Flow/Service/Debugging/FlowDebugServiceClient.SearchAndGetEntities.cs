@@ -64,6 +64,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 // The operation is named by a plain string, so renaming this C# method does not
                 // rename the remote call. Keep it equal to the operation name given to
                 // CreateApiCall above.
@@ -166,6 +167,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchPlatformEntity";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -251,6 +253,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSystemFolderID";
                 callInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -310,6 +313,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFolderViewData";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -369,6 +373,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntityByID";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -426,6 +431,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesEnsuringPermission";
                 callInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -485,6 +491,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetEntitiesForFolder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -548,6 +555,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
                 TorveNor.ClientsProfiler.CallingApi(apiCall);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = str2;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
                 List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -41,6 +41,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				// The remote operation is named by this string, so renaming the C# method does not
 				// rename the call; keep this string and the profiler name in step.
 				callInfo.MethodName = "GetMyRootFoldersForTree";
@@ -94,6 +95,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSubFolders";
 				callInfo.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -136,6 +138,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchSubFolders";
 				callInfo.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -182,6 +185,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchForSameFolderBehaviorType";
 				callInfo.ReturnType = typeof(Folder[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -228,6 +232,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSubFoldersForTree";
 				callInfo.ReturnType = typeof(FolderForTree[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -269,6 +274,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetParentFolders";
 				callInfo.ReturnType = typeof(ParentFolderData[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -310,6 +316,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEntities";
 				callInfo.ReturnType = typeof(EntityHeaderData[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -350,6 +357,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDescriptionForAnyEntity";
 				callInfo.ReturnType = typeof(string);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -391,6 +399,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetActionsForAnyEntity";
 				callInfo.ReturnType = typeof(BaseActionType[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();
@@ -436,6 +445,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				ClientsProfiler.CallingApi(timerKey);
 				var callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = baseUrl;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupActionsForEntities";
 				callInfo.ReturnType = typeof(GroupAction[]);
 				var parameterInfos = new List<WCFCallParameterInfo>();

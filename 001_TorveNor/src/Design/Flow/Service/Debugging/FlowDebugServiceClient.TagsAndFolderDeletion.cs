@@ -54,6 +54,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				// The method name is a plain string and does not follow a rename of this method.
 				// It has to match the operation name the service exposes.
 				wcfCallInfo.MethodName = "GetCreateRootFolderActions";
@@ -118,6 +119,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetCreateSubFolderActions";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
@@ -169,6 +171,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "CommitAdditionalFolderData";
 				// No ReturnType is set because the operation returns void. Any value the helper
 				// returns is ignored below.
@@ -223,6 +226,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "GetTaggedEntities";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
@@ -273,6 +277,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "SearchTaggedEntities";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
@@ -322,6 +327,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "DeleteFolder";
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
 					new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -373,6 +379,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "DeleteFolderWithContent";
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
 					new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -422,6 +429,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "DeleteFolderContent";
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
 					new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -471,6 +479,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
 					new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),
@@ -520,6 +529,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "EnsureFolderName";
 				// ReturnType is typeof(bool), so the helper is expected to return a boxed bool.
 				wcfCallInfo.ReturnType = typeof(bool);
@@ -573,6 +583,7 @@ public  partial  class FlowDebugServiceClient
                 ClientsProfiler.CallingApi(apiCallCode);
                 var wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = urlToUse;
+				wcfCallInfo.Binding = bindingToUse;
 				wcfCallInfo.MethodName = "MoveAsRootFolder";
 				wcfCallInfo.ParameterInfos = (new List<WCFCallParameterInfo>{
 					new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext),

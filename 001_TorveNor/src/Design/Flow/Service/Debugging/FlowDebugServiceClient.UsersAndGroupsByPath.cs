@@ -65,6 +65,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				// The server dispatches on this literal string, not on the C# method name.
 				// Renaming the method leaves the wire call unchanged, and changing the string
 				// breaks it.
@@ -126,6 +127,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
 				// The expected type is a string array, which must agree with the cast below.
 				// Changing only one of the two makes the call fail at run time.
@@ -173,6 +175,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllEffectiveUsersByPath";
 				info.ReturnType = typeof(Account[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -218,6 +221,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllEffectiveUsersIDsByPath";
 				info.ReturnType = typeof(System.String[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -261,6 +265,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllGroupsWithAccessByPath";
 				// Group[] here must match the Group[] cast on the return line.
 				info.ReturnType = typeof(Group[]);
@@ -306,6 +311,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllGroupsIDsWithAccessByPath";
 				info.ReturnType = typeof(System.String[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -351,6 +357,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllGroupsByPath";
 				info.ReturnType = typeof(Group[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -393,6 +400,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllGroupsIDsByPath";
 				info.ReturnType = typeof(System.String[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -437,6 +445,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllUsersByPath";
 				info.ReturnType = typeof(Account[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -480,6 +489,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCall);	
 				TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
 				info.ServiceUrl = serviceUrl;
+				info.Binding = binding;
 				info.MethodName = "GetAllUsersIDsByPath";
 				info.ReturnType = typeof(System.String[]);
 				List<TorveNor.SL.WCFCallParameterInfo> parameterinfos = new List<TorveNor.SL.WCFCallParameterInfo>();

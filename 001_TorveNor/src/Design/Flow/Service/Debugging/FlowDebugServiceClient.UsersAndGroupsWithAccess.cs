@@ -64,6 +64,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				// The URL sent with the call is the one resolved above, so an instance Url
 				// override also applies to the call made through the helper.
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAccountEffectivePermission";
                 // ReturnType must stay equal to the cast on the return line and to the method's
                 // declared return type.
@@ -148,6 +149,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupPermission";
                 callInfo.ReturnType = typeof(FolderPermission);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -220,6 +222,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGroupEffectivePermission";
                 callInfo.ReturnType = typeof(FolderPermission);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -286,6 +289,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersWithAccess";
                 callInfo.ReturnType = typeof(Account[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -353,6 +357,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllUsersIDsWithAccess";
                 callInfo.ReturnType = typeof(string[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -418,6 +423,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersWithAccess";
                 callInfo.ReturnType = typeof(Account[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -483,6 +489,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
                 callInfo.ReturnType = typeof(string[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -547,6 +554,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsers";
                 callInfo.ReturnType = typeof(Account[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -611,6 +619,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllEffectiveUsersIDs";
                 callInfo.ReturnType = typeof(string[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();
@@ -673,6 +682,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				#region WCF
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAllGroupsWithAccess";
                 callInfo.ReturnType = typeof(Group[]);
                 var parameterInfos = new List<WCFCallParameterInfo>();

@@ -69,6 +69,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				// This URL and MethodName are what reach WCFCallHelper, so MethodName has to match
 				// the service operation name exactly.
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetSessionUserContext";
 				// The helper returns object. The cast on the return line has to match this type,
 				// or it throws InvalidCastException, which the catch below logs and rethrows.
@@ -128,6 +129,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -174,6 +176,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -217,6 +220,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "Exists";
 				callInfo.ReturnType = typeof(bool);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -265,6 +269,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -310,6 +315,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -355,6 +361,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -399,6 +406,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "Save";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -447,6 +455,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "Delete";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -493,6 +502,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -543,6 +553,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "GetMyRecentFoldersForTree";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -587,6 +598,7 @@ namespace TorveNor.Design.Flow.Service.Debugging {
 				TorveNor.ClientsProfiler.CallingApi(apiCallName);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = ourUrl;
+				callInfo.Binding = ourBinding;
 				callInfo.MethodName = "AddFolderToFavorites";
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

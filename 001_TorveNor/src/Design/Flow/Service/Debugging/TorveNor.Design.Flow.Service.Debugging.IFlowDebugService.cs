@@ -48,6 +48,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGlobalActions";
 				// ReturnType must name the same type as the cast on the return line. If the two
 				// disagree, the cast throws.
@@ -111,6 +112,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGlobalActionHeaders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -161,6 +163,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "AddSubFolder";
 				// No ReturnType is set because the operation returns nothing. Whatever MakeWCFCall
 				// returns is discarded.
@@ -217,6 +220,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByParentIDAndName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -269,6 +273,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "ExistsFolderByParentIDAndName";
 				callInfo.ReturnType = typeof(System.Boolean);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -320,6 +325,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRootFolderByName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -368,6 +374,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -416,6 +423,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderForTreeByPath";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -464,6 +472,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderForTreeById";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -512,6 +521,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderByPathIfHaveAccess";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -560,6 +570,7 @@ namespace TorveNor.Design.Flow.Service.Debugging
 				TorveNor.ClientsProfiler.CallingApi(apiCallUniqueIdForProfiling);
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
 				callInfo.ReturnType = typeof(System.Boolean);
 				System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

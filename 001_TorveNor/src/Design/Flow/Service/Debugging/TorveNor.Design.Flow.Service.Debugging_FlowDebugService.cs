@@ -50,6 +50,7 @@ public virtual void RemoveFolderFromFavorites(TorveNor.ServiceLayer.Utilities.Ab
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    // The method and parameter names are plain strings, separate from the C# signature.
 	    // Renaming a parameter or the method in code does not change what is sent, so these
 	    // literals must be kept in step by hand.
@@ -112,6 +113,7 @@ public virtual System.Boolean FolderInFavorites(TorveNor.ServiceLayer.Utilities.
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "FolderInFavorites";
 	    // ReturnType must match the cast below, so that the helper's result can be unboxed as
 	    // bool.
@@ -163,6 +165,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.Folder[] GetMyFavorites(Tor
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "GetMyFavorites";
 	    // This type and the cast below must change together, or the cast fails at run time.
 	    sLCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
@@ -210,6 +213,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderForTree[] GetMyFavori
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "GetMyFavoritesForTree";
 	    sLCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -257,6 +261,7 @@ public virtual TorveNor.ServiceLayer.Services.FavoriteReturn[] GetMyFavoriteEnti
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "GetMyFavoriteEntities";
 	    sLCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -307,6 +312,7 @@ public virtual System.Boolean RecentIsEmpty(TorveNor.ServiceLayer.Utilities.Abst
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "RecentIsEmpty";
 	    sLCallInfo.ReturnType = typeof(System.Boolean);
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -353,6 +359,7 @@ public virtual System.Boolean FavoritesIsEmpty(TorveNor.ServiceLayer.Utilities.A
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "FavoritesIsEmpty";
 	    sLCallInfo.ReturnType = typeof(System.Boolean);
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -400,6 +407,7 @@ public virtual void MoveToFolder(TorveNor.ServiceLayer.Utilities.AbstractUserCon
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "MoveToFolder";
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
 	    TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),(object)userContext);
@@ -451,6 +459,7 @@ public virtual void EnablePermissionInheritance(TorveNor.ServiceLayer.Utilities.
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "EnablePermissionInheritance";
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
 	    TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),(object)userContext);
@@ -496,6 +505,7 @@ public virtual void DisablePermissionInheritance(TorveNor.ServiceLayer.Utilities
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "DisablePermissionInheritance";
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();
 	    TorveNor.SL.WCFCallParameterInfo userContextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("userContext",typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext),(object)userContext);
@@ -541,6 +551,7 @@ public virtual TorveNor.ServiceLayer.Services.Folder.FolderViewData GetDefaultFo
 		ClientsProfiler.CallingApi(api);
 	    TorveNor.SL.WCFCallInfo sLCallInfo = new TorveNor.SL.WCFCallInfo();
 	    sLCallInfo.ServiceUrl = url;
+	    sLCallInfo.Binding = binding;
 	    sLCallInfo.MethodName = "GetDefaultFolderViewDataForAccount";
 	    sLCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 	    List<TorveNor.SL.WCFCallParameterInfo> parameterInfoList = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -72,6 +72,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(_apiCallCategory);
                     var _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                     _wcfCallInfo.ServiceUrl = _url;
+                    _wcfCallInfo.Binding = _binding;
                     _wcfCallInfo.MethodName = "CancelFlow";
                     List<TorveNor.SL.WCFCallParameterInfo> _parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
                     // Parameter names are string literals. Renaming a method parameter does not
@@ -149,6 +150,7 @@ TorveNor.SL.ServiceClientFactory.AttachCustomSerialization(((FlowExecutionServic
                     ClientsProfiler.CallingApi(_apiCallCategory);
                     var _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                     _wcfCallInfo.ServiceUrl = _url;
+                    _wcfCallInfo.Binding = _binding;
                     _wcfCallInfo.MethodName = "RestartAtStep";
                     // ReturnType tells the helper what type to read the reply as. Keep it in line
                     // with the cast on the return.
@@ -221,6 +223,7 @@ TorveNor.SL.ServiceClientFactory.AttachCustomSerialization(((FlowExecutionServic
                     ClientsProfiler.CallingApi(_apiCallCategory);
                     var _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                     _wcfCallInfo.ServiceUrl = _url;
+                    _wcfCallInfo.Binding = _binding;
                     _wcfCallInfo.MethodName = "GetInstructionsForStep";
                     _wcfCallInfo.ReturnType = typeof(FlowExecutionStateInstruction);
 _wcfCallInfo.CompressReply = true;
@@ -287,6 +290,7 @@ _wcfCallInfo.CompressReply = true;
                     ClientsProfiler.CallingApi(_apiCallCategory);
                     var _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                     _wcfCallInfo.ServiceUrl = _url;
+                    _wcfCallInfo.Binding = _binding;
                     _wcfCallInfo.MethodName = "GetFlowRunUIBehavior";
                     // This must match the cast on the return line. Otherwise a reply that arrives
                     // correctly still fails with InvalidCastException.
@@ -349,6 +353,7 @@ _wcfCallInfo.CompressReply = true;
                     ClientsProfiler.CallingApi(_apiCallCategory);
                     var _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                     _wcfCallInfo.ServiceUrl = _url;
+                    _wcfCallInfo.Binding = _binding;
                     _wcfCallInfo.MethodName = "GetFlowCompletedMessage";
                     _wcfCallInfo.ReturnType = typeof(string);
                     List<TorveNor.SL.WCFCallParameterInfo> _parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -412,6 +417,7 @@ _wcfCallInfo.CompressReply = true;
                     ClientsProfiler.CallingApi(_apiCallCategory);
                     var _wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                     _wcfCallInfo.ServiceUrl = _url;
+                    _wcfCallInfo.Binding = _binding;
                     _wcfCallInfo.MethodName = "StartFlowViaRunFlowAction";
                     _wcfCallInfo.ReturnType = typeof(FlowExecutionStateInstruction);
                     List<TorveNor.SL.WCFCallParameterInfo> _parameterInfos = new List<TorveNor.SL.WCFCallParameterInfo>();

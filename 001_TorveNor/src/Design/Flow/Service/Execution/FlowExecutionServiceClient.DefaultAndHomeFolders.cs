@@ -54,6 +54,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 	                // strings and values.
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "GetMyDefaultFolderViewData";
                     // ReturnType tells the helper what type to produce for the result. The cast
                     // below relies on the helper returning an object of this type, or null.
@@ -111,6 +112,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "GetDefaultFolderIDForAccount";
                     // The result is a plain string id. A null response is returned to the caller
                     // as null.
@@ -154,6 +156,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "GetMyDefaultFolderID";
                     callInfo.ReturnType = typeof(string);
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
@@ -193,6 +196,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "GetHomeFolderIDForAccount";
                     callInfo.ReturnType = typeof(string);
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
@@ -231,6 +235,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "GetMyHomeFolderID";
                     callInfo.ReturnType = typeof(string);
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
@@ -268,6 +273,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "SetMyDefaultFolder";
                     // No ReturnType is set because the operation returns nothing. The helper's
                     // result is ignored below.
@@ -311,6 +317,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "SetAccountDefaultFolder";
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
 	                var _userContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -352,6 +359,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "SetGroupDefaultFolder";
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
 	                var _userContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -394,6 +402,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "SetPortalDefaultFolder";
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
 	                var _userContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -432,6 +441,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "ClearMyDefaultFolder";
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
 	                var _userContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -467,6 +477,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "ClearGroupDefaultFolder";
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
 	                var _userContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -505,6 +516,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                     ClientsProfiler.CallingApi(apiCallId);
 	                WCFCallInfo callInfo = new WCFCallInfo();
 	                callInfo.ServiceUrl = url;
+	                callInfo.Binding = binding;
 	                callInfo.MethodName = "ClearAccountDefaultFolder";
                     List<WCFCallParameterInfo> __parameters = new List<WCFCallParameterInfo>();
 	                var _userContext = new WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);

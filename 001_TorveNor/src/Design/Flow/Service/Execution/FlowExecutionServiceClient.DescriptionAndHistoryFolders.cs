@@ -52,6 +52,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				// discarded.
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetNameAndDescription";
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
 				
@@ -110,6 +111,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchForActionsForAnyEntity";
 				// ReturnType tells the helper what to deserialize into. It must agree with the
 				// cast on the return line, or the cast throws InvalidCastException.
@@ -168,6 +170,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				// The result type set here must be the same type the return line casts to.
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntityDescriptionAndActions);
@@ -217,6 +220,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderUrl";
 				// The folder link comes back as a plain string, exactly as the service produced
 				// it. It is not parsed or checked here.
@@ -267,6 +271,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetHistoryFolderId";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -312,6 +317,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "HasHistoryFolder";
 				// The result type is bool, a value type. A null result from the helper would make
 				// the unboxing cast throw NullReferenceException instead of returning false.
@@ -365,6 +371,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolder";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -420,6 +427,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateDefaultHistoryFolder";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -472,6 +480,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolderWithId";
 				callInfo.ReturnType = typeof(string);
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -531,6 +540,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFoldersByBehaviorType";
 				// The result is an array of Folder. Per the summary, it is empty rather than null
 				// when nothing matches, though that depends on the service.

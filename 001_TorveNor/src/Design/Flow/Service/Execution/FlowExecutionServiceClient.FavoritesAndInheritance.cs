@@ -63,6 +63,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 // The resolved localUrl is passed on, not Url, so a null Url still yields the
                 // factory address.
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 // This string is the only link to the remote operation; renaming the C# method
                 // does not change it.
                 callInfo.MethodName = "RemoveFolderFromFavorites";
@@ -129,6 +130,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "FolderInFavorites";
                 // ReturnType and the cast on the return line have to name the same type; changing
                 // one without the other breaks the call.
@@ -179,6 +181,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyFavorites";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -225,6 +228,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyFavoritesForTree";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -268,6 +272,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetMyFavoriteEntities";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.FavoriteReturn[]);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -316,6 +321,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "RecentIsEmpty";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -359,6 +365,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "FavoritesIsEmpty";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -402,6 +409,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "MoveToFolder";
                 
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -455,6 +463,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "EnablePermissionInheritance";
                 
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -501,6 +510,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "DisablePermissionInheritance";
                 
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();
@@ -547,6 +557,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(eventId);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = localUrl;
+                callInfo.Binding = localBinding;
                 callInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
                 List<WCFCallParameterInfo> parameterInfoList = new List<WCFCallParameterInfo>();

@@ -56,6 +56,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (object[])WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetTypeEntities",
 					ReturnType = typeof(object[]),
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
@@ -93,6 +94,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (bool)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "HasSubFoldersInTree",
 					ReturnType = typeof(bool),
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
@@ -122,6 +124,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (TorveNor.ServiceLayer.Actions.BaseActionType)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetActionByUniqueName",
 					ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType),
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
@@ -151,6 +154,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (TorveNor.ServiceLayer.Services.Folder.Folder[])WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "GetMyRecentFolders",
 					ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]),
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
@@ -186,6 +190,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (String)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "Create",
 					ReturnType = typeof(String),
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
@@ -218,6 +223,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (TorveNor.Design.Flow.FlowTrackingFolderData)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "FetchData",
 					ReturnType = typeof(TorveNor.Design.Flow.FlowTrackingFolderData),
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
@@ -249,6 +255,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "DeleteFolderWithData",
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
 					{
@@ -283,6 +290,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "SaveFolderWithData",
 					ParameterInfos = new List< TorveNor.SL.WCFCallParameterInfo >
 					{
@@ -324,6 +332,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (FlowExecutionStateInstruction)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "StartFlow",
 					ReturnType = typeof(FlowExecutionStateInstruction),
 					CompressReply = true,
@@ -361,6 +370,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (FlowExecutionStateInstruction)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "StartFlowWithTrackingId",
 					ReturnType = typeof(FlowExecutionStateInstruction),
 					CompressReply = true,
@@ -399,6 +409,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				return (FlowExecutionStateInstruction)WCFCallHelper.MakeWCFCall(new WCFCallInfo
 				{
 					ServiceUrl = url,
+					Binding = binding,
 					MethodName = "StartFlowWithData",
 					ReturnType = typeof(FlowExecutionStateInstruction),
 					CompressReply = true,

@@ -58,6 +58,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     // The operation is chosen by this string, not by the IFlowExecutionService member. Renaming
     // the contract method without updating this string breaks the call only at run time.
     info.MethodName = "GetSubFoldersWithFilters";
@@ -124,6 +125,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "FilterEntity";
     info.ReturnType = typeof(bool);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -178,6 +180,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetActionBySpecifiedGroupAction";
     info.ReturnType = typeof(GroupAction);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -235,6 +238,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFolderSummary";
     info.ReturnType = typeof(FolderSummary[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -284,6 +288,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFolderStateSummary";
     info.ReturnType = typeof(FolderStateSummary[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -333,6 +338,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFolderSummaryByVisibility";
     info.ReturnType = typeof(FolderSummary[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -386,6 +392,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetFolderStateSummaryByVisibility";
     info.ReturnType = typeof(FolderStateSummary[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -438,6 +445,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetAllMyFolders";
     // The fully qualified Folder type names the service folder type, so the return type and the
     // cast below stay tied to that type.
@@ -487,6 +495,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetAllFoldersByAccountId";
     info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -537,6 +546,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetRootFolders";
     info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -585,6 +595,7 @@ namespace TorveNor.Design.Flow.Service.Execution
     ClientsProfiler.CallingApi(apiCallKey);
     WCFCallInfo info = new WCFCallInfo() ;
     info.ServiceUrl = url;
+    info.Binding = binding;
     info.MethodName = "GetMyRootFolders";
     info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
     List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();

@@ -55,6 +55,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 // description.
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "VerifyIHavePermissionToFolder";
                 // The declared return type tells the helper what to expect back. The cast below
                 // must match this type.
@@ -118,6 +119,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "GetFoldersByPath";
                 // The array type declared here must match the cast on the return line.
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.SubFolderData[]);
@@ -170,6 +172,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "CreateRootFolder";
                 info.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -226,6 +229,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "CreateSubFolder";
                 info.ReturnType = typeof(System.String);
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -285,6 +289,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 // is discarded below.
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "AddAccountPermission";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 
@@ -340,6 +345,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "AddGroupPermission";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 
@@ -393,6 +399,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "RevokeAccountPermission";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 
@@ -443,6 +450,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "RevokeGroupPermission";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 
@@ -495,6 +503,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "SetAccountPermission";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 
@@ -547,6 +556,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "SetGroupPermission";
                 List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
                 
@@ -599,6 +609,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = thisUrl;
+                info.Binding = thisBinding;
                 info.MethodName = "GetAccountPermission";
                 // FolderPermission is declared as the result type so the helper can produce a
                 // value that unboxes into the enum below.

@@ -59,6 +59,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Actions.BaseActionType[])WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetGlobalActions",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]),
 	              		ParameterInfos =
@@ -119,6 +120,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Actions.ActionHeader[])WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetGlobalActionHeaders",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Actions.ActionHeader[]),
 	              		ParameterInfos =
@@ -173,6 +175,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "AddSubFolder",
 	              		ParameterInfos =
 	              		new List<WCFCallParameterInfo>() {
@@ -229,6 +232,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Services.Folder.Folder)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetFolderByParentIDAndName",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder),
 	              		ParameterInfos =
@@ -281,6 +285,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (Boolean)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "ExistsFolderByParentIDAndName",
 	              		ReturnType = typeof(Boolean),
 	              		ParameterInfos =
@@ -332,6 +337,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Services.Folder.Folder)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetRootFolderByName",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder),
 	              		ParameterInfos =
@@ -381,6 +387,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Services.Folder.Folder)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetFolderByPath",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder),
 	              		ParameterInfos =
@@ -431,6 +438,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Services.Folder.FolderForTree)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetFolderForTreeByPath",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree),
 	              		ParameterInfos =
@@ -481,6 +489,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Services.Folder.FolderForTree)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetFolderForTreeById",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree),
 	              		ParameterInfos =
@@ -531,6 +540,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (TorveNor.ServiceLayer.Services.Folder.Folder)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "GetFolderByPathIfHaveAccess",
 	              		ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder),
 	              		ParameterInfos =
@@ -581,6 +591,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 return (Boolean)WCFCallHelper.MakeWCFCall(
 	              	new WCFCallInfo() {
 	              		ServiceUrl = url,
+	              		Binding = binding,
 	              		MethodName = "VerifyFolderPathExistsAndHaveAccess",
 	              		ReturnType = typeof(Boolean),
 	              		ParameterInfos =

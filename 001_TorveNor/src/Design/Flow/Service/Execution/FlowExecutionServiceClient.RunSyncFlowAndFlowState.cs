@@ -63,6 +63,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 // return type and the named parameters.
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "StartFlowFromStoredData";
                 // ReturnType tells the helper what type to read the reply as. It must stay in step
                 // with the cast on the return line.
@@ -140,6 +141,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "StartFlowWithPostData";
                 callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
                 callInfo.CompressReply = true;
@@ -200,6 +202,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "RunSyncFlow";
                 // No CompressReply is set here, so this reply uses the helper's default, unlike
                 // the Start methods.
@@ -257,6 +260,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "RunSyncFlowWithData";
                 callInfo.ReturnType = typeof(FlowCompletedInstruction);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -314,6 +318,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "GetFlowInputs";
                 callInfo.ReturnType = typeof(TorveNor.Design.Flow.Mapping.DataDescription[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -369,6 +374,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "RegisterContextProviderForInputs";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -424,6 +430,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "UnRegisterContextProviderForInputs";
                 // No ReturnType is set because this method returns nothing.
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -481,6 +488,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "ClearFlowData";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo contextParameterInfo = new TorveNor.SL.WCFCallParameterInfo("context", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), context);
@@ -535,6 +543,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "GetFlowState";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -590,6 +599,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "GetFlowPercentageComplete";
                 callInfo.ReturnType = typeof(int);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -648,6 +658,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
+                callInfo.Binding = myBinding;
                 callInfo.MethodName = "GetResult";
                 callInfo.ReturnType = typeof(AbstractResultState);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterList = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

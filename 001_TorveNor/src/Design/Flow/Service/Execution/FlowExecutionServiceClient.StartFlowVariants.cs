@@ -70,6 +70,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartFlowWithDataAndParameterCheck";
                 // The helper returns an untyped object, and this tells it which reply type to
                 // expect. It must match the cast on the return line.
@@ -152,6 +153,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartFlowWithDataAndTrackingId";
                 callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
                 callInfo.CompressReply = true;
@@ -221,6 +223,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartFlowWithEditingData";
                 callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
                 callInfo.CompressReply = true;
@@ -288,6 +291,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartFlowWithEditingDataAndTrackingId";
                 callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
                 callInfo.CompressReply = true;
@@ -358,6 +362,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This literal is the only difference on the wire from
                 // StartFlowWithDataAndParameterCheck, so a copy that forgets to change it calls
                 // the other operation.
@@ -426,6 +431,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "StartFlowWithExternalID";
                 callInfo.ReturnType = typeof(FlowExecutionStateInstruction);
                 callInfo.CompressReply = true;
@@ -491,6 +497,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name alone separates this call from
                 // StartFlowWithDataAndTrackingId, which sends the same four parameters.
                 callInfo.MethodName = "StartFlowWithDataAndExternalID";
@@ -560,6 +567,7 @@ TorveNor.Design.Flow.Service.Execution.IFlowExecutionService client = new FlowEx
                 TorveNor.ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation name alone separates this call from
                 // StartFlowWithDataAndExternalID, which sends the same four parameters.
                 callInfo.MethodName = "StartFlowWithPositionalDataAndExternalID";

@@ -34,6 +34,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The operation is named by this string, not by a method reference. Renaming the
                 // method or the contract operation leaves it unchanged, so it must be kept equal
                 // to the operation name on the service side by hand.
@@ -86,6 +87,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFolders";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -125,6 +127,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchSubFolders";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -175,6 +178,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "SearchForSameFolderBehaviorType";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -222,6 +226,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSubFoldersForTree";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -263,6 +268,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetParentFolders";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -304,6 +310,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAllEntities";
                 callInfo.ReturnType = typeof(global::TorveNor.Data.ORMapper.EntityHeaderData[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -345,6 +352,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetDescriptionForAnyEntity";
                 callInfo.ReturnType = typeof(string);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -390,6 +398,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetActionsForAnyEntity";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Actions.BaseActionType[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -435,6 +444,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(profileKey);
                 var callInfo = new global::TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGroupActionsForEntities";
                 callInfo.ReturnType = typeof(global::TorveNor.ServiceLayer.Services.Folder.GroupAction[]);
                 var parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

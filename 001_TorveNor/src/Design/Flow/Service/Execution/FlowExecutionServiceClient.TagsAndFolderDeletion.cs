@@ -69,6 +69,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // The method name is sent as text and must match the remote operation name
                 // exactly. Renaming this C# method does not change what is called on the service.
                 wCFCallInfo.MethodName = @"GetCreateRootFolderActions";
@@ -147,6 +148,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // The folder id is sent as the third parameter. The service uses it for the
                 // create-sub-folder permission check, as the method's own comment states.
                 wCFCallInfo.MethodName = @"GetCreateSubFolderActions";
@@ -215,6 +217,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // ReturnType is left unset because the operation returns nothing. Any value the
                 // helper returns is discarded.
                 wCFCallInfo.MethodName = @"CommitAdditionalFolderData";
@@ -280,6 +283,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = @"GetTaggedEntities";
                 wCFCallInfo.ReturnType = typeof(EntityHeaderData[]);
 
@@ -340,6 +344,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = @"SearchTaggedEntities";
                 wCFCallInfo.ReturnType = typeof(EntityHeaderData[]);
 
@@ -402,6 +407,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = @"DeleteFolder";
 
                 var parameterInfoList = new List<WCFCallParameterInfo>();
@@ -466,6 +472,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // Unlike DeleteFolder, this operation takes no flag, and according to its comment
                 // it removes the folder together with everything in it.
                 wCFCallInfo.MethodName = @"DeleteFolderWithContent";
@@ -525,6 +532,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 // According to its comment, this operation removes the folder's contents. The
                 // folder itself is kept, unlike DeleteFolderWithContent.
                 wCFCallInfo.MethodName = @"DeleteFolderContent";
@@ -585,6 +593,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = @"DeleteFolderMoveChildFoldersToNewFolder";
 
                 var parameterInfoList = new List<WCFCallParameterInfo>();
@@ -646,6 +655,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = @"EnsureFolderName";
                 // The declared return type is bool, and the result is unboxed with a direct cast.
                 // A null result from the helper would throw at that cast and then be logged and
@@ -716,6 +726,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 
                 var wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = url;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = @"MoveAsRootFolder";
 
                 var parameterInfoList = new List<WCFCallParameterInfo>();

@@ -56,6 +56,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The service operation is found by this string, not by the C# method name, so
                 // renaming this method does not change the remote call. The string must match the
                 // operation name on IFlowExecutionService exactly.
@@ -142,6 +143,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The wire operation name must equal the service contract's operation name, not
                 // just this method's name.
                 __info__.MethodName = "GetAllGroups";
@@ -219,6 +221,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The operation name string is what the remote service resolves, so it must stay
                 // in step with the contract.
                 __info__.MethodName = "GetAllGroupsIDs";
@@ -295,6 +298,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The remote operation is selected by this name and must match
                 // IFlowExecutionService.
                 __info__.MethodName = "GetAllUsers";
@@ -370,6 +374,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // This operation name must match the remote contract. Renaming the C# method alone
                 // changes nothing on the wire.
                 __info__.MethodName = "GetAllUsersIDs";
@@ -446,6 +451,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // This is the operation name resolved by the remote service. It must match the
                 // contract exactly.
                 __info__.MethodName = "GetAccountPermissionByPath";
@@ -523,6 +529,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // This operation is distinct from GetAccountPermissionByPath, so the name must not
                 // be changed to that one. The service resolves the operation by this string alone.
                 __info__.MethodName = "GetAccountEffectivePermissionByPath";
@@ -600,6 +607,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The remote operation name must match the contract exactly.
                 __info__.MethodName = "GetGroupPermissionByPath";
                 __info__.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
@@ -674,6 +682,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // This is kept distinct from GetGroupPermissionByPath, because the service picks
                 // the operation by this exact string.
                 __info__.MethodName = "GetGroupEffectivePermissionByPath";
@@ -750,6 +759,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The remote operation is chosen by this name, which must match the contract.
                 __info__.MethodName = "GetAllUsersWithAccessByPath";
                 __info__.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
@@ -826,6 +836,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(__API__);
                 TorveNor.SL.WCFCallInfo __info__ = new TorveNor.SL.WCFCallInfo();
                 __info__.ServiceUrl = __url__;
+                __info__.Binding = __binding__;
                 // The operation name string must match the remote contract exactly.
                 __info__.MethodName = "GetAllUsersIDsWithAccessByPath";
                 __info__.ReturnType = typeof(string[]);

@@ -84,6 +84,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 // MethodName and the parameter names below are plain strings handed to
                 // WCFCallHelper. Renaming the C# method or its parameters does not change them, so
                 // they must be kept matching the service operation by hand.
@@ -155,6 +156,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "GetPasswordUserContext";
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 var list = new List<WCFCallParameterInfo>();
@@ -209,6 +211,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "GetGuestUserContext";
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 var list = new List<WCFCallParameterInfo>();
@@ -259,6 +262,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "Exists";
                 WCFInfo.ReturnType = typeof(bool);
                 var list = new List<WCFCallParameterInfo>();
@@ -316,6 +320,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "GetByFolderID";
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var list = new List<WCFCallParameterInfo>();
@@ -371,6 +376,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "GetByID";
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder);
                 var list = new List<WCFCallParameterInfo>();
@@ -426,6 +432,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "GetAll";
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var list = new List<WCFCallParameterInfo>();
@@ -478,6 +485,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "Save";
                 // No ReturnType is set because the operation returns nothing, and the value from
                 // MakeWCFCall below is not used.
@@ -534,6 +542,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "Delete";
                 // As with Save, ReturnType is left unset for an operation with no result.
                 var list = new List<WCFCallParameterInfo>();
@@ -589,6 +598,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "Search";
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 var list = new List<WCFCallParameterInfo>();
@@ -649,6 +659,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 WCFInfo.MethodName = "GetMyRecentFoldersForTree";
                 // This must name the same array type as the cast in the return statement below.
                 WCFInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
@@ -702,6 +713,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 ClientsProfiler.CallingApi(apiCallGuid);
                 WCFCallInfo WCFInfo = new WCFCallInfo();
                 WCFInfo.ServiceUrl = urlToUse;
+                WCFInfo.Binding = bindingToUse;
                 // ReturnType is left unset for this operation, which has no result.
                 WCFInfo.MethodName = "AddFolderToFavorites";
                 var list = new List<WCFCallParameterInfo>();

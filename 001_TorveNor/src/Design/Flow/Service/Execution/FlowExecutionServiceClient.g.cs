@@ -51,6 +51,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchEntities";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -118,6 +119,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "SearchPlatformEntity";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.PlatformEntityData[]);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -187,6 +189,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetSystemFolderID";
 				wcfCallInfo.ReturnType = typeof(System.String);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -230,6 +233,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetFolderViewData";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderViewData);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -275,6 +279,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetEntityByID";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -318,6 +323,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetEntitiesEnsuringPermission";
 				wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -361,6 +367,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetEntitiesForFolder";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();
@@ -408,6 +415,7 @@ namespace TorveNor.Design.Flow.Service.Execution
 				ClientsProfiler.CallingApi(executionProfileKey);
 				SL.WCFCallInfo wcfCallInfo = new SL.WCFCallInfo();
 				wcfCallInfo.ServiceUrl = endPoint;
+				wcfCallInfo.Binding = binding;
 				wcfCallInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
 				wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 				var paramInfos = new System.Collections.Generic.List<SL.WCFCallParameterInfo>();

@@ -87,6 +87,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 // operation name, the expected return type and the named parameters in order.
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "GetSessionUserContext";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -154,6 +155,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "GetPasswordUserContext";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -209,6 +211,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "GetGuestUserContext";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -262,6 +265,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "RunRule";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -321,6 +325,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "RunRuleWithData";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -380,6 +385,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "RunRuleFromStoredData";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -435,6 +441,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "GetRuleInputs";
                 // The return type is an array type, so the cast below expects a DataDescription[]
                 // exactly.
@@ -492,6 +499,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "RegisterContextProviderForInputs";
                 _result_callInfo.ReturnType = typeof(string);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -548,6 +556,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "UnRegisterContextProviderForInputs";
                 // No ReturnType is set and the MakeWCFCall result is discarded. Completing without
                 // an exception is the only sign of success.
@@ -604,6 +613,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "GetRuleInputDataValues";
                 _result_callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -661,6 +671,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "SaveRuleInputData";
                 List<TorveNor.SL.WCFCallParameterInfo> _result_parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo _result_param_userContext_info = new TorveNor.SL.WCFCallParameterInfo("userContext", typeof(TorveNor.ServiceLayer.Utilities.AbstractUserContext), userContext);
@@ -719,6 +730,7 @@ namespace TorveNor.Design.Flow.Service.Execution
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;
+                _result_callInfo.Binding = binding;
                 _result_callInfo.MethodName = "AddRuleInputData";
                 _result_callInfo.ReturnType = typeof(string);
                 // Parameters are added in the order userContext, folderId, ruleId, name, values,

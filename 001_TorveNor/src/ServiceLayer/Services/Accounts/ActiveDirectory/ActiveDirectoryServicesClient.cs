@@ -69,6 +69,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetSessionUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 // Parameter names, declared types and order are handed to WCFCallHelper exactly as
@@ -119,6 +120,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetPasswordUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -159,6 +161,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetGuestUserContext";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -199,6 +202,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetListForActiveDirectory";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -248,6 +252,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetLimitedListForActiveDirectory";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -298,6 +303,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "SearchListForActiveDirectory";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -343,6 +349,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetActiveDirectoryServerRegistationForUser";
                 wcfCallInfo.ReturnType = typeof(ActiveDirectoryServerRegistation);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -382,6 +389,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetPortableServerRegistrations";
                 wcfCallInfo.ReturnType = typeof(PortableActiveDirectoryServerRegistation[]);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -421,6 +429,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "AddActiveDirectoryAccount";
                 // No ReturnType is set for this void operation. It stays at whatever WCFCallInfo's
                 // constructor leaves it as.
@@ -463,6 +472,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "GetActiveDirectorySettings";
                 wcfCallInfo.ReturnType = typeof(ActiveDirectorySettings);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -501,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "TestLogin";
                 wcfCallInfo.ReturnType = typeof(ActiveDirectoryLoginTestResult);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -544,6 +555,7 @@ namespace TorveNor.ServiceLayer.Services.Accounts.ActiveDirectory
 				ClientsProfiler.CallingApi(callID);
 				TorveNor.SL.WCFCallInfo wcfCallInfo = new TorveNor.SL.WCFCallInfo( );
 				wcfCallInfo.ServiceUrl = localUrl;
+				wcfCallInfo.Binding = localBinding;
                 wcfCallInfo.MethodName = "SyncFoundUsers";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<TorveNor.SL.WCFCallParameterInfo> pi = new List<TorveNor.SL.WCFCallParameterInfo>();

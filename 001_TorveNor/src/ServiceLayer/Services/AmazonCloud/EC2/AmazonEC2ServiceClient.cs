@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "GetSessionUserContext";
                 // ReturnType tells the helper what to deserialize. The cast on the return line
                 // assumes the helper hands back that type; a null result passes through the cast
@@ -156,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "GetPasswordUserContext";
                 info.ReturnType = typeof(PasswordCredentialsUserContext);
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -209,6 +211,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "GetGuestUserContext";
                 info.ReturnType = typeof(GuestUserContext);
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -260,6 +263,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "StartInstance";
                 info.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -325,6 +329,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "StartInstances";
                 info.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -393,6 +398,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "ListInstances";
                 info.ReturnType = typeof(EC2RunningInstance[]);
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -444,6 +450,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "GetInstanceDetails";
                 info.ReturnType = typeof(EC2RunningInstance);
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
@@ -497,6 +504,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "TerminateInstance";
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextInfo = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);
@@ -549,6 +557,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
 
                 WCFCallInfo info = new WCFCallInfo();
                 info.ServiceUrl = tempUrl;
+                info.Binding = tempBinding;
                 info.MethodName = "TagInstances";
                 List<WCFCallParameterInfo> infos = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo contextInfo = new WCFCallParameterInfo("context", typeof(AbstractUserContext), context);

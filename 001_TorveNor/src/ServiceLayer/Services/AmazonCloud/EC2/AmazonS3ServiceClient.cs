@@ -98,6 +98,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetSessionUserContext";
                 // ReturnType is set only for methods that return a value. The void methods leave
                 // it unset.
@@ -158,6 +159,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -203,6 +205,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -245,6 +248,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "ListObjects";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.AmazonCloud.S3.S3ObjectData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -291,6 +295,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "ListObjectswithTextPrefix";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.AmazonCloud.S3.S3ObjectData[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -336,6 +341,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "CreateFolder";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo bucketParameterInfo = new TorveNor.SL.WCFCallParameterInfo("bucket", typeof(string), bucket);
@@ -384,6 +390,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetFileFromS3AndStoreAt";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo bucketNameParameterInfo = new TorveNor.SL.WCFCallParameterInfo("bucketName", typeof(string), bucketName);
@@ -432,6 +439,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "GetFileContents";
                 callInfo.ReturnType = typeof(byte[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -478,6 +486,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "DeleteFileFromS3";
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
                 TorveNor.SL.WCFCallParameterInfo bucketNameParameterInfo = new TorveNor.SL.WCFCallParameterInfo("bucketName", typeof(string), bucketName);
@@ -525,6 +534,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "PutFileInS3";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -574,6 +584,7 @@ namespace TorveNor.ServiceLayer.Services.AmazonCloud.EC2
                 TorveNor.ClientsProfiler.CallingApi(callId);
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = currentUrl;
+                callInfo.Binding = currentBinding;
                 callInfo.MethodName = "PutFileInS3FromFileLocation";
                 callInfo.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

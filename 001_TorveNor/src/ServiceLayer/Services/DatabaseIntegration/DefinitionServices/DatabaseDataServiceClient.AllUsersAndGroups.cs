@@ -57,6 +57,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // This string is the operation name sent to the server. It must match the
                 // contract's operation name exactly. The profiler and log names above use the same
                 // text.
@@ -129,6 +130,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDs";
                 // The result is cast to string[], so ReturnType has to stay string[] to match.
                 wcfCallInfo.ReturnType = typeof(string[]);
@@ -186,6 +188,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccess";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -246,6 +249,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccess";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -303,6 +307,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroups";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -358,6 +363,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDs";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -414,6 +420,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsers";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -469,6 +476,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDs";
                 wcfCallInfo.ReturnType = typeof(string[]);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();
@@ -525,6 +533,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountPermissionByPath";
                 // FolderPermission is a value type. The return statement below unboxes the object
                 // result, so a null result from the helper would throw rather than return a
@@ -588,6 +597,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAccountEffectivePermissionByPath";
                 // The rules that apply to GetAccountPermissionByPath apply here too. The returned
                 // value is unboxed, so a null or differently typed result throws.
@@ -648,6 +658,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				TorveNor.ClientsProfiler.CallingApi(_apiCallId_);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetGroupPermissionByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderPermission);
                 List<WCFCallParameterInfo> wcfCallParameterInfos = new List<WCFCallParameterInfo>();

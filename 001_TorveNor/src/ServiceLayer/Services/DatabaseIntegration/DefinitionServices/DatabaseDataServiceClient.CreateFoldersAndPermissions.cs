@@ -39,6 +39,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // The remote operation is chosen by this string, not by the C# method name.
                 // Renaming the C# method leaves the call working, but a typo here breaks it.
                 callInfo.MethodName = "GetFolderByPathIfHaveAccess";
@@ -104,6 +105,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "VerifyFolderPathExistsAndHaveAccess";
 				// ReturnType is a value type here. The unboxing cast below needs the helper to
 				// return a boxed bool.
@@ -158,6 +160,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "VerifyIHavePermissionToFolder";
 				callInfo.ReturnType = typeof(bool);
 				var __WCFCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -213,6 +216,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetFoldersByPath";
 				// The array type set here must match the cast on the return line, or the cast
 				// fails at run time.
@@ -265,6 +269,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateRootFolder";
 				callInfo.ReturnType = typeof(string);
 				var __WCFCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -323,6 +328,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "CreateSubFolder";
 				callInfo.ReturnType = typeof(string);
 				var __WCFCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -384,6 +390,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // This method sets no ReturnType, and it discards the helper's result. The same
                 // holds for the other grant and revoke methods.
                 callInfo.MethodName = "AddAccountPermission";
@@ -445,6 +452,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "AddGroupPermission";
 				var __WCFCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __WCFCallParameterinfo_userContext;
@@ -501,6 +509,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RevokeAccountPermission";
 				var __WCFCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __WCFCallParameterinfo_userContext;
@@ -553,6 +562,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.SL.WCFCallInfo callInfo;
                 callInfo=new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "RevokeGroupPermission";
 				var __WCFCallParameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
 				TorveNor.SL.WCFCallParameterInfo __WCFCallParameterinfo_userContext;

@@ -43,6 +43,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 // This name must match the operation name on the service contract. It is a literal
                 // string, so renaming the C# method does not change it.
                 wcfInfo.MethodName = "GetMyDefaultFolderViewData";
@@ -110,6 +111,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "GetDefaultFolderIDForAccount";
                 // The service is expected to return a string ID. A null result is returned to the
                 // caller as null.
@@ -160,6 +162,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "GetMyDefaultFolderID";
                 wcfInfo.ReturnType = typeof(string);
                 
@@ -205,6 +208,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 // Only this literal distinguishes the home folder call from the default folder
                 // call. Copying another method's literal would silently call the wrong operation.
                 wcfInfo.MethodName = "GetHomeFolderIDForAccount";
@@ -251,6 +255,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 // This must stay in step with the profiler name and the log tags. Otherwise logs
                 // and profiles would describe a different operation than the one called.
                 wcfInfo.MethodName = "GetMyHomeFolderID";
@@ -296,6 +301,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 // No ReturnType is set because the operation returns nothing. Any value the helper
                 // might return is discarded.
                 wcfInfo.MethodName = "SetMyDefaultFolder";
@@ -347,6 +353,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "SetAccountDefaultFolder";
                 
                 var wcfInfo_ParameterInfos = new List<WCFCallParameterInfo>();
@@ -396,6 +403,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "SetGroupDefaultFolder";
                 
                 var wcfInfo_ParameterInfos = new List<WCFCallParameterInfo>();
@@ -445,6 +453,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "SetPortalDefaultFolder";
                 
                 var wcfInfo_ParameterInfos = new List<WCFCallParameterInfo>();
@@ -491,6 +500,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 // This is a separate operation rather than SetMyDefaultFolder with a null folder
                 // ID. Keeping it separate lets the server tell the two cases apart.
                 wcfInfo.MethodName = "ClearMyDefaultFolder";
@@ -535,6 +545,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "ClearGroupDefaultFolder";
                 
                 var wcfInfo_ParameterInfos = new List<WCFCallParameterInfo>();
@@ -581,6 +592,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 var wcfInfo = new WCFCallInfo();
                 wcfInfo.ServiceUrl = url;
+                wcfInfo.Binding = binding;
                 wcfInfo.MethodName = "ClearAccountDefaultFolder";
                 
                 var wcfInfo_ParameterInfos = new List<WCFCallParameterInfo>();

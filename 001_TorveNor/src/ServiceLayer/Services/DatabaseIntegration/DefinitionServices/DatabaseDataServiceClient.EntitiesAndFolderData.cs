@@ -50,6 +50,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// A plain string, so renaming this C# method does not change the operation name
 				// carried in the call info.
 				callInfo.MethodName = "GetEntitiesForFolder";
@@ -128,6 +129,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetElementRegistrationEntitiesForFolder";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.EntitySearchReturn);
 
@@ -196,6 +198,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetTypeEntities";
 				callInfo.ReturnType = typeof(System.Object[]);
 
@@ -253,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "HasSubFoldersInTree";
 				callInfo.ReturnType = typeof(System.Boolean);
 
@@ -312,6 +316,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetActionByUniqueName";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType);
 
@@ -373,6 +378,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetMyRecentFolders";
 				callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
 
@@ -432,6 +438,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Create";
 				callInfo.ReturnType = typeof(String);
 
@@ -497,6 +504,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "FetchData";
 				callInfo.ReturnType = typeof(DatabaseData);
 
@@ -554,6 +562,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set for this void operation.
 				callInfo.MethodName = "DeleteFolderWithData";
 
@@ -614,6 +623,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SaveFolderWithData";
 
 
@@ -675,6 +685,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetRequestStatus";
 				callInfo.ReturnType = typeof(RequestStatus);
 

@@ -70,6 +70,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetRootFoldersWithFilters";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 // The parameters are collected in declaration order, each with its own name and
@@ -143,6 +144,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetSubFoldersWithFilters";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -210,6 +212,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "FilterEntity";
                 info.ReturnType = typeof(bool);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -275,6 +278,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetActionBySpecifiedGroupAction";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.GroupAction);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -341,6 +345,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetFolderSummary";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -401,6 +406,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetFolderStateSummary";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -462,6 +468,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetFolderSummaryByVisibility";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderSummary[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -526,6 +533,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetFolderStateSummaryByVisibility";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderStateSummary[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -588,6 +596,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllMyFolders";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -646,6 +655,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(apiCallId);
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl = url;
+                info.Binding = binding;
                 info.MethodName = "GetAllFoldersByAccountId";
                 info.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
                 List<TorveNor.SL.WCFCallParameterInfo> parameters = new List<TorveNor.SL.WCFCallParameterInfo>();

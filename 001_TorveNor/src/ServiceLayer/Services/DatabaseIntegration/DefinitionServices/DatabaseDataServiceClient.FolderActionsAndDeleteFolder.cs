@@ -56,6 +56,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 // MethodName and each parameter name are plain strings. They have to match the
                 // service contract exactly, because no compiler check ties them to
                 // IDatabaseDataService.
@@ -120,6 +121,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetCreateSubFolderActions";
                 callInfo.ReturnType = typeof(BaseActionType[]);
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
@@ -173,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "CommitAdditionalFolderData";
                 // No ReturnType is set because the remote operation is void. The result of
                 // MakeWCFCall is ignored.
@@ -227,6 +230,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "GetTaggedEntities";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
@@ -276,6 +280,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "SearchTaggedEntities";
                 callInfo.ReturnType = typeof(EntityHeaderData[]);
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
@@ -325,6 +330,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "DeleteFolder";
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -379,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "DeleteFolderWithContent";
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -427,6 +434,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "DeleteFolderContent";
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -475,6 +483,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "DeleteFolderMoveChildFoldersToNewFolder";
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);
@@ -525,6 +534,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "EnsureFolderName";
                 callInfo.ReturnType = typeof(bool);
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
@@ -583,6 +593,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(_profile_key);
                 WCFCallInfo callInfo = new WCFCallInfo();
                 callInfo.ServiceUrl = _url;
+                callInfo.Binding = _binding;
                 callInfo.MethodName = "MoveAsRootFolder";
                 List<WCFCallParameterInfo> pars = new List<WCFCallParameterInfo>();
                 WCFCallParameterInfo _userContext = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext);

@@ -64,6 +64,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// these strings breaks the call.
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SetNameAndDescription";
 				// Parameters are added in the order the contract declares them. The declared type
 				// is passed with each value, so a null argument still has a type to be sent as.
@@ -139,6 +140,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "SearchForActionsForAnyEntity";
 				// The helper returns an object, which is cast to this declared type. A returned
 				// array that cannot be cast fails here and goes through the catch below.
@@ -214,6 +216,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetDescriptionAndActionsForAnyEntity";
 				callInfo.ReturnType = typeof(EntityDescriptionAndActions);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -282,6 +285,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFolderUrl";
 				callInfo.ReturnType = typeof(String);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -346,6 +350,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetHistoryFolderId";
 				callInfo.ReturnType = typeof(String);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -411,6 +416,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "HasHistoryFolder";
 				callInfo.ReturnType = typeof(Boolean);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -479,6 +485,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolder";
 				callInfo.ReturnType = typeof(String);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -548,6 +555,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateDefaultHistoryFolder";
 				callInfo.ReturnType = typeof(String);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -615,6 +623,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "CreateHistoryFolderWithId";
 				callInfo.ReturnType = typeof(String);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();
@@ -685,6 +694,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				var callInfo = new TorveNor.SL.WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetFoldersByBehaviorType";
 				callInfo.ReturnType = typeof(Folder[]);
 				var parameterInfosCollection = new List<TorveNor.SL.WCFCallParameterInfo>();

@@ -32,6 +32,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetODBCMetadataFlowContextId";
                 wcfCallInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();
@@ -72,6 +73,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(apiName);
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetODBCMetadataFlowIdFromContextId";
                 wcfCallInfo.ReturnType = typeof(string);
                 List<WCFCallParameterInfo> paramInfos = new List<WCFCallParameterInfo>();

@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 					// not caught by the compiler.
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "SetAccountPermission";
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
 					// Parameters are added in the order of the method signature; keep that order,
@@ -103,6 +104,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "SetGroupPermission";
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
 					WCFCallParameterInfo paramInfo1 = new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), (object)userContext);
@@ -148,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetAccountPermission";
 					// ReturnType tells the helper what to deserialize the reply into; it must
 					// agree with the cast below, or the cast throws InvalidCastException, which is
@@ -197,6 +200,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetAccountEffectivePermission";
 					callInfo.ReturnType = typeof(FolderPermission);
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -240,6 +244,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetGroupPermission";
 					callInfo.ReturnType = typeof(FolderPermission);
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -283,6 +288,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetGroupEffectivePermission";
 					callInfo.ReturnType = typeof(FolderPermission);
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -327,6 +333,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetAllUsersWithAccess";
 					// The array type here must be the same Account type the caller expects,
 					// because the reply is cast to it unchanged.
@@ -374,6 +381,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetAllUsersIDsWithAccess";
 					callInfo.ReturnType = typeof(string[]);
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -420,6 +428,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetAllEffectiveUsersWithAccess";
 					callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();
@@ -464,6 +473,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				#region WCFCall
 					WCFCallInfo callInfo = new WCFCallInfo();
 					callInfo.ServiceUrl = realUrl;
+					callInfo.Binding = realBinding;
 					callInfo.MethodName = "GetAllEffectiveUsersIDsWithAccess";
 					callInfo.ReturnType = typeof(string[]);
 					List<WCFCallParameterInfo> paramInfoList = new List<WCFCallParameterInfo>();

@@ -61,6 +61,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // This string is the operation name the request is sent to. It must match the
                 // service contract exactly, because no compile-time check links it to this method.
                 wcfCallInfo.MethodName = "GetRootFolders";
@@ -136,6 +137,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 // Must equal the contract operation name, which also appears in the profiler key
                 // and the log tags. Keep all three in step when renaming.
                 wcfCallInfo.MethodName = "GetMyRootFolders";
@@ -195,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetMyRootFoldersForTree";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
             
@@ -252,6 +255,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSubFolders";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -314,6 +318,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SearchSubFolders";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -379,6 +384,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "SearchForSameFolderBehaviorType";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.Folder[]);
             
@@ -445,6 +451,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetSubFoldersForTree";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.FolderForTree[]);
             
@@ -504,6 +511,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetParentFolders";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Folder.ParentFolderData[]);
             
@@ -563,6 +571,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEntities";
                 wcfCallInfo.ReturnType = typeof(TorveNor.Data.ORMapper.EntityHeaderData[]);
             
@@ -622,6 +631,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetDescriptionForAnyEntity";
                 wcfCallInfo.ReturnType = typeof(string);
             
@@ -685,6 +695,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = url;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetActionsForAnyEntity";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Actions.BaseActionType[]);
             

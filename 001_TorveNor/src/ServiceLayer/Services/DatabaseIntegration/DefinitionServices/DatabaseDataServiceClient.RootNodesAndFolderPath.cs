@@ -36,6 +36,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "SetFolderState";
                 // The parameter names and types are sent as strings, in the order of the method
                 // signature. Renaming a C# parameter does not change what is sent, so edit these
@@ -84,6 +85,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetFolderEntitySummaries";
                 // ReturnType tells the call helper what to deserialize. It must agree with the
                 // cast on the return line below.
@@ -118,6 +120,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "AddRootNodeFolder";
                 // isEnabled is declared as typeof(bool), so its value is sent boxed, not as a
                 // nullable.
@@ -153,6 +156,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "AddRootNodeFolderObject";
                 wCFCallInfo.ParameterInfos = new List<WCFCallParameterInfo> {
                     new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext),
@@ -185,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetRootNodeByFolderId";
                 wCFCallInfo.ReturnType = typeof(RootNodeFolder);
                 wCFCallInfo.ParameterInfos = new List<WCFCallParameterInfo> {
@@ -217,6 +222,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetAllEnabledRootNodeFolders";
                 // The array type must match the cast on the return line below, or the cast throws
                 // after a successful remote call.
@@ -250,6 +256,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetSubFolderInfo";
                 wCFCallInfo.ReturnType = typeof(SubFolderInfo[]);
                 wCFCallInfo.ParameterInfos = new List<WCFCallParameterInfo> {
@@ -282,6 +289,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetFolderPath";
                 wCFCallInfo.ReturnType = typeof(string);
                 wCFCallInfo.ParameterInfos = new List<WCFCallParameterInfo> {
@@ -314,6 +322,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "SearchEntitiesWithFilters";
                 wCFCallInfo.ReturnType = typeof(EntityHeaderData[]);
                 // The order here follows the signature: types, folderId, textToSearch,
@@ -351,6 +360,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices 
                 ClientsProfiler.CallingApi(createApiCall);
                 WCFCallInfo wCFCallInfo = new WCFCallInfo();
                 wCFCallInfo.ServiceUrl = text;
+                wCFCallInfo.Binding = binding;
                 wCFCallInfo.MethodName = "GetEntitiesWithFilters";
                 wCFCallInfo.ReturnType = typeof(EntityHeaderData[]);
                 // textToSearch is absent here, so this list has four entries instead of five. Keep

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 // The method name is sent as a plain string. It must match the operation name on
                 // the server, so renaming this C# method alone does not change which operation is
                 // called.
@@ -108,6 +109,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -155,6 +157,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllUsersIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(System.String[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -201,6 +204,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -246,6 +250,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(System.String[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -291,6 +296,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Account[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -336,6 +342,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllEffectiveUsersIDsByPath";
                 wcfCallInfo.ReturnType = typeof(System.String[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -378,6 +385,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -423,6 +431,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsWithAccessByPath";
                 wcfCallInfo.ReturnType = typeof(System.String[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -468,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 
                 WCFCallInfo wcfCallInfo = new WCFCallInfo();
                 wcfCallInfo.ServiceUrl = serviceUrl;
+                wcfCallInfo.Binding = binding;
                 wcfCallInfo.MethodName = "GetAllGroupsByPath";
                 wcfCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.Accounts.Group[]);
                 var paramList = new List<WCFCallParameterInfo>();

@@ -42,6 +42,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 // This string is the remote operation name and must match the service contract
                 // exactly. A rename on either side breaks the call at run time, not at compile
                 // time.
@@ -93,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "FolderInFavorites";
                 // ReturnType tells the helper how to read the reply; it must match the cast on the
                 // return line.
@@ -137,6 +139,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "GetMyFavorites";
                 // This must stay the same array type as the cast below, or the cast fails at run
                 // time.
@@ -176,6 +179,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "GetMyFavoritesForTree";
                 // The array type must agree with the cast on the return line.
                 remoteCallInfo.ReturnType = typeof(FolderForTree[]);
@@ -215,6 +219,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "GetMyFavoriteEntities";
                 remoteCallInfo.ReturnType = typeof(FavoriteReturn[]);
 
@@ -259,6 +264,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "RecentIsEmpty";
                 remoteCallInfo.ReturnType = typeof(bool);
 
@@ -298,6 +304,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "FavoritesIsEmpty";
                 remoteCallInfo.ReturnType = typeof(bool);
 
@@ -337,6 +344,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "MoveToFolder";
 
                 // The order is userContext, entityTypeName, entityId, folderId. Because the last
@@ -385,6 +393,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 // The operation name is the only thing that separates this call from the disable
                 // call, which has the same shape.
                 remoteCallInfo.MethodName = "EnablePermissionInheritance";
@@ -426,6 +435,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 // Keep this name distinct from EnablePermissionInheritance; a copy-paste slip here
                 // would invert the effect without any compile error.
                 remoteCallInfo.MethodName = "DisablePermissionInheritance";
@@ -467,6 +477,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 ClientsProfiler.CallingApi(methodToProfile);
                 WCFCallInfo remoteCallInfo = new WCFCallInfo();
                 remoteCallInfo.ServiceUrl = url;
+                remoteCallInfo.Binding = binding;
                 remoteCallInfo.MethodName = "GetDefaultFolderViewDataForAccount";
                 // This must stay the same type as the cast on the return line.
                 remoteCallInfo.ReturnType = typeof(FolderViewData);

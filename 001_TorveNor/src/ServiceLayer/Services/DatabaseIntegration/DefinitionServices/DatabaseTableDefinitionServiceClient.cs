@@ -99,6 +99,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// nothing in it.
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetSessionUserContext";
 				callInfo.ReturnType = typeof(SessionUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -166,6 +167,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -224,6 +226,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(GuestUserContext);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -281,6 +284,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "Exists";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -342,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(DatabaseTableDefinition[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -402,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(DatabaseTableDefinition);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -461,6 +467,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(DatabaseTableDefinition[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -519,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "Save";
 				// No ReturnType is set because the operation returns nothing, and whatever the
 				// helper returns is discarded.
@@ -579,6 +587,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "Delete";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("userContext", typeof(AbstractUserContext), userContext));
@@ -638,6 +647,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(DatabaseTableDefinition[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -698,6 +708,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "GetTables";
 				callInfo.ReturnType = typeof(DatabaseTableDefinition[]);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -758,6 +769,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "AddTable";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("context", typeof(AbstractUserContext), context));
@@ -820,6 +832,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "UpdateTable";
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
 				parameters.Add(new WCFCallParameterInfo("context", typeof(AbstractUserContext), context));
@@ -879,6 +892,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "DoesDBTableExist";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();
@@ -941,6 +955,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = theUrl;
+				callInfo.Binding = theBinding;
 				callInfo.MethodName = "DoesTableExist";
 				callInfo.ReturnType = typeof(System.Boolean);
 				List<WCFCallParameterInfo> parameters = new List<WCFCallParameterInfo>();

@@ -94,6 +94,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetSessionUserContext";
 				// Kept in step with the cast on the return line below.
 				callInfo.ReturnType = typeof(SessionUserContext);
@@ -145,6 +146,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetPasswordUserContext";
 				callInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 				
@@ -187,6 +189,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetGuestUserContext";
 				callInfo.ReturnType = typeof(GuestUserContext);
 				
@@ -226,6 +229,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Exists";
 				callInfo.ReturnType = typeof(bool);
 				
@@ -272,6 +276,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByFolderID";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				
@@ -316,6 +321,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetByID";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition);
 				
@@ -359,6 +365,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetAll";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				
@@ -400,6 +407,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set because the operation returns nothing, and the helper's
 				// result is discarded below.
 				callInfo.MethodName = "Save";
@@ -444,6 +452,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Delete";
 				
 				List<WCFCallParameterInfo> parameterInfos = new List<WCFCallParameterInfo>();
@@ -486,6 +495,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "Search";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				
@@ -532,6 +542,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "GetViews";
 				callInfo.ReturnType = typeof(DatabaseViewDefinition[]);
 				
@@ -576,6 +587,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set; the helper's result is discarded below.
 				callInfo.MethodName = "AddView";
 				
@@ -623,6 +635,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				// No ReturnType is set; the helper's result is discarded below.
 				callInfo.MethodName = "UpdateView";
 				
@@ -665,6 +678,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DoesDBViewExist";
 				callInfo.ReturnType = typeof(bool);
 				
@@ -710,6 +724,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				
 				WCFCallInfo callInfo = new WCFCallInfo();
 				callInfo.ServiceUrl = url;
+				callInfo.Binding = binding;
 				callInfo.MethodName = "DoesViewExist";
 				callInfo.ReturnType = typeof(bool);
 				

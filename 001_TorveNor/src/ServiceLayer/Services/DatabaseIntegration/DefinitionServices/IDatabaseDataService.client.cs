@@ -45,6 +45,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetAllGroupsIDsByPath";
                 // The declared return type must match the cast on the result below. If the service
                 // returns another type, the cast throws InvalidCastException, which the catch
@@ -102,6 +103,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetAllUsersByPath";
                 // This must stay in step with the Account[] cast in the return statement.
                 wcfCallInfo.ReturnType = typeof(Account[]);
@@ -148,6 +150,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetAllUsersIDsByPath";
                 wcfCallInfo.ReturnType = typeof(System.String[]);
 
@@ -194,6 +197,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "SearchEntities";
                 wcfCallInfo.ReturnType = typeof(EntityHeaderData[]);
 
@@ -269,6 +273,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "SearchPlatformEntity";
                 wcfCallInfo.ReturnType = typeof(PlatformEntityData[]);
 
@@ -341,6 +346,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetSystemFolderID";
                 wcfCallInfo.ReturnType = typeof(System.String);
 
@@ -386,6 +392,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetFolderViewData";
                 wcfCallInfo.ReturnType = typeof(FolderViewData);
 
@@ -432,6 +439,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetEntityByID";
                 wcfCallInfo.ReturnType = typeof(EntityHeaderData);
 
@@ -477,6 +485,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
             
             var wcfCallInfo = new TorveNor.SL.WCFCallInfo();
                 wcfCallInfo.ServiceUrl = newUrl;
+                wcfCallInfo.Binding = newBinding;
                 wcfCallInfo.MethodName = "GetEntitiesEnsuringPermission";
                 wcfCallInfo.ReturnType = typeof(EntityHeaderData[]);
 

@@ -111,6 +111,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 // The operation name appears three times in each method: the apiCall key, the log
                 // tags and this MethodName. Only this one is handed to the call helper, so a
                 // rename must change all three together.
@@ -190,6 +191,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetPasswordUserContext";
                 info.ReturnType  = typeof( TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext );
 
@@ -252,6 +254,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetGuestUserContext";
                 info.ReturnType  = typeof( TorveNor.ServiceLayer.Utilities.GuestUserContext );
 
@@ -312,6 +315,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "Exists";
                 info.ReturnType  = typeof( System.Boolean );
 
@@ -378,6 +382,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetByFolderID";
                 // Cast below as an array reference. A null result passes through with no
                 // exception.
@@ -442,6 +447,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetByID";
                 info.ReturnType  = typeof( DatabaseQueryDefinition );
 
@@ -504,6 +510,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetAll";
                 info.ReturnType  = typeof( DatabaseQueryDefinition[] );
 
@@ -564,6 +571,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 // No ReturnType is set here, matching the void signature. The other non-void
                 // operations all set it.
                 info.MethodName  = "Save";
@@ -629,6 +637,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 // No ReturnType is set, matching the void signature of Delete.
                 info.MethodName  = "Delete";
 
@@ -694,6 +703,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "Search";
                 info.ReturnType  = typeof( DatabaseQueryDefinition[] );
 
@@ -759,6 +769,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRequestStatus";
                 info.ReturnType  = typeof( TorveNor.ServiceLayer.RequestStatus );
 
@@ -823,6 +834,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRequestStatusWithTimeout";
                 info.ReturnType  = typeof( TorveNor.ServiceLayer.RequestStatus );
 
@@ -889,6 +901,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRequestError";
                 info.ReturnType  = typeof( System.String );
 
@@ -950,6 +963,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetQueries";
                 info.ReturnType  = typeof( DatabaseQueryDefinition[] );
 
@@ -1011,6 +1025,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 // No ReturnType is set, matching the void signature of AddQuery.
                 info.MethodName  = "AddQuery";
 
@@ -1080,6 +1095,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 // No ReturnType is set, matching the void signature of UpdateQuery.
                 info.MethodName  = "UpdateQuery";
 
@@ -1146,6 +1162,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunQuerySync";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -1222,6 +1239,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "StartRunQuery";
                 info.ReturnType  = typeof( System.String );
 
@@ -1293,6 +1311,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRunQueryResult";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -1357,6 +1376,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunQueryForCountSync";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -1429,6 +1449,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "StartRunQueryForCount";
                 info.ReturnType  = typeof( System.String );
 
@@ -1498,6 +1519,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRunQueryForCountResult";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -1562,6 +1584,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunQueryForResultsSync";
                 info.ReturnType  = typeof( TorveNor.Data.DataTypes.QueryPreview );
 
@@ -1637,6 +1660,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "StartRunQueryForResults";
                 info.ReturnType  = typeof( System.String );
 
@@ -1711,6 +1735,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRunQueryForResultsResult";
                 info.ReturnType  = typeof( TorveNor.Data.DataTypes.QueryPreview );
 
@@ -1773,6 +1798,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunNoReturnSqlStatementSync";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -1844,6 +1870,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "StartRunNoReturnSqlStatement";
                 info.ReturnType  = typeof( System.String );
 
@@ -1913,6 +1940,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRunNoReturnSqlStatementResult";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -1977,6 +2005,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunReturnSetSQLStatementSync";
                 info.ReturnType  = typeof( TorveNor.Data.DataTypes.QueryPreview );
 
@@ -2046,6 +2075,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "StartRunReturnSetSQLStatement";
                 info.ReturnType  = typeof( System.String );
 
@@ -2115,6 +2145,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRunReturnSetSQLStatementResult";
                 info.ReturnType  = typeof( TorveNor.Data.DataTypes.QueryPreview );
 
@@ -2176,6 +2207,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunReturnCountSQLStatementSync";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -2247,6 +2279,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "StartRunReturnCountSQLStatement";
                 info.ReturnType  = typeof( System.String );
 
@@ -2316,6 +2349,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetRunReturnCountSQLStatementResult";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -2380,6 +2414,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "RunInsertAndGetLastId";
                 info.ReturnType  = typeof( System.Int64 );
 
@@ -2457,6 +2492,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetPrefixVariable";
                 info.ReturnType  = typeof( System.String );
 
@@ -2519,6 +2555,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "ExecuteQueryByContextId";
                 info.ReturnType  = typeof( TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices.QueryResultsForPreview );
 
@@ -2588,6 +2625,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 
                 TorveNor.SL.WCFCallInfo info = new TorveNor.SL.WCFCallInfo();
                 info.ServiceUrl  = url;
+                info.Binding = binding;
                 info.MethodName  = "GetQueryContextId";
                 info.ReturnType  = typeof( System.String );
 

@@ -60,6 +60,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				// The method name must match the operation name on the service contract exactly.
 				// It is a plain string, so renaming the C# method does not update it.
 				clientCallInfo.MethodName = "GetSessionUserContext";
@@ -125,6 +126,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "GetPasswordUserContext";
 				clientCallInfo.ReturnType = typeof(PasswordCredentialsUserContext);
 
@@ -173,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "GetGuestUserContext";
 				clientCallInfo.ReturnType = typeof(GuestUserContext);
 
@@ -218,6 +221,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "Exists";
 				clientCallInfo.ReturnType = typeof(bool);
 
@@ -270,6 +274,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "GetByFolderID";
 				clientCallInfo.ReturnType = typeof(Folder.Folder[]);
 
@@ -319,6 +324,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "GetByID";
 				clientCallInfo.ReturnType = typeof(Folder.Folder);
 
@@ -367,6 +373,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "GetAll";
 				clientCallInfo.ReturnType = typeof(Folder.Folder[]);
 
@@ -415,6 +422,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "Save";
 				// no return type
 
@@ -466,6 +474,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "Delete";
 				// no return type
 
@@ -517,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "Search";
 				clientCallInfo.ReturnType = typeof(Folder.Folder[]);
 
@@ -569,6 +579,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "GetMyRecentFoldersForTree";
 				clientCallInfo.ReturnType = typeof(FolderForTree[]);
 
@@ -617,6 +628,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 				// do call
 				var clientCallInfo = new WCFCallInfo();
 				clientCallInfo.ServiceUrl = serviceUrl;
+				clientCallInfo.Binding = binding;
 				clientCallInfo.MethodName = "AddFolderToFavorites";
 				// no return type
 

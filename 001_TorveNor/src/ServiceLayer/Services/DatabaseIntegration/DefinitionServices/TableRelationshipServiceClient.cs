@@ -97,6 +97,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 // The call description gets usedUrl, the value the fallback produced. It does not
                 // get the Url property, which may be null.
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetSessionUserContext";
                 // ReturnType tells the call helper which type to produce. It must match the cast
                 // in the return statement below.
@@ -144,6 +145,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetPasswordUserContext";
                 // This must stay in step with the cast below. If the returned object is of another
                 // context type, the cast throws.
@@ -180,6 +182,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetGuestUserContext";
                 serviceCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 // The list stays empty, so ToArray yields a zero-length array rather than null.
@@ -213,6 +216,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "Exists";
                 // bool is a value type, so the cast below unboxes. A null result throws
                 // NullReferenceException, and a boxed value of any other type throws
@@ -253,6 +257,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetByFolderID";
                 // The declared return type is an array. The cast below passes a null result
                 // through unchanged, so callers may see either null or an empty array.
@@ -290,6 +295,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetByID";
                 serviceCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -327,6 +333,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetAll";
                 serviceCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -362,6 +369,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 // No ReturnType is set for this operation, and the value MakeWCFCall returns is
                 // ignored.
                 serviceCallInfo.MethodName = "Save";
@@ -401,6 +409,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 // Like Save, this operation declares no return type and discards the helper's
                 // result.
                 serviceCallInfo.MethodName = "Delete";
@@ -437,6 +446,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "Search";
                 serviceCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -474,6 +484,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "ExistsRelationship";
                 serviceCallInfo.ReturnType = typeof(bool);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -515,6 +526,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
                 TorveNor.ClientsProfiler.CallingApi(perfId);
                 TorveNor.SL.WCFCallInfo serviceCallInfo = new TorveNor.SL.WCFCallInfo();
                 serviceCallInfo.ServiceUrl = usedUrl;
+                serviceCallInfo.Binding = usedBinding;
                 serviceCallInfo.MethodName = "GetRelationships";
                 serviceCallInfo.ReturnType = typeof(TorveNor.ServiceLayer.Services.DatabaseIntegration.IntegrationDefinitions.TableRelationshipDefinition[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfos = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();

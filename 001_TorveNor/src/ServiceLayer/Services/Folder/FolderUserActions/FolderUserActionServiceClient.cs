@@ -71,6 +71,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
                 // WCFCallHelper. The parameters are added in the order of this method's signature.
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetSessionUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.SessionUserContext);
                 
@@ -127,6 +128,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetPasswordUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.PasswordCredentialsUserContext);
                 
@@ -173,6 +175,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetGuestUserContext";
                 callInfo.ReturnType = typeof(TorveNor.ServiceLayer.Utilities.GuestUserContext);
                 
@@ -211,6 +214,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Exists";
                 callInfo.ReturnType = typeof(bool);
                 
@@ -260,6 +264,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByFolderID";
                 callInfo.ReturnType = typeof(FolderUserAction[]);
                 
@@ -306,6 +311,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetByID";
                 callInfo.ReturnType = typeof(FolderUserAction);
                 
@@ -352,6 +358,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "GetAll";
                 callInfo.ReturnType = typeof(FolderUserAction[]);
                 
@@ -395,6 +402,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // ReturnType is left unset, and whatever MakeWCFCall returns is discarded.
                 callInfo.MethodName = "Save";
                 
@@ -441,6 +449,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 // ReturnType is left unset, and whatever MakeWCFCall returns is discarded.
                 callInfo.MethodName = "Delete";
                 
@@ -487,6 +496,7 @@ namespace TorveNor.ServiceLayer.Services.Folder.FolderUserActions
 
                 var callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = url;
+                callInfo.Binding = binding;
                 callInfo.MethodName = "Search";
                 callInfo.ReturnType = typeof(FolderUserAction[]);
                 

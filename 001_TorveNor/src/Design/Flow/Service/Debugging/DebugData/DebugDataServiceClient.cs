@@ -73,6 +73,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 // The helper gets this string, not the C# method name. Renaming the C# method
                 // leaves the remote operation unchanged.
                 wcfParams.MethodName = "GetFlowProgress";
@@ -126,6 +127,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 wcfParams.MethodName = "GetRuleProgress";
                 wcfParams.ReturnType = typeof(RuleProgressDataHolder);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -167,6 +169,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 wcfParams.MethodName = "GetFlowDebugPages";
                 wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -206,6 +209,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 wcfParams.MethodName = "GetFormDebugPages";
                 wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -245,6 +249,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 wcfParams.MethodName = "GetRuleDebugPages";
                 wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -284,6 +289,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 wcfParams.MethodName = "GetSessionDebugPages";
                 wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var paramList = new List<WCFCallParameterInfo>();
@@ -323,6 +329,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.DebugData
                 ClientsProfiler.CallingApi(id);
                 var wcfParams = new WCFCallInfo();
                 wcfParams.ServiceUrl = url;
+                wcfParams.Binding = binding;
                 wcfParams.MethodName = "GetInputDataForNode";
                 wcfParams.ReturnType = typeof(TorveNor.ServiceLayer.Services.ContextData.DataPair[]);
                 var paramList = new List<WCFCallParameterInfo>();

@@ -93,6 +93,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 // MethodName is a plain string, so it must spell the service operation exactly. A
                 // rename on either side shows up only as a failure at run time.
                 toCall.MethodName = "GetSampleEntityById";
@@ -165,6 +166,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 toCall.MethodName = "GetSamplesForRule";
                 toCall.ReturnType = typeof(SampleForTree[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfolist = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -219,6 +221,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 toCall.MethodName = "GetSamplesForFlow";
                 toCall.ReturnType = typeof(SampleForTree[]);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfolist = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -275,6 +278,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 toCall.MethodName = "RegisterContextToAddSampleForRule";
                 toCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfolist = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -329,6 +333,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 toCall.MethodName = "RegisterContextToAddSampleForFlow";
                 toCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfolist = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -383,6 +388,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 toCall.MethodName = "RegisterContextToEditSample";
                 toCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfolist = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -437,6 +443,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 toCall.MethodName = "AddSampleFromContextId";
                 toCall.ReturnType = typeof(string);
                 System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo> parameterInfolist = new System.Collections.Generic.List<TorveNor.SL.WCFCallParameterInfo>();
@@ -489,6 +496,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 // ReturnType is left unset because this operation returns nothing. Whatever the
                 // helper returns is ignored.
                 toCall.MethodName = "SaveSampleFromContextId";
@@ -544,6 +552,7 @@ namespace TorveNor.Design.Flow.Service.Debugging.Samples
 
                 TorveNor.SL.WCFCallInfo toCall = new TorveNor.SL.WCFCallInfo();
                 toCall.ServiceUrl = url;
+                toCall.Binding = binding;
                 // ReturnType is left unset because this operation returns nothing. Whatever the
                 // helper returns is ignored.
                 toCall.MethodName = "DeleteSample";
