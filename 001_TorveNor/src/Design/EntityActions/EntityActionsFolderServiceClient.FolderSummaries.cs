@@ -29,8 +29,8 @@ namespace TorveNor.Design.EntityActions
 			
 			// An instance Binding set on this client wins. Otherwise the shared default from
 			// ServiceClientFactory is used. The chosen binding goes into the channel client on the
-			// next lines, while the actual request goes through WCFCallInfo, which carries only
-			// the URL.
+			// next lines, while the actual request goes through WCFCallInfo, which carries the
+			// binding and the URL.
 			System.ServiceModel.Channels.Binding bindingToUse = this.Binding == null ? TorveNor.SL.ServiceClientFactory.Binding : this.Binding;
 			string urlToUse = this.Url == null ? TorveNor.SL.ServiceClientFactory.BaseUrl + "EntityActionsFolderService": this.Url;
 			// This channel client is constructed but never used for the request in this method.

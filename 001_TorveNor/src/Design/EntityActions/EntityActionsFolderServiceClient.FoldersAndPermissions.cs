@@ -53,7 +53,7 @@ namespace TorveNor.Design.EntityActions
             {
                 log.Debug(string.Format("[CLIENT] [VerifyFolderPathExistsAndHaveAccess] calling"));
                 ClientsProfiler.CallingApi(apiName);
-                // The call info carries everything the helper needs: address, operation name,
+                // The call info carries everything the helper needs: address, binding, operation name,
                 // expected return type and arguments.
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;

@@ -39,7 +39,7 @@ namespace TorveNor.Design.EntityActions
             else
                 url = Url;
             // The endpoint is built from the binding and url resolved above. The actual request
-            // below goes through WCFCallHelper, which receives only the url and is not handed this
+            // below goes through WCFCallHelper, which receives the url and binding but is not handed this
             // instance.
             IEntityActionsFolderService _client = new EntityActionsFolderServiceWCFClient(binding, new EndpointAddress(url));
 

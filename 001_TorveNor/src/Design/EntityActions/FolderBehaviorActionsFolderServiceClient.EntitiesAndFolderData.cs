@@ -58,7 +58,7 @@ namespace TorveNor.Design.EntityActions
 				log.Debug("[CLIENT] [GetEntitiesEnsuringPermission] calling");
 				ClientsProfiler.CallingApi(profilerCallID);
 
-				// The helper receives only this description: the URL, the operation name, the
+				// The helper receives only this description: the URL, the binding, the operation name, the
 				// expected return type, and the arguments with their declared types. The operation
 				// name is a string literal, so renaming the method does not update it.
 				TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();

@@ -27,9 +27,6 @@ namespace TorveNor.Design.EntityActions
 		{
 			string callId = ClientsProfiler.CreateApiCall("TorveNor.Design.EntityActions.IFlowExecutionExtensionActionsFolderService", "SaveFolderWithData");
 			
- 			// The binding is resolved here but never passed to WCFCallHelper; only the URL and
- 			// parameter list go into the call. A Binding set on this client therefore does not
- 			// change how the call is made.
  			System.ServiceModel.Channels.Binding binding = Binding == null ? TorveNor.ServiceClientFactory.Binding : Binding;
 
 			

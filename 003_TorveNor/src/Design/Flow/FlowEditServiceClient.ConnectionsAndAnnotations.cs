@@ -17,8 +17,6 @@ namespace TorveNor.Design.Flow
             // entered, so neither Done nor the error log runs.
             string profilerStart = global::TorveNor.ClientsProfiler.CreateApiCall("TorveNor.Design.Flow.IFlowEditService", "GetStepConnectionData");
 
-            // The binding is resolved here but never passed into callInfo, so setting Binding on
-            // this client has no effect on how this call is made; only Url reaches the request.
             global::System.ServiceModel.Channels.Binding binding;
             if (Binding == null) binding = global::TorveNor.ServiceClientFactory.Binding;
             else binding = Binding;

@@ -394,7 +394,7 @@ namespace TorveNor.Design.Flow
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
 				wcfCallInfo.Binding = binding;
-				// RemoveStep is void, so only the service URL, method name and parameters are
+				// RemoveStep is void, so only the service URL, binding, method name and parameters are
 				// filled in.
 				wcfCallInfo.MethodName			= "RemoveStep";
 

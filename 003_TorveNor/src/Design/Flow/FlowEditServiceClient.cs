@@ -18,9 +18,7 @@ namespace TorveNor.Design.Flow
             // when the finally block passes it to Done. If this call throws, neither the catch nor
             // the finally runs, so nothing is logged for the call.
             string apiCallId = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.Design.Flow.IFlowEditService", "GetQuickAddTreeNodes");
-            // A Binding set on this instance wins over the factory-wide default. The result is
-            // held in a local; the call info built below carries only the URL, method name, return
-            // type and parameters.
+            // A Binding set on this instance wins over the factory-wide default.
             System.ServiceModel.Channels.Binding binding = ((this.Binding == null) ? TorveNor.ServiceClientFactory.Binding : this.Binding);
             // A Url set on this instance replaces the shared base URL entirely. When it is null,
             // the shared base URL has "FlowEditService" appended with no separator, so that base

@@ -76,8 +76,7 @@ namespace TorveNor.Design.Form
 				log.Debug("[CLIENT] [GetSessionUserContext] calling");
 				ClientsProfiler.CallingApi(apiCallId);
 				
-				// Only the URL, the method name, the return type and the parameter list go into
-				// the call info. The method name string must match the service operation exactly.
+				// The method name string must match the service operation exactly.
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl = theUrl;
 				wcfCallInfo.Binding = theBinding;

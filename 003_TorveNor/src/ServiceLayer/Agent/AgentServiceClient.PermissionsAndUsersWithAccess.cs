@@ -47,8 +47,6 @@ namespace TorveNor.ServiceLayer.Agent
             // The profiler entry is created before the try block, so if CreateApiCall itself
             // throws, neither the error log nor Done runs for this call.
             string profilerId = ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Agent.IAgentService", "RevokeGroupPermission");
-            // The resolved binding is never passed to the call below; only the url reaches
-            // WCFCallInfo, so setting Binding has no effect on how this method is invoked.
             Binding binding = Binding ?? ServiceClientFactory.Binding;
             string url = Url ?? ServiceClientFactory.BaseUrl + "AgentService";
             DateTime startTime = DateUtilities.Now();

@@ -166,8 +166,7 @@ namespace TorveNor.ServiceLayer.Services.Organization
                 url = this.Url;
             }
             // This client object is never used after it is built. The request goes through
-            // WCFCallHelper.MakeWCFCall with the url and parameters set on callInfo. The binding
-            // chosen above is passed only to this object and not to callInfo.
+            // WCFCallHelper.MakeWCFCall with the url and parameters set on callInfo.
             ICityInfoService client = new CityInfoServiceWCFClient(b, new EndpointAddress(url));
             DateTime dt = DateUtilities.Now();
             try

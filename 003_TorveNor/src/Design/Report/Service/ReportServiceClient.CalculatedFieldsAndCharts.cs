@@ -26,8 +26,6 @@ namespace TorveNor.Design.Report.Service {
 		public virtual void SetPrimarySorting(AbstractUserContext userContext, String reportContextId, String columnContextId) {
 			String profileKey = ClientsProfiler.CreateApiCall("TorveNor.Design.Report.Service.IReportService", "SetPrimarySorting");
 			System.ServiceModel.Channels.Binding binding;
-			// The resolved binding is never passed to WCFCallInfo, so neither this property nor
-			// ServiceClientFactory.Binding has any effect on how the call is made here.
 			if((Binding == null)) {
 				binding = ServiceClientFactory.Binding;
 			}

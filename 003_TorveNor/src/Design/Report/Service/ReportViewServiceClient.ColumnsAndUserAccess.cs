@@ -27,8 +27,6 @@ namespace TorveNor.Design.Report.Service
 		public virtual System.String EditColumn(TorveNor.ServiceLayer.Utilities.AbstractUserContext userContext, System.String reportViewContextId, System.String columnId)
 		{
 			string apiClientId = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.Design.Report.Service.IReportViewService", "EditColumn");
-			// localBinding is chosen here but never put into callInfo, so only the URL decides
-			// where the call goes.
 			Binding localBinding;
 			string localUrl;
 			

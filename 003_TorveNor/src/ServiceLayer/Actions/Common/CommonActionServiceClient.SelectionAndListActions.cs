@@ -12,9 +12,7 @@ namespace TorveNor.ServiceLayer.Actions.Common {
             // passed to ClientsProfiler.Done; every later exit goes through the finally block and
             // closes this id exactly once.
             string id= TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Actions.Common.ICommonActionService","ProcessMultiRejectAction");
-            // The binding falls back to the factory default when none is set on this instance, but
-            // it is not placed on callInfo here, so only the url decides where MakeWCFCall sends
-            // the request.
+            // The binding falls back to the factory default when none is set on this instance.
             System.ServiceModel.Channels.Binding binding= (Binding==null ? TorveNor.ServiceClientFactory.Binding : Binding);
             // A Url set on this instance wins; otherwise the endpoint is the factory BaseUrl
             // followed directly by "CommonActionService", with no separator added, so BaseUrl must

@@ -42,8 +42,7 @@ namespace TorveNor.ServiceLayer.Services.Approvals
 			// close it, even when the call fails on its first step.
 			var profilerCall = TorveNor.ClientsProfiler.CreateApiCall("TorveNor.ServiceLayer.Services.Approvals.IApprovalChainEntityService", "GetSessionUserContext");
 
-			// The binding is resolved here, but only the URL is placed on the call description
-			// below.
+			// The binding is resolved here and placed on the call description below.
 			System.ServiceModel.Channels.Binding theBinding = Binding == null ? TorveNor.ServiceClientFactory.Binding : Binding;
 			// When Url is not set, the service name is appended directly to the shared base URL
 			// with no separator. The base URL must therefore already end with one. The same

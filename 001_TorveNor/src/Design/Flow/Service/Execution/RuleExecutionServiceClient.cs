@@ -83,7 +83,7 @@ namespace TorveNor.Design.Flow.Service.Execution
             {
                 log.Debug("[CLIENT] [GetSessionUserContext] calling");
                 TorveNor.ClientsProfiler.CallingApi(_apiCallKey);
-                // The call info holds everything MakeWCFCall is given: the URL, a literal
+                // The call info holds everything MakeWCFCall is given: the URL, the binding, a literal
                 // operation name, the expected return type and the named parameters in order.
                 TorveNor.SL.WCFCallInfo _result_callInfo = new TorveNor.SL.WCFCallInfo();
                 _result_callInfo.ServiceUrl = url;

@@ -27,8 +27,7 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
 			string realUrl;
 			if(this.Url != null) realUrl = this.Url; else realUrl = ServiceClientFactory.BaseUrl + "DatabaseDataService";
 			// This typed client is built from the same binding and address but the request below
-			// goes through WCFCallHelper with realUrl only, so the binding chosen above does not
-			// reach the WCFCallInfo.
+			// goes through WCFCallHelper.
 			IDatabaseDataService service = new DatabaseDataServiceWCFClient(realBinding, new EndpointAddress(realUrl));
 			// The start time is taken just before the try so the finally can always report the
 			// elapsed time, including for calls that throw.

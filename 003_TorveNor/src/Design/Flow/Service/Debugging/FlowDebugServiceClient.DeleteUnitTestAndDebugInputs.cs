@@ -23,8 +23,6 @@ namespace TorveNor.Design.Flow.Service.Debugging
 			System.ServiceModel.Channels.Binding serviceBinding;
 			String serviceUrl;
 			DateTime timeBegin;
-			// serviceBinding is resolved here but never reaches the call info. Only serviceUrl is
-			// passed on, so a binding set on this client does not affect the call.
 			serviceBinding = Binding == null ? ServiceClientFactory.Binding : Binding;
 			// When no Url is set on this client, the factory base URL is used with the service
 			// name added directly. The base URL must therefore end with a separator.

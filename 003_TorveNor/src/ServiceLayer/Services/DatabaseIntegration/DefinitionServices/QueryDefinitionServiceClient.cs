@@ -29,10 +29,6 @@ namespace TorveNor.ServiceLayer.Services.DatabaseIntegration.DefinitionServices
         private Log log = new Log("QueryDefinitionServiceClient");
 
         virtual public string Url { get { return this.url; } set { this.url = value; } }
-        /// <summary>
-        /// This Binding is stored but never read by Call. Setting it changes nothing about how
-        /// calls are made here.
-        /// </summary>
         virtual public Binding Binding { get { return this.binding; } set { this.binding = value; } }
 
         /// <summary>
