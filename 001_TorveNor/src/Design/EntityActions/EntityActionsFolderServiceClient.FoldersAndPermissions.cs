@@ -53,8 +53,8 @@ namespace TorveNor.Design.EntityActions
             {
                 log.Debug(string.Format("[CLIENT] [VerifyFolderPathExistsAndHaveAccess] calling"));
                 ClientsProfiler.CallingApi(apiName);
-                // The call info carries everything the helper needs: address, binding, operation name,
-                // expected return type and arguments.
+                // The call info carries everything the helper needs: address, binding, operation
+                // name, expected return type and arguments.
                 WCFCallInfo callingInfo = new WCFCallInfo();
                 callingInfo.ServiceUrl = currentUrl;
                 callingInfo.Binding = currentBinding;

@@ -39,8 +39,8 @@ namespace TorveNor.Design.EntityActions
             else
                 url = Url;
             // The endpoint is built from the binding and url resolved above. The actual request
-            // below goes through WCFCallHelper, which receives the url and binding but is not handed this
-            // instance.
+            // below goes through WCFCallHelper, which receives the url and binding but is not
+            // handed this instance.
             IEntityActionsFolderService _client = new EntityActionsFolderServiceWCFClient(binding, new EndpointAddress(url));
 
             // Start time is taken before the try block so the finally block can always compute the

@@ -394,8 +394,8 @@ namespace TorveNor.Design.Flow
 				WCFCallInfo wcfCallInfo = new WCFCallInfo();
 				wcfCallInfo.ServiceUrl			= url;
 				wcfCallInfo.Binding = binding;
-				// RemoveStep is void, so only the service URL, binding, method name and parameters are
-				// filled in.
+				// RemoveStep is void, so only the service URL, binding, method name and parameters
+				// are filled in.
 				wcfCallInfo.MethodName			= "RemoveStep";
 
 				List <WCFCallParameterInfo> paramList = new List<WCFCallParameterInfo>();

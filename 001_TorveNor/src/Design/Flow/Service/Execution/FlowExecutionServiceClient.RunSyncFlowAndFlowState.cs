@@ -59,8 +59,8 @@ namespace TorveNor.Design.Flow.Service.Execution
             {
                 this.log.Debug("[CLIENT] [StartFlowFromStoredData] calling");
                 TorveNor.ClientsProfiler.CallingApi(callId);
-                // The request is described entirely by this call info: URL, binding, method name, expected
-                // return type and the named parameters.
+                // The request is described entirely by this call info: URL, binding, method name,
+                // expected return type and the named parameters.
                 TorveNor.SL.WCFCallInfo callInfo = new TorveNor.SL.WCFCallInfo();
                 callInfo.ServiceUrl = myUrl;
                 callInfo.Binding = myBinding;
