@@ -101,28 +101,28 @@ namespace Torsanix.Silverlight.UI.Controls.Charting
 
                     int row = 0;
                     int col = 0;
-                    if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Top)
+                    if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Bottom)
                     {
                         grid.RowDefinitions.Clear();
                         grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(75, GridUnitType.Star) });
                         grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(25, GridUnitType.Star) });
                         row = 1;
                     }
-                    else if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Bottom)
+                    else if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Top)
                     {
                         grid.RowDefinitions.Clear();
                         grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(25, GridUnitType.Star) });
                         grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(75, GridUnitType.Star) });
                         Grid.SetRow(this.chart, 1);
                     }
-                    else if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Left)
+                    else if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Right)
                     {
                         grid.ColumnDefinitions.Clear();
                         grid.ColumnDefinitions.Add(new ColumnDefinition() { Width = new GridLength(75, GridUnitType.Star) });
                         grid.ColumnDefinitions.Add(new ColumnDefinition() { Width = new GridLength(25, GridUnitType.Star) });
                         col = 1;
                     }
-                    else if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Right)
+                    else if (this.chartInfo.ChartLegendPosition == TorveNor.Design.Report.ChartLegendPosition.Left)
                     {
                         grid.ColumnDefinitions.Clear();
                         grid.ColumnDefinitions.Add(new ColumnDefinition() { Width = new GridLength(25, GridUnitType.Star) });
